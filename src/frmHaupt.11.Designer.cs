@@ -10,10 +10,7 @@ namespace MC24View
 {
 	public partial class frmHaupt : Form
 	{
-		public string MC24ROMInhalt;
-		public string DateipfadROMInhalt;
 		private System.Diagnostics.Process ReleaseNotesProcess;
-		private int aktuelleSeite;
 		private Bitmap oBitmapGrundeinstellungen;
 		private Bitmap oBitmapServoanordnung;
 		private Bitmap oBitmapSteueranordnung;

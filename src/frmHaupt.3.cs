@@ -7,8 +7,6 @@ namespace MC24View
 {
     public partial class frmHaupt : Form
     {
-        public string MC24ROMInhalt;
-
         /// <summary>
         /// Converts a two-part stored value into a percent in the range -150..150 by table lookup.
         /// Wert1 picks the row and Wert2 picks the half step; only columns 0 and 128 are filled.

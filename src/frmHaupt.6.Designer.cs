@@ -233,7 +233,25 @@ namespace MC24View {
             }
         }
 
-        private System.Drawing.Printing.PrintDocument PrintDocument { get; set; }
+        private System.Drawing.Printing.PrintDocument _PrintDocument1;
+
+        private System.Drawing.Printing.PrintDocument PrintDocument1 {
+            get {
+                return _PrintDocument1;
+            }
+
+            set {
+                System.Drawing.Printing.PrintPageEventHandler printPageEventHandler = PrintDocument_PrintPage;
+                if (_PrintDocument1 != null) {
+                    _PrintDocument1.PrintPage -= printPageEventHandler;
+                }
+
+                _PrintDocument1 = value;
+                if (_PrintDocument1 != null) {
+                    _PrintDocument1.PrintPage += printPageEventHandler;
+                }
+            }
+        }
 
         private void rtbInhaltModellspeicher_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {

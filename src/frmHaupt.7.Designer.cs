@@ -8,11 +8,8 @@ using System.Windows.Forms;
 
 namespace MC24View
 {
-    [DesignerGenerated()]
     public partial class frmHaupt : System.Windows.Forms.Form
     {
-        public string MC24ROMInhalt;
-        private bool ModelltypMC20;
 
 
         internal virtual System.Windows.Forms.TextBox txtModelltyp { get; set; }
@@ -58,8 +55,6 @@ namespace MC24View
         virtual internal System.Windows.Forms.TextBox txtSteueranordnung2_4 { get; set; }
 
         virtual internal System.Windows.Forms.TextBox txtSteueranordnung2_1 { get; set; }
-
-        internal virtual System.Windows.Forms.PictureBox pbModelltyp { get; set; }
 
         private void ModellDecodieren_21_Grundeinstellungen()
         {

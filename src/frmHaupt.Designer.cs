@@ -24,9 +24,13 @@ namespace MC24View
             Load += frmHaupt_Load;
             FormClosing += frmHaupt_FormClosing;
             Port = new System.IO.Ports.SerialPort();
-            PrintDocument = new System.Drawing.Printing.PrintDocument();
+            PrintDocument1 = new System.Drawing.Printing.PrintDocument();
             InitializeComponent();
         }
+
+        private void frmHaupt_Load(object sender, System.EventArgs e) { } // TODO #3
+        private void frmHaupt_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) { } // TODO #3
+        private void InitializeComponent() { } // TODO #3
 
         // Das Formular überschreibt den Löschvorgang, um die Komponentenliste zu bereinigen.
         [System.Diagnostics.DebuggerNonUserCode()]

@@ -47,46 +47,6 @@ namespace MC24View
         
         internal virtual RadioButton rb33GraphHoehenruder { get; set; }
 
-        internal virtual Button btnNamePhase1 { get; set; }
-        
-        internal virtual TextBox txtFlugPhase33 { get; set; }
-        
-        internal virtual Button btnNamePhase6 { get; set; }
-        
-        internal virtual Button btnNamePhase5 { get; set; }
-        
-        internal virtual Button btnNamePhase4 { get; set; }
-        
-        internal virtual Button btnNamePhase3 { get; set; }
-        
-        internal virtual Button btnNamePhase2 { get; set; }
-        
-        internal virtual PictureBox PictureBoxDualExpo { get; set; }
-        
-        internal virtual TextBox txtFlugPhaseGrafikRuder { get; set; }
-        
-        internal virtual TextBox txtFlugPhase33Graf { get; set; }
-        
-        internal virtual NumericUpDown nud33SeitenruderExpo2 { get; set; }
-        
-        internal virtual NumericUpDown nud33HoehenruderExpo2 { get; set; }
-        
-        internal virtual NumericUpDown nud33QuerruderExpo2 { get; set; }
-        
-        internal virtual NumericUpDown nud33SeitenruderDual2 { get; set; }
-        
-        internal virtual NumericUpDown nud33HoehenruderDual2 { get; set; }
-        
-        internal virtual NumericUpDown nud33QuerruderDual2 { get; set; }
-        private byte KurveFunktion33;
-        private float QuerruderDual33;
-        private float QuerruderExpo33;
-        private float HoehenruderDual33;
-        private float HoehenruderExpo33;
-        private float SeitenruderDual33;
-        private float SeitenruderExpo33;
-
-        public string MC24ROMInhalt;
 
         private void ModellDecodieren_33_DualRatExpoEinstellungen()
         {
