@@ -8,7 +8,14 @@ namespace MC24View
     public partial class frmHaupt
     {
         // TODO #4: Lesen der Werte aus dem Modellspeicher
-        private ushort WertROM(string ZeigerROM) { return 0; } // TODO #4
+        /// <summary>
+        /// Das Byte an der Adresse ZeigerROM ("&amp;H...") des Modellspeichers.
+        /// </summary>
+        private ushort WertROM(string ZeigerROM)
+        {
+            return Conversions.ToUShort("&H" + MC24ROMInhalt.Substring(Conversions.ToInteger(ZeigerROM) * 2, 2));
+        }
+
         private short KnueppelWertROM(string ZeigerROM) { return 0; } // TODO #4
         private short KnueppelPositionROM(string ZeigerROM) { return 0; } // TODO #4
         private short WertKnueppelDual(string ZeigerROM, byte Art, byte Phase, string Ruder) { return 0; } // TODO #4
