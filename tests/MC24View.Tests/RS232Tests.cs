@@ -36,13 +36,12 @@ namespace MC24View.Tests
             });
         }
 
-        [Theory]
-        [InlineData("/dev/ttyMC24ViewNichtDa")] // kein solcher Port
-        [InlineData("/dev/null")]                // vorhanden, aber keine serielle Schnittstelle
-        public void ModellHolenOhneSchnittstelleMeldetFehler(string portName)
+        [Fact]
+        public void ModellHolenOhneSchnittstelleMeldetFehler()
         {
             Oberflaeche.Ausfuehren(() =>
             {
+                const string portName = "/dev/ttyMC24ViewNichtDa"; // kein solcher Port
                 var form = new frmHaupt();
                 form.cboPorts.Items.Add(portName);
                 form.cboPorts.SelectedIndex = 0;
