@@ -413,11 +413,11 @@ namespace MC24View {
                 ModellDecodieren_23_Servoeinstellung();
                 ModellDecodieren_31_Knueppeleinstellungen();
                 ModellDecodieren_32_Gebereinstellungen();
+                ModellDecodieren_51_Phasenzuweisung();
                 ModellDecodieren_33_DualRatExpoEinstellungen();
                 ModellDecodieren_34_Kanal1Kurve();
                 ModellDecodieren_42_Geberschalter();
                 ModellDecodieren_49_Phasenschalter();
-                ModellDecodieren_51_Phasenzuweisung();
                 ModellDecodieren_52_Phasentrimmung();
                 ModellDecodieren_53_Programmautomatik();
                 ModellDecodieren_61_Uhren_allgemein();
