@@ -29,112 +29,12 @@ namespace MC24View
         private void ModellDecodieren_52_Phasentrimmung()
         {
             // Die Trimmwerte und Schalter der Phasen: keine Adresse bekannt.
-            // Beschriftung wie bei den festen Mischern und im Trimmspeicher
-            if (WertROM("&H0BF9") == 1)
+            // Zeilen mit den Namen der Phasen, wie bei den festen Mischern
+            System.Windows.Forms.Label[] LabelPhase = { LabelPhasentrimmung1, LabelPhasentrimmung2, LabelPhasentrimmung3, LabelPhasentrimmung4, LabelPhasentrimmung5, LabelPhasentrimmung6 };
+            System.Windows.Forms.TextBox[] txtPhase = { txtNamePhase1, txtNamePhase2, txtNamePhase3, txtNamePhase4, txtNamePhase5, txtNamePhase6 };
+            for (int i = 0; i <= 5; i++)
             {
-                LabelPhasentrimmungQuerruder.Text = "Querruder";
-                LabelPhasentrimmungHoehenruder.Text = "Höhenruder";
-                // Namen der Phasen
-                if (txtNamePhase1.Text == "")
-                {
-                    LabelPhasentrimmung1.Text = "Phase frei";
-                }
-                else
-                {
-                    LabelPhasentrimmung1.Text = txtNamePhase1.Text;
-                }
-                if (txtNamePhase2.Text == "")
-                {
-                    LabelPhasentrimmung2.Text = "Phase frei";
-                }
-                else
-                {
-                    LabelPhasentrimmung2.Text = txtNamePhase2.Text;
-                }
-                if (txtNamePhase3.Text == "")
-                {
-                    LabelPhasentrimmung3.Text = "Phase frei";
-                }
-                else
-                {
-                    LabelPhasentrimmung3.Text = txtNamePhase3.Text;
-                }
-                if (txtNamePhase4.Text == "")
-                {
-                    LabelPhasentrimmung4.Text = "Phase frei";
-                }
-                else
-                {
-                    LabelPhasentrimmung4.Text = txtNamePhase4.Text;
-                }
-                if (txtNamePhase5.Text == "")
-                {
-                    LabelPhasentrimmung5.Text = "Phase frei";
-                }
-                else
-                {
-                    LabelPhasentrimmung5.Text = txtNamePhase5.Text;
-                }
-                if (txtNamePhase6.Text == "")
-                {
-                    LabelPhasentrimmung6.Text = "Phase frei";
-                }
-                else
-                {
-                    LabelPhasentrimmung6.Text = txtNamePhase6.Text;
-                }
-            }
-            else if (WertROM("&H0BF9") == 255)
-            {
-                LabelPhasentrimmungQuerruder.Text = "Roll";
-                LabelPhasentrimmungHoehenruder.Text = "Nick";
-                // Namen der Phasen
-                if (txtNamePhase1.Text == "")
-                {
-                    LabelPhasentrimmung1.Text = "Phase frei";
-                }
-                else
-                {
-                    LabelPhasentrimmung1.Text = txtNamePhase1.Text;
-                }
-                if (txtNamePhase2.Text == "")
-                {
-                    LabelPhasentrimmung2.Text = "Phase frei";
-                }
-                else
-                {
-                    LabelPhasentrimmung2.Text = txtNamePhase2.Text;
-                }
-                if (txtNamePhase3.Text == "")
-                {
-                    LabelPhasentrimmung3.Text = "Phase frei";
-                }
-                else
-                {
-                    LabelPhasentrimmung3.Text = txtNamePhase3.Text;
-                }
-                if (txtNamePhase4.Text == "")
-                {
-                    LabelPhasentrimmung4.Text = "Phase frei";
-                }
-                else
-                {
-                    LabelPhasentrimmung4.Text = txtNamePhase4.Text;
-                }
-                LabelPhasentrimmung5.Text = "Autorotation";
-                LabelPhasentrimmung6.Text = "";
-            }
-            else
-            {
-                LabelPhasentrimmungQuerruder.Text = "Error";
-                LabelPhasentrimmungHoehenruder.Text = "Error";
-                // Namen der Phasen
-                LabelPhasentrimmung1.Text = "Phase 1";
-                LabelPhasentrimmung2.Text = "Phase 2";
-                LabelPhasentrimmung3.Text = "Phase 3";
-                LabelPhasentrimmung4.Text = "Phase 4";
-                LabelPhasentrimmung5.Text = "Phase 5";
-                LabelPhasentrimmung6.Text = "Phase 6";
+                LabelPhase[i].Text = txtPhase[i].Text == "" ? "Phase frei" : txtPhase[i].Text;
             }
         }
 

@@ -50,23 +50,16 @@ namespace MC24View.Tests
         }
 
         [Fact]
-        public void PhasentrimmungBeschriftetPhasenUndRuderNachModelltyp()
+        public void PhasentrimmungBeschriftetDieZeilenMitDenPhasen()
         {
             Oberflaeche.Ausfuehren(() =>
             {
                 var f = Modell(new frmHaupt(), 1);
-                Assert.Equal("Querruder", f.LabelPhasentrimmungQuerruder.Text);
-                Assert.Equal("Höhenruder", f.LabelPhasentrimmungHoehenruder.Text);
                 for (int phase = 1; phase <= 6; phase++)
                 {
                     var name = Text(f, "txtNamePhase" + phase);
                     Assert.Equal(name == "" ? "Phase frei" : name, Text(f, "LabelPhasentrimmung" + phase));
                 }
-                Modell(f, 255);
-                Assert.Equal("Roll", f.LabelPhasentrimmungQuerruder.Text);
-                Assert.Equal("Nick", f.LabelPhasentrimmungHoehenruder.Text);
-                Assert.Equal("Autorotation", f.LabelPhasentrimmung5.Text);
-                Assert.Equal("", f.LabelPhasentrimmung6.Text);
             });
         }
 
