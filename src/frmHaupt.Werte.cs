@@ -7,7 +7,6 @@ namespace MC24View
 {
     public partial class frmHaupt
     {
-        // TODO #4: Lesen der Werte aus dem Modellspeicher
         /// <summary>
         /// Das Byte an der Adresse ZeigerROM ("&amp;H...") des Modellspeichers.
         /// </summary>
@@ -16,20 +15,164 @@ namespace MC24View
             return Conversions.ToUShort("&H" + MC24ROMInhalt.Substring(Conversions.ToInteger(ZeigerROM) * 2, 2));
         }
 
-        private short KnueppelWertROM(string ZeigerROM) { return 0; } // TODO #4
-        private short KnueppelPositionROM(string ZeigerROM) { return 0; } // TODO #4
-        private short WertKnueppelDual(string ZeigerROM, byte Art, byte Phase, string Ruder) { return 0; } // TODO #4
-        private short WertKnueppelMitte(string ZeigerROM, string Kanal) { return 0; } // TODO #4
-        private short WertServoDezimal(short WertServo, byte ServoNummer, string Begrenzungstyp, bool Begrenzungsrichtung) { return 0; } // TODO #4
-        private short WertMittelstellungServoDezimal(ushort WertServo, byte ServoNummer) { return 0; } // TODO #4
-        private short WertDezimalFesteMischer(ushort Wert1, ushort Wert2) { return 0; } // TODO #4
-        private short WertDezimalKreuzMischer(ushort Wert1, ushort Wert2) { return 0; } // TODO #4
-        private short WertDezimalTSMischer(ushort Wert1, ushort Wert2) { return 0; } // TODO #4
-        private short ZeitverzoegerungWert(string ZeigerROM, string Kanal, string Richtung) { return 0; } // TODO #4
-        private short WertMC20ServoWegbegrenzung(ushort ZeigerROM, byte ServoNummer, bool Begrenzungsrichtung) { return 0; } // TODO #4
-        private short MitteServoMC20(string ZeigerROM, byte ServoNummer) { return 0; } // TODO #4
-        private short TrimmspeicherMC20(string ZeigerROM, byte Nummer) { return 0; } // TODO #4
-        private string PhasenzuweisungNameDecodieren(ushort WertPhase) { return ""; } // TODO #4
-        private string ModellDecodieren_72_FreieMischerRichtung(string ZeigerROMMischer, string ZeigerROM) { return ""; } // TODO #4
+        /// <summary>
+        /// Knüppelwert aus zwei Bytes: das erste ist die Zeile von WertDezimal150Prozent, vom zweiten
+        /// zählt nur das oberste Bit (halber Schritt, Spalte 128).
+        /// </summary>
+        private short KnueppelWertROM(string ZeigerROM)
+        {
+            return WertDezimal150Prozent(WertROM(ZeigerROM), (ushort)(WertROM("&H" + Conversion.Hex(Conversions.ToInteger(ZeigerROM) + 1)) & 128));
+        }
+
+        // Ein Byte: die Zeile von WertDezimal150Prozent ohne halben Schritt
+        private short KnueppelPositionROM(string ZeigerROM)
+        {
+            return WertDezimal150Prozent(WertROM(ZeigerROM), 0);
+        }
+
+        // Zeilen 97 ... 159 hat WertDezimal150Prozent nicht belegt
+        private short WertKnueppelDual(string ZeigerROM, byte Art, byte Phase, string Ruder)
+        {
+            if (WertROM(ZeigerROM) > 96 & WertROM(ZeigerROM) < 160)
+            {
+                MessageBox.Show("Wert Dual Rate " + Art + " " + Ruder + "ruder Phase " + Phase + " liegt" + "\r\n" + "außerhalb des gültigen Bereichs!", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return 0;
+            }
+            return KnueppelPositionROM(ZeigerROM);
+        }
+
+        private short WertKnueppelMitte(string ZeigerROM, string Kanal)
+        {
+            if (WertROM(ZeigerROM) > 96 & WertROM(ZeigerROM) < 160)
+            {
+                MessageBox.Show("Wert Mittelstellung " + Kanal + " liegt" + "\r\n" + "außerhalb des gültigen Bereichs!", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return 0;
+            }
+            return KnueppelPositionROM(ZeigerROM);
+        }
+
+        /// <summary>
+        /// Umkehrung von Wert150Positiv (0 ... 150 % als 0 ... 192): der größte Wert, dessen Code
+        /// nicht über dem Byte liegt.
+        /// </summary>
+        private short WertServoDezimal(short WertServo, byte ServoNummer, string Begrenzungstyp, bool Begrenzungsrichtung)
+        {
+            if (WertServo > 192)
+            {
+                string strBegrenzungsrichtung;
+                if (Begrenzungsrichtung)
+                {
+                    strBegrenzungsrichtung = "positiven";
+                }
+                else
+                {
+                    strBegrenzungsrichtung = "negativen";
+                }
+                MessageBox.Show("Wert Servo" + Begrenzungstyp + ServoNummer + " liegt außerhalb" + "\r\n" + "des gültigen " + strBegrenzungsrichtung + " Bereichs!", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return 0;
+            }
+            short Wert = 150;
+            while (Wert150Positiv((byte)Wert) > WertServo)
+            {
+                Wert -= 1;
+            }
+            return Wert;
+        }
+
+        private short WertMittelstellungServoDezimal(ushort WertServo, byte ServoNummer)
+        {
+            if (WertServo > 96 & WertServo < 160)
+            {
+                MessageBox.Show("Mittelstellung Servo " + ServoNummer + "\r\n" + "liegt außerhalb des gültigen Bereichs!", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return 0;
+            }
+            return WertDezimal150Prozent(WertServo, 0);
+        }
+
+        private short WertDezimalFesteMischer(ushort Wert1, ushort Wert2)
+        {
+            return WertDezimal150Prozent(Wert1, (ushort)(Wert2 & 128));
+        }
+
+        private short WertDezimalKreuzMischer(ushort Wert1, ushort Wert2)
+        {
+            return WertDezimal150Prozent(Wert1, (ushort)(Wert2 & 128));
+        }
+
+        private short WertDezimalTSMischer(ushort Wert1, ushort Wert2)
+        {
+            return WertDezimal150Prozent(Wert1, (ushort)(Wert2 & 128));
+        }
+
+        // Maßstab und Bereich der Zeit gibt der Code nicht her: angezeigt wird das gespeicherte Byte
+        private short ZeitverzoegerungWert(string ZeigerROM, string Kanal, string Richtung)
+        {
+            return (short)WertROM(ZeigerROM);
+        }
+
+        /// <summary>
+        /// Umkehrung von CodierenServoWegBegrenzungChanged: negativ im oberen, positiv im unteren
+        /// Halbbyte; gezeigt wird der größte Wert bis 150, der diesen Code ergibt.
+        /// </summary>
+        private short WertMC20ServoWegbegrenzung(ushort ZeigerROM, byte ServoNummer, bool Begrenzungsrichtung)
+        {
+            int Code;
+            if (Begrenzungsrichtung)
+            {
+                Code = WertROM("&H" + Conversion.Hex(ZeigerROM)) & 15;
+            }
+            else
+            {
+                Code = WertROM("&H" + Conversion.Hex(ZeigerROM)) >> 4;
+            }
+            short Wert = 150;
+            while (CodierenServoWegBegrenzungChanged((byte)Wert) != Code)
+            {
+                Wert -= 1;
+            }
+            return Wert;
+        }
+
+        /// <summary>
+        /// Umkehrung von CodierenKnueppelWertROMMC20: High Byte, Low Byte, Wert * 4, negative Werte
+        /// als 65535 + Wert.
+        /// </summary>
+        private double MitteServoMC20(string ZeigerROM, byte ServoNummer)
+        {
+            int aintDualWord = WertROM(ZeigerROM) * 256 + WertROM("&H" + Conversion.Hex(Conversions.ToInteger(ZeigerROM) + 1));
+            if (aintDualWord > 32767)
+            {
+                aintDualWord -= 65535;
+            }
+            if (aintDualWord / 4.0 < -150 | aintDualWord / 4.0 > 150)
+            {
+                MessageBox.Show("Mittelstellung Servo " + ServoNummer + "\r\n" + "liegt außerhalb des gültigen Bereichs!", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return 0;
+            }
+            return aintDualWord / 4.0;
+        }
+
+        // Wie die Mittelstellungen davor: zwei Bytes, Wert * 4; einen gültigen Bereich gibt der Code nicht her
+        private double TrimmspeicherMC20(string ZeigerROM, byte Nummer)
+        {
+            int aintDualWord = WertROM(ZeigerROM) * 256 + WertROM("&H" + Conversion.Hex(Conversions.ToInteger(ZeigerROM) + 1));
+            if (aintDualWord > 32767)
+            {
+                aintDualWord -= 65535;
+            }
+            return aintDualWord / 4.0;
+        }
+
+        // Die Namensliste der Phasen steht nicht im Code: gezeigt wird die gespeicherte Nummer
+        private string PhasenzuweisungNameDecodieren(ushort WertPhase)
+        {
+            return WertPhase.ToString();
+        }
+
+        // Von- und Nach-Kanal eines freien Mischers wie beim Kreuzmischer
+        private string ModellDecodieren_72_FreieMischerRichtung(string ZeigerROMMischer, string ZeigerROM)
+        {
+            return ModellDecodieren_75_KreuzMischerKanal(ZeigerROM);
+        }
     }
 }
