@@ -1559,7 +1559,25 @@ namespace MC24View
                 }
             }
         }
-        internal virtual System.Windows.Forms.ToolStripMenuItem tsmBeschreibungModellSpeichern { get; set; }
+        internal System.Windows.Forms.ToolStripMenuItem _tsmBeschreibungModellSpeichern;
+
+        internal virtual System.Windows.Forms.ToolStripMenuItem tsmBeschreibungModellSpeichern {
+            get {
+                return _tsmBeschreibungModellSpeichern;
+            }
+
+            set {
+                EventHandler eventHandler = tsmBeschreibungModellSpeichern_Click;
+                if (_tsmBeschreibungModellSpeichern != null) {
+                    _tsmBeschreibungModellSpeichern.Click -= eventHandler;
+                }
+
+                _tsmBeschreibungModellSpeichern = value;
+                if (_tsmBeschreibungModellSpeichern != null) {
+                    _tsmBeschreibungModellSpeichern.Click += eventHandler;
+                }
+            }
+        }
         internal virtual System.Windows.Forms.ToolStripMenuItem tsmModellHolen { get; set; }
         internal virtual System.Windows.Forms.ToolStripMenuItem tsmModellSpeichern { get; set; }
         internal virtual System.Windows.Forms.TextBox txtBeschreibungModell { get; set; }
@@ -1941,5 +1959,163 @@ namespace MC24View
         private System.Windows.Forms.TextBox _txtPhasentrimmung4;
         private System.Windows.Forms.TextBox _txtPhasentrimmung5;
         private System.Windows.Forms.TextBox _txtPhasentrimmung6;
+        internal virtual System.Windows.Forms.ToolStripMenuItem tsmDatei { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem tsmSchnittstelle { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem tsmExtras { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem tsmHilfe { get; set; }
+        internal virtual System.Windows.Forms.StatusStrip StatusStrip1 { get; set; }
+        internal virtual System.Windows.Forms.TabPage tabModellspeicher { get; set; }
+        internal System.Windows.Forms.ToolStripMenuItem _tsmDatenDateiROMOeffnen;
+
+        internal virtual System.Windows.Forms.ToolStripMenuItem tsmDatenDateiROMOeffnen {
+            get {
+                return _tsmDatenDateiROMOeffnen;
+            }
+
+            set {
+                EventHandler eventHandler = tsmDatenDateiROMOeffnen_Click;
+                if (_tsmDatenDateiROMOeffnen != null) {
+                    _tsmDatenDateiROMOeffnen.Click -= eventHandler;
+                }
+
+                _tsmDatenDateiROMOeffnen = value;
+                if (_tsmDatenDateiROMOeffnen != null) {
+                    _tsmDatenDateiROMOeffnen.Click += eventHandler;
+                }
+            }
+        }
+        internal System.Windows.Forms.ToolStripMenuItem _tsmDatenDateiROMSpeichern;
+
+        internal virtual System.Windows.Forms.ToolStripMenuItem tsmDatenDateiROMSpeichern {
+            get {
+                return _tsmDatenDateiROMSpeichern;
+            }
+
+            set {
+                EventHandler eventHandler = tsmDatenDateiROMSpeichern_Click;
+                if (_tsmDatenDateiROMSpeichern != null) {
+                    _tsmDatenDateiROMSpeichern.Click -= eventHandler;
+                }
+
+                _tsmDatenDateiROMSpeichern = value;
+                if (_tsmDatenDateiROMSpeichern != null) {
+                    _tsmDatenDateiROMSpeichern.Click += eventHandler;
+                }
+            }
+        }
+        internal System.Windows.Forms.ToolStripMenuItem _tsmDrucken;
+
+        internal virtual System.Windows.Forms.ToolStripMenuItem tsmDrucken {
+            get {
+                return _tsmDrucken;
+            }
+
+            set {
+                EventHandler eventHandler = tsmDrucken_Click;
+                if (_tsmDrucken != null) {
+                    _tsmDrucken.Click -= eventHandler;
+                }
+
+                _tsmDrucken = value;
+                if (_tsmDrucken != null) {
+                    _tsmDrucken.Click += eventHandler;
+                }
+            }
+        }
+        internal System.Windows.Forms.ToolStripMenuItem _tsmBeenden;
+
+        internal virtual System.Windows.Forms.ToolStripMenuItem tsmBeenden {
+            get {
+                return _tsmBeenden;
+            }
+
+            set {
+                EventHandler eventHandler = tsmBeenden_Click;
+                if (_tsmBeenden != null) {
+                    _tsmBeenden.Click -= eventHandler;
+                }
+
+                _tsmBeenden = value;
+                if (_tsmBeenden != null) {
+                    _tsmBeenden.Click += eventHandler;
+                }
+            }
+        }
+        internal System.Windows.Forms.ToolStripMenuItem _tsmOptionen;
+
+        internal virtual System.Windows.Forms.ToolStripMenuItem tsmOptionen {
+            get {
+                return _tsmOptionen;
+            }
+
+            set {
+                EventHandler eventHandler = tsmOptionen_Click;
+                if (_tsmOptionen != null) {
+                    _tsmOptionen.Click -= eventHandler;
+                }
+
+                _tsmOptionen = value;
+                if (_tsmOptionen != null) {
+                    _tsmOptionen.Click += eventHandler;
+                }
+            }
+        }
+        internal System.Windows.Forms.ToolStripMenuItem _tsmInfo;
+
+        internal virtual System.Windows.Forms.ToolStripMenuItem tsmInfo {
+            get {
+                return _tsmInfo;
+            }
+
+            set {
+                EventHandler eventHandler = tsmInfo_Click;
+                if (_tsmInfo != null) {
+                    _tsmInfo.Click -= eventHandler;
+                }
+
+                _tsmInfo = value;
+                if (_tsmInfo != null) {
+                    _tsmInfo.Click += eventHandler;
+                }
+            }
+        }
+        internal System.Windows.Forms.ToolStripMenuItem _tsmLizenz;
+
+        internal virtual System.Windows.Forms.ToolStripMenuItem tsmLizenz {
+            get {
+                return _tsmLizenz;
+            }
+
+            set {
+                EventHandler eventHandler = tsmLizenz_Click;
+                if (_tsmLizenz != null) {
+                    _tsmLizenz.Click -= eventHandler;
+                }
+
+                _tsmLizenz = value;
+                if (_tsmLizenz != null) {
+                    _tsmLizenz.Click += eventHandler;
+                }
+            }
+        }
+        internal System.Windows.Forms.ToolStripMenuItem _tsmReleaseNotes;
+
+        internal virtual System.Windows.Forms.ToolStripMenuItem tsmReleaseNotes {
+            get {
+                return _tsmReleaseNotes;
+            }
+
+            set {
+                EventHandler eventHandler = tsmReleaseNotes_Click;
+                if (_tsmReleaseNotes != null) {
+                    _tsmReleaseNotes.Click -= eventHandler;
+                }
+
+                _tsmReleaseNotes = value;
+                if (_tsmReleaseNotes != null) {
+                    _tsmReleaseNotes.Click += eventHandler;
+                }
+            }
+        }
     }
 }

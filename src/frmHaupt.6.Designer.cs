@@ -193,15 +193,123 @@ namespace MC24View {
         internal virtual System.Windows.Forms.Label Label825 { get; set; }
         internal virtual System.Windows.Forms.Label Label826 { get; set; }
         internal virtual System.Windows.Forms.Label Label827 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown nud33SeitenruderExpo2 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown nud33HoehenruderExpo2 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown nud33QuerruderExpo2 { get; set; }
+        internal System.Windows.Forms.NumericUpDown _nud33SeitenruderExpo2;
+
+        internal virtual System.Windows.Forms.NumericUpDown nud33SeitenruderExpo2 {
+            get {
+                return _nud33SeitenruderExpo2;
+            }
+
+            set {
+                EventHandler eventHandler = nud33SeitenruderExpo_ValueChanged;
+                if (_nud33SeitenruderExpo2 != null) {
+                    _nud33SeitenruderExpo2.ValueChanged -= eventHandler;
+                }
+
+                _nud33SeitenruderExpo2 = value;
+                if (_nud33SeitenruderExpo2 != null) {
+                    _nud33SeitenruderExpo2.ValueChanged += eventHandler;
+                }
+            }
+        }
+        internal System.Windows.Forms.NumericUpDown _nud33HoehenruderExpo2;
+
+        internal virtual System.Windows.Forms.NumericUpDown nud33HoehenruderExpo2 {
+            get {
+                return _nud33HoehenruderExpo2;
+            }
+
+            set {
+                EventHandler eventHandler = nud33HoehenruderExpo_ValueChanged;
+                if (_nud33HoehenruderExpo2 != null) {
+                    _nud33HoehenruderExpo2.ValueChanged -= eventHandler;
+                }
+
+                _nud33HoehenruderExpo2 = value;
+                if (_nud33HoehenruderExpo2 != null) {
+                    _nud33HoehenruderExpo2.ValueChanged += eventHandler;
+                }
+            }
+        }
+        internal System.Windows.Forms.NumericUpDown _nud33QuerruderExpo2;
+
+        internal virtual System.Windows.Forms.NumericUpDown nud33QuerruderExpo2 {
+            get {
+                return _nud33QuerruderExpo2;
+            }
+
+            set {
+                EventHandler eventHandler = nud33QuerruderExpo_ValueChanged;
+                if (_nud33QuerruderExpo2 != null) {
+                    _nud33QuerruderExpo2.ValueChanged -= eventHandler;
+                }
+
+                _nud33QuerruderExpo2 = value;
+                if (_nud33QuerruderExpo2 != null) {
+                    _nud33QuerruderExpo2.ValueChanged += eventHandler;
+                }
+            }
+        }
         internal virtual System.Windows.Forms.Label Label815 { get; set; }
         internal virtual System.Windows.Forms.Label Label823 { get; set; }
         internal virtual System.Windows.Forms.Label Label824 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown nud33SeitenruderDual2 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown nud33HoehenruderDual2 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown nud33QuerruderDual2 { get; set; }
+        internal System.Windows.Forms.NumericUpDown _nud33SeitenruderDual2;
+
+        internal virtual System.Windows.Forms.NumericUpDown nud33SeitenruderDual2 {
+            get {
+                return _nud33SeitenruderDual2;
+            }
+
+            set {
+                EventHandler eventHandler = nud33SeitenruderDual_ValueChanged;
+                if (_nud33SeitenruderDual2 != null) {
+                    _nud33SeitenruderDual2.ValueChanged -= eventHandler;
+                }
+
+                _nud33SeitenruderDual2 = value;
+                if (_nud33SeitenruderDual2 != null) {
+                    _nud33SeitenruderDual2.ValueChanged += eventHandler;
+                }
+            }
+        }
+        internal System.Windows.Forms.NumericUpDown _nud33HoehenruderDual2;
+
+        internal virtual System.Windows.Forms.NumericUpDown nud33HoehenruderDual2 {
+            get {
+                return _nud33HoehenruderDual2;
+            }
+
+            set {
+                EventHandler eventHandler = nud33HoehenruderDual_ValueChanged;
+                if (_nud33HoehenruderDual2 != null) {
+                    _nud33HoehenruderDual2.ValueChanged -= eventHandler;
+                }
+
+                _nud33HoehenruderDual2 = value;
+                if (_nud33HoehenruderDual2 != null) {
+                    _nud33HoehenruderDual2.ValueChanged += eventHandler;
+                }
+            }
+        }
+        internal System.Windows.Forms.NumericUpDown _nud33QuerruderDual2;
+
+        internal virtual System.Windows.Forms.NumericUpDown nud33QuerruderDual2 {
+            get {
+                return _nud33QuerruderDual2;
+            }
+
+            set {
+                EventHandler eventHandler = nud33QuerruderDual_ValueChanged;
+                if (_nud33QuerruderDual2 != null) {
+                    _nud33QuerruderDual2.ValueChanged -= eventHandler;
+                }
+
+                _nud33QuerruderDual2 = value;
+                if (_nud33QuerruderDual2 != null) {
+                    _nud33QuerruderDual2.ValueChanged += eventHandler;
+                }
+            }
+        }
         internal virtual System.Windows.Forms.Label Label833 { get; set; }
         internal virtual System.Windows.Forms.Label Label832 { get; set; }
         internal virtual System.Windows.Forms.Label Label831 { get; set; }

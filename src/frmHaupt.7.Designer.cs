@@ -14,7 +14,25 @@ namespace MC24View
 
         internal virtual System.Windows.Forms.TextBox txtModelltyp { get; set; }
 
-        virtual internal System.Windows.Forms.TextBox txtModellname { get; set; }
+        internal System.Windows.Forms.TextBox _txtModellname;
+
+        internal virtual System.Windows.Forms.TextBox txtModellname {
+            get {
+                return _txtModellname;
+            }
+
+            set {
+                EventHandler eventHandler = txtModellname_TextChanged;
+                if (_txtModellname != null) {
+                    _txtModellname.TextChanged -= eventHandler;
+                }
+
+                _txtModellname = value;
+                if (_txtModellname != null) {
+                    _txtModellname.TextChanged += eventHandler;
+                }
+            }
+        }
 
         virtual internal System.Windows.Forms.TextBox txtSteueranordnung { get; set; }
 

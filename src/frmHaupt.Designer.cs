@@ -28,9 +28,45 @@ namespace MC24View
             InitializeComponent();
         }
 
-        private void frmHaupt_Load(object sender, System.EventArgs e) { } // TODO #3
-        private void frmHaupt_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) { } // TODO #3
-        private void InitializeComponent() // TODO #3: nur Anlegen der Steuerelemente, ohne Layout
+        private void frmHaupt_Load(object sender, System.EventArgs e)
+        {
+            // Schnittstellen für das Einlesen des Modellspeichers
+            foreach (string PortName in My.MyProject.Computer.Ports.SerialPortNames)
+            {
+                cboPorts.Items.Add(PortName);
+            }
+            if (cboPorts.Items.Count > 0)
+            {
+                cboPorts.SelectedIndex = 0;
+            }
+            ProgressBar1.Visible = false;
+
+            // Gespeicherte Einstellungen (Ansicht und Sendertyp) anwenden
+            if (My.MySettingsProperty.Settings.ProfiAnsicht)
+            {
+                My.MyProject.Forms.frmOptionen.OptionProfiAnsicht();
+            }
+            else
+            {
+                My.MyProject.Forms.frmOptionen.OptionNormalAnsicht();
+            }
+            if (My.MySettingsProperty.Settings.TypMC24)
+            {
+                My.MyProject.Forms.frmOptionen.OptionTypMC24();
+            }
+            else
+            {
+                My.MyProject.Forms.frmOptionen.OptionTypMC20();
+            }
+        }
+
+        private void frmHaupt_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        {
+            // Schnittstelle freigeben; die Einstellungen speichert die Anwendung beim Beenden
+            Port.Close();
+        }
+
+        private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             this.Label31_1 = new System.Windows.Forms.Label();
@@ -192,489 +228,247 @@ namespace MC24View
             this.gbTSMischer = new System.Windows.Forms.GroupBox();
             this.gbUhren = new System.Windows.Forms.GroupBox();
             this.nudEingangswegNeg10 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegNeg10.Minimum = -1000; this.nudEingangswegNeg10.Maximum = 1000;
             this.nudEingangswegNeg11 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegNeg11.Minimum = -1000; this.nudEingangswegNeg11.Maximum = 1000;
             this.nudEingangswegNeg12 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegNeg12.Minimum = -1000; this.nudEingangswegNeg12.Maximum = 1000;
             this.nudEingangswegNeg5 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegNeg5.Minimum = -1000; this.nudEingangswegNeg5.Maximum = 1000;
             this.nudEingangswegNeg6 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegNeg6.Minimum = -1000; this.nudEingangswegNeg6.Maximum = 1000;
             this.nudEingangswegNeg7 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegNeg7.Minimum = -1000; this.nudEingangswegNeg7.Maximum = 1000;
             this.nudEingangswegNeg8 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegNeg8.Minimum = -1000; this.nudEingangswegNeg8.Maximum = 1000;
             this.nudEingangswegNeg9 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegNeg9.Minimum = -1000; this.nudEingangswegNeg9.Maximum = 1000;
             this.nudEingangswegPos10 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegPos10.Minimum = -1000; this.nudEingangswegPos10.Maximum = 1000;
             this.nudEingangswegPos11 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegPos11.Minimum = -1000; this.nudEingangswegPos11.Maximum = 1000;
             this.nudEingangswegPos12 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegPos12.Minimum = -1000; this.nudEingangswegPos12.Maximum = 1000;
             this.nudEingangswegPos5 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegPos5.Minimum = -1000; this.nudEingangswegPos5.Maximum = 1000;
             this.nudEingangswegPos6 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegPos6.Minimum = -1000; this.nudEingangswegPos6.Maximum = 1000;
             this.nudEingangswegPos7 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegPos7.Minimum = -1000; this.nudEingangswegPos7.Maximum = 1000;
             this.nudEingangswegPos8 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegPos8.Minimum = -1000; this.nudEingangswegPos8.Maximum = 1000;
             this.nudEingangswegPos9 = new System.Windows.Forms.NumericUpDown();
-            this.nudEingangswegPos9.Minimum = -1000; this.nudEingangswegPos9.Maximum = 1000;
             this.nudFlaechenMischer1_10 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer1_10.Minimum = -1000; this.nudFlaechenMischer1_10.Maximum = 1000;
             this.nudFlaechenMischer1_11 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer1_11.Minimum = -1000; this.nudFlaechenMischer1_11.Maximum = 1000;
             this.nudFlaechenMischer1_12 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer1_12.Minimum = -1000; this.nudFlaechenMischer1_12.Maximum = 1000;
             this.nudFlaechenMischer1_4 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer1_4.Minimum = -1000; this.nudFlaechenMischer1_4.Maximum = 1000;
             this.nudFlaechenMischer1_5 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer1_5.Minimum = -1000; this.nudFlaechenMischer1_5.Maximum = 1000;
             this.nudFlaechenMischer1_6 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer1_6.Minimum = -1000; this.nudFlaechenMischer1_6.Maximum = 1000;
             this.nudFlaechenMischer1_7 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer1_7.Minimum = -1000; this.nudFlaechenMischer1_7.Maximum = 1000;
             this.nudFlaechenMischer1_8 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer1_8.Minimum = -1000; this.nudFlaechenMischer1_8.Maximum = 1000;
             this.nudFlaechenMischer1_9 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer1_9.Minimum = -1000; this.nudFlaechenMischer1_9.Maximum = 1000;
             this.nudFlaechenMischer2_10 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer2_10.Minimum = -1000; this.nudFlaechenMischer2_10.Maximum = 1000;
             this.nudFlaechenMischer2_11 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer2_11.Minimum = -1000; this.nudFlaechenMischer2_11.Maximum = 1000;
             this.nudFlaechenMischer2_12 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer2_12.Minimum = -1000; this.nudFlaechenMischer2_12.Maximum = 1000;
             this.nudFlaechenMischer2_4 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer2_4.Minimum = -1000; this.nudFlaechenMischer2_4.Maximum = 1000;
             this.nudFlaechenMischer2_5 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer2_5.Minimum = -1000; this.nudFlaechenMischer2_5.Maximum = 1000;
             this.nudFlaechenMischer2_6 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer2_6.Minimum = -1000; this.nudFlaechenMischer2_6.Maximum = 1000;
             this.nudFlaechenMischer2_7 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer2_7.Minimum = -1000; this.nudFlaechenMischer2_7.Maximum = 1000;
             this.nudFlaechenMischer2_8 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer2_8.Minimum = -1000; this.nudFlaechenMischer2_8.Maximum = 1000;
             this.nudFlaechenMischer2_9 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer2_9.Minimum = -1000; this.nudFlaechenMischer2_9.Maximum = 1000;
             this.nudFlaechenMischer3_10 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer3_10.Minimum = -1000; this.nudFlaechenMischer3_10.Maximum = 1000;
             this.nudFlaechenMischer3_11 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer3_11.Minimum = -1000; this.nudFlaechenMischer3_11.Maximum = 1000;
             this.nudFlaechenMischer3_12 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer3_12.Minimum = -1000; this.nudFlaechenMischer3_12.Maximum = 1000;
             this.nudFlaechenMischer3_4 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer3_4.Minimum = -1000; this.nudFlaechenMischer3_4.Maximum = 1000;
             this.nudFlaechenMischer3_5 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer3_5.Minimum = -1000; this.nudFlaechenMischer3_5.Maximum = 1000;
             this.nudFlaechenMischer3_6 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer3_6.Minimum = -1000; this.nudFlaechenMischer3_6.Maximum = 1000;
             this.nudFlaechenMischer3_7 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer3_7.Minimum = -1000; this.nudFlaechenMischer3_7.Maximum = 1000;
             this.nudFlaechenMischer3_8 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer3_8.Minimum = -1000; this.nudFlaechenMischer3_8.Maximum = 1000;
             this.nudFlaechenMischer3_9 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer3_9.Minimum = -1000; this.nudFlaechenMischer3_9.Maximum = 1000;
             this.nudFlaechenMischer4_10 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer4_10.Minimum = -1000; this.nudFlaechenMischer4_10.Maximum = 1000;
             this.nudFlaechenMischer4_11 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer4_11.Minimum = -1000; this.nudFlaechenMischer4_11.Maximum = 1000;
             this.nudFlaechenMischer4_12 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer4_12.Minimum = -1000; this.nudFlaechenMischer4_12.Maximum = 1000;
             this.nudFlaechenMischer4_4 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer4_4.Minimum = -1000; this.nudFlaechenMischer4_4.Maximum = 1000;
             this.nudFlaechenMischer4_5 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer4_5.Minimum = -1000; this.nudFlaechenMischer4_5.Maximum = 1000;
             this.nudFlaechenMischer4_6 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer4_6.Minimum = -1000; this.nudFlaechenMischer4_6.Maximum = 1000;
             this.nudFlaechenMischer4_7 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer4_7.Minimum = -1000; this.nudFlaechenMischer4_7.Maximum = 1000;
             this.nudFlaechenMischer4_8 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer4_8.Minimum = -1000; this.nudFlaechenMischer4_8.Maximum = 1000;
             this.nudFlaechenMischer4_9 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer4_9.Minimum = -1000; this.nudFlaechenMischer4_9.Maximum = 1000;
             this.nudFlaechenMischer5_10 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer5_10.Minimum = -1000; this.nudFlaechenMischer5_10.Maximum = 1000;
             this.nudFlaechenMischer5_11 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer5_11.Minimum = -1000; this.nudFlaechenMischer5_11.Maximum = 1000;
             this.nudFlaechenMischer5_12 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer5_12.Minimum = -1000; this.nudFlaechenMischer5_12.Maximum = 1000;
             this.nudFlaechenMischer5_4 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer5_4.Minimum = -1000; this.nudFlaechenMischer5_4.Maximum = 1000;
             this.nudFlaechenMischer5_5 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer5_5.Minimum = -1000; this.nudFlaechenMischer5_5.Maximum = 1000;
             this.nudFlaechenMischer5_6 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer5_6.Minimum = -1000; this.nudFlaechenMischer5_6.Maximum = 1000;
             this.nudFlaechenMischer5_7 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer5_7.Minimum = -1000; this.nudFlaechenMischer5_7.Maximum = 1000;
             this.nudFlaechenMischer5_8 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer5_8.Minimum = -1000; this.nudFlaechenMischer5_8.Maximum = 1000;
             this.nudFlaechenMischer5_9 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer5_9.Minimum = -1000; this.nudFlaechenMischer5_9.Maximum = 1000;
             this.nudKanal1KurveA1P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA1P1.Minimum = -1000; this.nudKanal1KurveA1P1.Maximum = 1000;
             this.nudKanal1KurveA1P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA1P2.Minimum = -1000; this.nudKanal1KurveA1P2.Maximum = 1000;
             this.nudKanal1KurveA1P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA1P3.Minimum = -1000; this.nudKanal1KurveA1P3.Maximum = 1000;
             this.nudKanal1KurveA1P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA1P4.Minimum = -1000; this.nudKanal1KurveA1P4.Maximum = 1000;
             this.nudKanal1KurveA1P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA1P5.Minimum = -1000; this.nudKanal1KurveA1P5.Maximum = 1000;
             this.nudKanal1KurveA1P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA1P6.Minimum = -1000; this.nudKanal1KurveA1P6.Maximum = 1000;
             this.nudKanal1KurveA1PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA1PH.Minimum = -1000; this.nudKanal1KurveA1PH.Maximum = 1000;
             this.nudKanal1KurveA1PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA1PL.Minimum = -1000; this.nudKanal1KurveA1PL.Maximum = 1000;
             this.nudKanal1KurveA2P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA2P1.Minimum = -1000; this.nudKanal1KurveA2P1.Maximum = 1000;
             this.nudKanal1KurveA2P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA2P2.Minimum = -1000; this.nudKanal1KurveA2P2.Maximum = 1000;
             this.nudKanal1KurveA2P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA2P3.Minimum = -1000; this.nudKanal1KurveA2P3.Maximum = 1000;
             this.nudKanal1KurveA2P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA2P4.Minimum = -1000; this.nudKanal1KurveA2P4.Maximum = 1000;
             this.nudKanal1KurveA2P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA2P5.Minimum = -1000; this.nudKanal1KurveA2P5.Maximum = 1000;
             this.nudKanal1KurveA2P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA2P6.Minimum = -1000; this.nudKanal1KurveA2P6.Maximum = 1000;
             this.nudKanal1KurveA2PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA2PH.Minimum = -1000; this.nudKanal1KurveA2PH.Maximum = 1000;
             this.nudKanal1KurveA2PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA2PL.Minimum = -1000; this.nudKanal1KurveA2PL.Maximum = 1000;
             this.nudKanal1KurveA3P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA3P1.Minimum = -1000; this.nudKanal1KurveA3P1.Maximum = 1000;
             this.nudKanal1KurveA3P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA3P2.Minimum = -1000; this.nudKanal1KurveA3P2.Maximum = 1000;
             this.nudKanal1KurveA3P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA3P3.Minimum = -1000; this.nudKanal1KurveA3P3.Maximum = 1000;
             this.nudKanal1KurveA3P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA3P4.Minimum = -1000; this.nudKanal1KurveA3P4.Maximum = 1000;
             this.nudKanal1KurveA3P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA3P5.Minimum = -1000; this.nudKanal1KurveA3P5.Maximum = 1000;
             this.nudKanal1KurveA3P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA3P6.Minimum = -1000; this.nudKanal1KurveA3P6.Maximum = 1000;
             this.nudKanal1KurveA3PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA3PH.Minimum = -1000; this.nudKanal1KurveA3PH.Maximum = 1000;
             this.nudKanal1KurveA3PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA3PL.Minimum = -1000; this.nudKanal1KurveA3PL.Maximum = 1000;
             this.nudKanal1KurveA4P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA4P1.Minimum = -1000; this.nudKanal1KurveA4P1.Maximum = 1000;
             this.nudKanal1KurveA4P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA4P2.Minimum = -1000; this.nudKanal1KurveA4P2.Maximum = 1000;
             this.nudKanal1KurveA4P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA4P3.Minimum = -1000; this.nudKanal1KurveA4P3.Maximum = 1000;
             this.nudKanal1KurveA4P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA4P4.Minimum = -1000; this.nudKanal1KurveA4P4.Maximum = 1000;
             this.nudKanal1KurveA4P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA4P5.Minimum = -1000; this.nudKanal1KurveA4P5.Maximum = 1000;
             this.nudKanal1KurveA4P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA4P6.Minimum = -1000; this.nudKanal1KurveA4P6.Maximum = 1000;
             this.nudKanal1KurveA4PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA4PH.Minimum = -1000; this.nudKanal1KurveA4PH.Maximum = 1000;
             this.nudKanal1KurveA4PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA4PL.Minimum = -1000; this.nudKanal1KurveA4PL.Maximum = 1000;
             this.nudKanal1KurveA5P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA5P1.Minimum = -1000; this.nudKanal1KurveA5P1.Maximum = 1000;
             this.nudKanal1KurveA5P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA5P2.Minimum = -1000; this.nudKanal1KurveA5P2.Maximum = 1000;
             this.nudKanal1KurveA5P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA5P3.Minimum = -1000; this.nudKanal1KurveA5P3.Maximum = 1000;
             this.nudKanal1KurveA5P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA5P4.Minimum = -1000; this.nudKanal1KurveA5P4.Maximum = 1000;
             this.nudKanal1KurveA5P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA5P5.Minimum = -1000; this.nudKanal1KurveA5P5.Maximum = 1000;
             this.nudKanal1KurveA5P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA5P6.Minimum = -1000; this.nudKanal1KurveA5P6.Maximum = 1000;
             this.nudKanal1KurveA5PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA5PH.Minimum = -1000; this.nudKanal1KurveA5PH.Maximum = 1000;
             this.nudKanal1KurveA5PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveA5PL.Minimum = -1000; this.nudKanal1KurveA5PL.Maximum = 1000;
             this.nudKanal1KurveE1P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE1P1.Minimum = -1000; this.nudKanal1KurveE1P1.Maximum = 1000;
             this.nudKanal1KurveE1P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE1P2.Minimum = -1000; this.nudKanal1KurveE1P2.Maximum = 1000;
             this.nudKanal1KurveE1P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE1P3.Minimum = -1000; this.nudKanal1KurveE1P3.Maximum = 1000;
             this.nudKanal1KurveE1P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE1P4.Minimum = -1000; this.nudKanal1KurveE1P4.Maximum = 1000;
             this.nudKanal1KurveE1P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE1P5.Minimum = -1000; this.nudKanal1KurveE1P5.Maximum = 1000;
             this.nudKanal1KurveE1P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE1P6.Minimum = -1000; this.nudKanal1KurveE1P6.Maximum = 1000;
             this.nudKanal1KurveE1PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE1PH.Minimum = -1000; this.nudKanal1KurveE1PH.Maximum = 1000;
             this.nudKanal1KurveE1PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE1PL.Minimum = -1000; this.nudKanal1KurveE1PL.Maximum = 1000;
             this.nudKanal1KurveE2P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE2P1.Minimum = -1000; this.nudKanal1KurveE2P1.Maximum = 1000;
             this.nudKanal1KurveE2P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE2P2.Minimum = -1000; this.nudKanal1KurveE2P2.Maximum = 1000;
             this.nudKanal1KurveE2P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE2P3.Minimum = -1000; this.nudKanal1KurveE2P3.Maximum = 1000;
             this.nudKanal1KurveE2P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE2P4.Minimum = -1000; this.nudKanal1KurveE2P4.Maximum = 1000;
             this.nudKanal1KurveE2P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE2P5.Minimum = -1000; this.nudKanal1KurveE2P5.Maximum = 1000;
             this.nudKanal1KurveE2P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE2P6.Minimum = -1000; this.nudKanal1KurveE2P6.Maximum = 1000;
             this.nudKanal1KurveE2PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE2PH.Minimum = -1000; this.nudKanal1KurveE2PH.Maximum = 1000;
             this.nudKanal1KurveE2PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE2PL.Minimum = -1000; this.nudKanal1KurveE2PL.Maximum = 1000;
             this.nudKanal1KurveE3P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE3P1.Minimum = -1000; this.nudKanal1KurveE3P1.Maximum = 1000;
             this.nudKanal1KurveE3P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE3P2.Minimum = -1000; this.nudKanal1KurveE3P2.Maximum = 1000;
             this.nudKanal1KurveE3P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE3P3.Minimum = -1000; this.nudKanal1KurveE3P3.Maximum = 1000;
             this.nudKanal1KurveE3P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE3P4.Minimum = -1000; this.nudKanal1KurveE3P4.Maximum = 1000;
             this.nudKanal1KurveE3P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE3P5.Minimum = -1000; this.nudKanal1KurveE3P5.Maximum = 1000;
             this.nudKanal1KurveE3P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE3P6.Minimum = -1000; this.nudKanal1KurveE3P6.Maximum = 1000;
             this.nudKanal1KurveE3PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE3PH.Minimum = -1000; this.nudKanal1KurveE3PH.Maximum = 1000;
             this.nudKanal1KurveE3PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE3PL.Minimum = -1000; this.nudKanal1KurveE3PL.Maximum = 1000;
             this.nudKanal1KurveE4P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE4P1.Minimum = -1000; this.nudKanal1KurveE4P1.Maximum = 1000;
             this.nudKanal1KurveE4P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE4P2.Minimum = -1000; this.nudKanal1KurveE4P2.Maximum = 1000;
             this.nudKanal1KurveE4P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE4P3.Minimum = -1000; this.nudKanal1KurveE4P3.Maximum = 1000;
             this.nudKanal1KurveE4P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE4P4.Minimum = -1000; this.nudKanal1KurveE4P4.Maximum = 1000;
             this.nudKanal1KurveE4P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE4P5.Minimum = -1000; this.nudKanal1KurveE4P5.Maximum = 1000;
             this.nudKanal1KurveE4P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE4P6.Minimum = -1000; this.nudKanal1KurveE4P6.Maximum = 1000;
             this.nudKanal1KurveE4PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE4PH.Minimum = -1000; this.nudKanal1KurveE4PH.Maximum = 1000;
             this.nudKanal1KurveE4PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE4PL.Minimum = -1000; this.nudKanal1KurveE4PL.Maximum = 1000;
             this.nudKanal1KurveE5P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE5P1.Minimum = -1000; this.nudKanal1KurveE5P1.Maximum = 1000;
             this.nudKanal1KurveE5P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE5P2.Minimum = -1000; this.nudKanal1KurveE5P2.Maximum = 1000;
             this.nudKanal1KurveE5P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE5P3.Minimum = -1000; this.nudKanal1KurveE5P3.Maximum = 1000;
             this.nudKanal1KurveE5P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE5P4.Minimum = -1000; this.nudKanal1KurveE5P4.Maximum = 1000;
             this.nudKanal1KurveE5P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE5P5.Minimum = -1000; this.nudKanal1KurveE5P5.Maximum = 1000;
             this.nudKanal1KurveE5P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE5P6.Minimum = -1000; this.nudKanal1KurveE5P6.Maximum = 1000;
             this.nudKanal1KurveE5PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE5PH.Minimum = -1000; this.nudKanal1KurveE5PH.Maximum = 1000;
             this.nudKanal1KurveE5PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKanal1KurveE5PL.Minimum = -1000; this.nudKanal1KurveE5PL.Maximum = 1000;
             this.nudKreuzMischer1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKreuzMischer1.Minimum = -1000; this.nudKreuzMischer1.Maximum = 1000;
             this.nudKreuzMischer2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKreuzMischer2.Minimum = -1000; this.nudKreuzMischer2.Maximum = 1000;
             this.nudMitteKnueppelHoehenruder = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteKnueppelHoehenruder.Minimum = -1000; this.nudMitteKnueppelHoehenruder.Maximum = 1000;
             this.nudMitteKnueppelKanal1 = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteKnueppelKanal1.Minimum = -1000; this.nudMitteKnueppelKanal1.Maximum = 1000;
             this.nudMitteKnueppelQuerruder = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteKnueppelQuerruder.Minimum = -1000; this.nudMitteKnueppelQuerruder.Maximum = 1000;
             this.nudMitteKnueppelSeitenruder = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteKnueppelSeitenruder.Minimum = -1000; this.nudMitteKnueppelSeitenruder.Maximum = 1000;
             this.nudMitteServo1 = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteServo1.Minimum = -1000; this.nudMitteServo1.Maximum = 1000;
             this.nudMitteServo10 = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteServo10.Minimum = -1000; this.nudMitteServo10.Maximum = 1000;
             this.nudMitteServo11 = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteServo11.Minimum = -1000; this.nudMitteServo11.Maximum = 1000;
             this.nudMitteServo12 = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteServo12.Minimum = -1000; this.nudMitteServo12.Maximum = 1000;
             this.nudMitteServo2 = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteServo2.Minimum = -1000; this.nudMitteServo2.Maximum = 1000;
             this.nudMitteServo3 = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteServo3.Minimum = -1000; this.nudMitteServo3.Maximum = 1000;
             this.nudMitteServo4 = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteServo4.Minimum = -1000; this.nudMitteServo4.Maximum = 1000;
             this.nudMitteServo5 = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteServo5.Minimum = -1000; this.nudMitteServo5.Maximum = 1000;
             this.nudMitteServo6 = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteServo6.Minimum = -1000; this.nudMitteServo6.Maximum = 1000;
             this.nudMitteServo7 = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteServo7.Minimum = -1000; this.nudMitteServo7.Maximum = 1000;
             this.nudMitteServo8 = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteServo8.Minimum = -1000; this.nudMitteServo8.Maximum = 1000;
             this.nudMitteServo9 = new System.Windows.Forms.NumericUpDown();
-            this.nudMitteServo9.Minimum = -1000; this.nudMitteServo9.Maximum = 1000;
             this.nudServowegNegServo1 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegNegServo1.Minimum = -1000; this.nudServowegNegServo1.Maximum = 1000;
             this.nudServowegNegServo10 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegNegServo10.Minimum = -1000; this.nudServowegNegServo10.Maximum = 1000;
             this.nudServowegNegServo11 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegNegServo11.Minimum = -1000; this.nudServowegNegServo11.Maximum = 1000;
             this.nudServowegNegServo12 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegNegServo12.Minimum = -1000; this.nudServowegNegServo12.Maximum = 1000;
             this.nudServowegNegServo2 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegNegServo2.Minimum = -1000; this.nudServowegNegServo2.Maximum = 1000;
             this.nudServowegNegServo3 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegNegServo3.Minimum = -1000; this.nudServowegNegServo3.Maximum = 1000;
             this.nudServowegNegServo4 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegNegServo4.Minimum = -1000; this.nudServowegNegServo4.Maximum = 1000;
             this.nudServowegNegServo5 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegNegServo5.Minimum = -1000; this.nudServowegNegServo5.Maximum = 1000;
             this.nudServowegNegServo6 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegNegServo6.Minimum = -1000; this.nudServowegNegServo6.Maximum = 1000;
             this.nudServowegNegServo7 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegNegServo7.Minimum = -1000; this.nudServowegNegServo7.Maximum = 1000;
             this.nudServowegNegServo8 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegNegServo8.Minimum = -1000; this.nudServowegNegServo8.Maximum = 1000;
             this.nudServowegNegServo9 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegNegServo9.Minimum = -1000; this.nudServowegNegServo9.Maximum = 1000;
             this.nudServowegPosServo1 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegPosServo1.Minimum = -1000; this.nudServowegPosServo1.Maximum = 1000;
             this.nudServowegPosServo10 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegPosServo10.Minimum = -1000; this.nudServowegPosServo10.Maximum = 1000;
             this.nudServowegPosServo11 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegPosServo11.Minimum = -1000; this.nudServowegPosServo11.Maximum = 1000;
             this.nudServowegPosServo12 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegPosServo12.Minimum = -1000; this.nudServowegPosServo12.Maximum = 1000;
             this.nudServowegPosServo2 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegPosServo2.Minimum = -1000; this.nudServowegPosServo2.Maximum = 1000;
             this.nudServowegPosServo3 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegPosServo3.Minimum = -1000; this.nudServowegPosServo3.Maximum = 1000;
             this.nudServowegPosServo4 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegPosServo4.Minimum = -1000; this.nudServowegPosServo4.Maximum = 1000;
             this.nudServowegPosServo5 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegPosServo5.Minimum = -1000; this.nudServowegPosServo5.Maximum = 1000;
             this.nudServowegPosServo6 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegPosServo6.Minimum = -1000; this.nudServowegPosServo6.Maximum = 1000;
             this.nudServowegPosServo7 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegPosServo7.Minimum = -1000; this.nudServowegPosServo7.Maximum = 1000;
             this.nudServowegPosServo8 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegPosServo8.Minimum = -1000; this.nudServowegPosServo8.Maximum = 1000;
             this.nudServowegPosServo9 = new System.Windows.Forms.NumericUpDown();
-            this.nudServowegPosServo9.Minimum = -1000; this.nudServowegPosServo9.Maximum = 1000;
             this.nudTSMischerNick = new System.Windows.Forms.NumericUpDown();
-            this.nudTSMischerNick.Minimum = -1000; this.nudTSMischerNick.Maximum = 1000;
             this.nudTSMischerPitch = new System.Windows.Forms.NumericUpDown();
-            this.nudTSMischerPitch.Minimum = -1000; this.nudTSMischerPitch.Maximum = 1000;
             this.nudTSMischerRoll = new System.Windows.Forms.NumericUpDown();
-            this.nudTSMischerRoll.Minimum = -1000; this.nudTSMischerRoll.Maximum = 1000;
             this.nudWegGeberKnueppel1 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegGeberKnueppel1.Minimum = -1000; this.nudWegGeberKnueppel1.Maximum = 1000;
             this.nudWegGeberKnueppel2 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegGeberKnueppel2.Minimum = -1000; this.nudWegGeberKnueppel2.Maximum = 1000;
             this.nudWegGeberKnueppel3 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegGeberKnueppel3.Minimum = -1000; this.nudWegGeberKnueppel3.Maximum = 1000;
             this.nudWegGeberKnueppel4 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegGeberKnueppel4.Minimum = -1000; this.nudWegGeberKnueppel4.Maximum = 1000;
             this.nudWegGeberKnueppel5 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegGeberKnueppel5.Minimum = -1000; this.nudWegGeberKnueppel5.Maximum = 1000;
             this.nudWegGeberKnueppel6 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegGeberKnueppel6.Minimum = -1000; this.nudWegGeberKnueppel6.Maximum = 1000;
             this.nudWegGeberKnueppel7 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegGeberKnueppel7.Minimum = -1000; this.nudWegGeberKnueppel7.Maximum = 1000;
             this.nudWegGeberKnueppel8 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegGeberKnueppel8.Minimum = -1000; this.nudWegGeberKnueppel8.Maximum = 1000;
             this.nudWegbegrenzungNegServo1 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungNegServo1.Minimum = -1000; this.nudWegbegrenzungNegServo1.Maximum = 1000;
             this.nudWegbegrenzungNegServo10 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungNegServo10.Minimum = -1000; this.nudWegbegrenzungNegServo10.Maximum = 1000;
             this.nudWegbegrenzungNegServo11 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungNegServo11.Minimum = -1000; this.nudWegbegrenzungNegServo11.Maximum = 1000;
             this.nudWegbegrenzungNegServo12 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungNegServo12.Minimum = -1000; this.nudWegbegrenzungNegServo12.Maximum = 1000;
             this.nudWegbegrenzungNegServo2 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungNegServo2.Minimum = -1000; this.nudWegbegrenzungNegServo2.Maximum = 1000;
             this.nudWegbegrenzungNegServo3 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungNegServo3.Minimum = -1000; this.nudWegbegrenzungNegServo3.Maximum = 1000;
             this.nudWegbegrenzungNegServo4 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungNegServo4.Minimum = -1000; this.nudWegbegrenzungNegServo4.Maximum = 1000;
             this.nudWegbegrenzungNegServo5 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungNegServo5.Minimum = -1000; this.nudWegbegrenzungNegServo5.Maximum = 1000;
             this.nudWegbegrenzungNegServo6 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungNegServo6.Minimum = -1000; this.nudWegbegrenzungNegServo6.Maximum = 1000;
             this.nudWegbegrenzungNegServo7 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungNegServo7.Minimum = -1000; this.nudWegbegrenzungNegServo7.Maximum = 1000;
             this.nudWegbegrenzungNegServo8 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungNegServo8.Minimum = -1000; this.nudWegbegrenzungNegServo8.Maximum = 1000;
             this.nudWegbegrenzungNegServo9 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungNegServo9.Minimum = -1000; this.nudWegbegrenzungNegServo9.Maximum = 1000;
             this.nudWegbegrenzungPosServo1 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungPosServo1.Minimum = -1000; this.nudWegbegrenzungPosServo1.Maximum = 1000;
             this.nudWegbegrenzungPosServo10 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungPosServo10.Minimum = -1000; this.nudWegbegrenzungPosServo10.Maximum = 1000;
             this.nudWegbegrenzungPosServo11 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungPosServo11.Minimum = -1000; this.nudWegbegrenzungPosServo11.Maximum = 1000;
             this.nudWegbegrenzungPosServo12 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungPosServo12.Minimum = -1000; this.nudWegbegrenzungPosServo12.Maximum = 1000;
             this.nudWegbegrenzungPosServo2 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungPosServo2.Minimum = -1000; this.nudWegbegrenzungPosServo2.Maximum = 1000;
             this.nudWegbegrenzungPosServo3 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungPosServo3.Minimum = -1000; this.nudWegbegrenzungPosServo3.Maximum = 1000;
             this.nudWegbegrenzungPosServo4 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungPosServo4.Minimum = -1000; this.nudWegbegrenzungPosServo4.Maximum = 1000;
             this.nudWegbegrenzungPosServo5 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungPosServo5.Minimum = -1000; this.nudWegbegrenzungPosServo5.Maximum = 1000;
             this.nudWegbegrenzungPosServo6 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungPosServo6.Minimum = -1000; this.nudWegbegrenzungPosServo6.Maximum = 1000;
             this.nudWegbegrenzungPosServo7 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungPosServo7.Minimum = -1000; this.nudWegbegrenzungPosServo7.Maximum = 1000;
             this.nudWegbegrenzungPosServo8 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungPosServo8.Minimum = -1000; this.nudWegbegrenzungPosServo8.Maximum = 1000;
             this.nudWegbegrenzungPosServo9 = new System.Windows.Forms.NumericUpDown();
-            this.nudWegbegrenzungPosServo9.Minimum = -1000; this.nudWegbegrenzungPosServo9.Maximum = 1000;
             this.nudZeitverzugNegEingang10 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugNegEingang10.Minimum = -1000; this.nudZeitverzugNegEingang10.Maximum = 1000;
             this.nudZeitverzugNegEingang11 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugNegEingang11.Minimum = -1000; this.nudZeitverzugNegEingang11.Maximum = 1000;
             this.nudZeitverzugNegEingang12 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugNegEingang12.Minimum = -1000; this.nudZeitverzugNegEingang12.Maximum = 1000;
             this.nudZeitverzugNegEingang5 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugNegEingang5.Minimum = -1000; this.nudZeitverzugNegEingang5.Maximum = 1000;
             this.nudZeitverzugNegEingang6 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugNegEingang6.Minimum = -1000; this.nudZeitverzugNegEingang6.Maximum = 1000;
             this.nudZeitverzugNegEingang7 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugNegEingang7.Minimum = -1000; this.nudZeitverzugNegEingang7.Maximum = 1000;
             this.nudZeitverzugNegEingang8 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugNegEingang8.Minimum = -1000; this.nudZeitverzugNegEingang8.Maximum = 1000;
             this.nudZeitverzugNegEingang9 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugNegEingang9.Minimum = -1000; this.nudZeitverzugNegEingang9.Maximum = 1000;
             this.nudZeitverzugNegHoehenruder = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugNegHoehenruder.Minimum = -1000; this.nudZeitverzugNegHoehenruder.Maximum = 1000;
             this.nudZeitverzugNegKanal1 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugNegKanal1.Minimum = -1000; this.nudZeitverzugNegKanal1.Maximum = 1000;
             this.nudZeitverzugNegQuerruder = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugNegQuerruder.Minimum = -1000; this.nudZeitverzugNegQuerruder.Maximum = 1000;
             this.nudZeitverzugNegSeitenruder = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugNegSeitenruder.Minimum = -1000; this.nudZeitverzugNegSeitenruder.Maximum = 1000;
             this.nudZeitverzugPosEingang10 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugPosEingang10.Minimum = -1000; this.nudZeitverzugPosEingang10.Maximum = 1000;
             this.nudZeitverzugPosEingang11 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugPosEingang11.Minimum = -1000; this.nudZeitverzugPosEingang11.Maximum = 1000;
             this.nudZeitverzugPosEingang12 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugPosEingang12.Minimum = -1000; this.nudZeitverzugPosEingang12.Maximum = 1000;
             this.nudZeitverzugPosEingang5 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugPosEingang5.Minimum = -1000; this.nudZeitverzugPosEingang5.Maximum = 1000;
             this.nudZeitverzugPosEingang6 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugPosEingang6.Minimum = -1000; this.nudZeitverzugPosEingang6.Maximum = 1000;
             this.nudZeitverzugPosEingang7 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugPosEingang7.Minimum = -1000; this.nudZeitverzugPosEingang7.Maximum = 1000;
             this.nudZeitverzugPosEingang8 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugPosEingang8.Minimum = -1000; this.nudZeitverzugPosEingang8.Maximum = 1000;
             this.nudZeitverzugPosEingang9 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugPosEingang9.Minimum = -1000; this.nudZeitverzugPosEingang9.Maximum = 1000;
             this.nudZeitverzugPosHoehenruder = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugPosHoehenruder.Minimum = -1000; this.nudZeitverzugPosHoehenruder.Maximum = 1000;
             this.nudZeitverzugPosKanal1 = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugPosKanal1.Minimum = -1000; this.nudZeitverzugPosKanal1.Maximum = 1000;
             this.nudZeitverzugPosQuerruder = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugPosQuerruder.Minimum = -1000; this.nudZeitverzugPosQuerruder.Maximum = 1000;
             this.nudZeitverzugPosSeitenruder = new System.Windows.Forms.NumericUpDown();
-            this.nudZeitverzugPosSeitenruder.Minimum = -1000; this.nudZeitverzugPosSeitenruder.Maximum = 1000;
             this.pFesteMischer1 = new System.Windows.Forms.Panel();
             this.pKanal1Kurve = new System.Windows.Forms.Panel();
             this.pbKanal1Kurve = new System.Windows.Forms.PictureBox();
@@ -793,58 +587,40 @@ namespace MC24View
             this.Label237 = new System.Windows.Forms.Label();
             this.Label238 = new System.Windows.Forms.Label();
             this.nudPhasentrimmungWoelbklappe6 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungWoelbklappe6.Minimum = -1000; this.nudPhasentrimmungWoelbklappe6.Maximum = 1000;
             this.nudPhasentrimmungWoelbklappe5 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungWoelbklappe5.Minimum = -1000; this.nudPhasentrimmungWoelbklappe5.Maximum = 1000;
             this.Label239 = new System.Windows.Forms.Label();
             this.Label240 = new System.Windows.Forms.Label();
             this.Label241 = new System.Windows.Forms.Label();
             this.Label242 = new System.Windows.Forms.Label();
             this.nudPhasentrimmungWoelbklappe4 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungWoelbklappe4.Minimum = -1000; this.nudPhasentrimmungWoelbklappe4.Maximum = 1000;
             this.nudPhasentrimmungWoelbklappe3 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungWoelbklappe3.Minimum = -1000; this.nudPhasentrimmungWoelbklappe3.Maximum = 1000;
             this.nudPhasentrimmungWoelbklappe2 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungWoelbklappe2.Minimum = -1000; this.nudPhasentrimmungWoelbklappe2.Maximum = 1000;
             this.nudPhasentrimmungWoelbklappe1 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungWoelbklappe1.Minimum = -1000; this.nudPhasentrimmungWoelbklappe1.Maximum = 1000;
             this.Label231 = new System.Windows.Forms.Label();
             this.Label232 = new System.Windows.Forms.Label();
             this.nudPhasentrimmungQuerruder6 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungQuerruder6.Minimum = -1000; this.nudPhasentrimmungQuerruder6.Maximum = 1000;
             this.nudPhasentrimmungQuerruder5 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungQuerruder5.Minimum = -1000; this.nudPhasentrimmungQuerruder5.Maximum = 1000;
             this.Label233 = new System.Windows.Forms.Label();
             this.Label234 = new System.Windows.Forms.Label();
             this.Label235 = new System.Windows.Forms.Label();
             this.Label236 = new System.Windows.Forms.Label();
             this.nudPhasentrimmungQuerruder4 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungQuerruder4.Minimum = -1000; this.nudPhasentrimmungQuerruder4.Maximum = 1000;
             this.nudPhasentrimmungQuerruder3 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungQuerruder3.Minimum = -1000; this.nudPhasentrimmungQuerruder3.Maximum = 1000;
             this.nudPhasentrimmungQuerruder2 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungQuerruder2.Minimum = -1000; this.nudPhasentrimmungQuerruder2.Maximum = 1000;
             this.nudPhasentrimmungQuerruder1 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungQuerruder1.Minimum = -1000; this.nudPhasentrimmungQuerruder1.Maximum = 1000;
             this.Label193 = new System.Windows.Forms.Label();
             this.Label194 = new System.Windows.Forms.Label();
             this.nudPhasentrimmungHoehenruder6 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungHoehenruder6.Minimum = -1000; this.nudPhasentrimmungHoehenruder6.Maximum = 1000;
             this.nudPhasentrimmungHoehenruder5 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungHoehenruder5.Minimum = -1000; this.nudPhasentrimmungHoehenruder5.Maximum = 1000;
             this.LabelPhasentrimmungQuerruder = new System.Windows.Forms.Label();
             this.Label200 = new System.Windows.Forms.Label();
             this.Label201 = new System.Windows.Forms.Label();
             this.Label203 = new System.Windows.Forms.Label();
             this.Label212 = new System.Windows.Forms.Label();
             this.nudPhasentrimmungHoehenruder4 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungHoehenruder4.Minimum = -1000; this.nudPhasentrimmungHoehenruder4.Maximum = 1000;
             this.nudPhasentrimmungHoehenruder3 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungHoehenruder3.Minimum = -1000; this.nudPhasentrimmungHoehenruder3.Maximum = 1000;
             this.nudPhasentrimmungHoehenruder2 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungHoehenruder2.Minimum = -1000; this.nudPhasentrimmungHoehenruder2.Maximum = 1000;
             this.nudPhasentrimmungHoehenruder1 = new System.Windows.Forms.NumericUpDown();
-            this.nudPhasentrimmungHoehenruder1.Minimum = -1000; this.nudPhasentrimmungHoehenruder1.Maximum = 1000;
             this.LabelPhasentrimmungHoehenruder = new System.Windows.Forms.Label();
             this.LabelPhasentrimmung5 = new System.Windows.Forms.Label();
             this.LabelPhasentrimmung6 = new System.Windows.Forms.Label();
@@ -859,38 +635,26 @@ namespace MC24View
             this.Label221 = new System.Windows.Forms.Label();
             this.Label223 = new System.Windows.Forms.Label();
             this.nudProgAutomatikQRP4 = new System.Windows.Forms.NumericUpDown();
-            this.nudProgAutomatikQRP4.Minimum = -1000; this.nudProgAutomatikQRP4.Maximum = 1000;
             this.nudProgAutomatikQRP3 = new System.Windows.Forms.NumericUpDown();
-            this.nudProgAutomatikQRP3.Minimum = -1000; this.nudProgAutomatikQRP3.Maximum = 1000;
             this.nudProgAutomatikQRP2 = new System.Windows.Forms.NumericUpDown();
-            this.nudProgAutomatikQRP2.Minimum = -1000; this.nudProgAutomatikQRP2.Maximum = 1000;
             this.nudProgAutomatikQRP1 = new System.Windows.Forms.NumericUpDown();
-            this.nudProgAutomatikQRP1.Minimum = -1000; this.nudProgAutomatikQRP1.Maximum = 1000;
             this.Label243 = new System.Windows.Forms.Label();
             this.Label244 = new System.Windows.Forms.Label();
             this.Label245 = new System.Windows.Forms.Label();
             this.Label246 = new System.Windows.Forms.Label();
             this.nudProgAutomatikHRP4 = new System.Windows.Forms.NumericUpDown();
-            this.nudProgAutomatikHRP4.Minimum = -1000; this.nudProgAutomatikHRP4.Maximum = 1000;
             this.nudProgAutomatikHRP3 = new System.Windows.Forms.NumericUpDown();
-            this.nudProgAutomatikHRP3.Minimum = -1000; this.nudProgAutomatikHRP3.Maximum = 1000;
             this.nudProgAutomatikHRP2 = new System.Windows.Forms.NumericUpDown();
-            this.nudProgAutomatikHRP2.Minimum = -1000; this.nudProgAutomatikHRP2.Maximum = 1000;
             this.nudProgAutomatikHRP1 = new System.Windows.Forms.NumericUpDown();
-            this.nudProgAutomatikHRP1.Minimum = -1000; this.nudProgAutomatikHRP1.Maximum = 1000;
             this.Label249 = new System.Windows.Forms.Label();
             this.Label250 = new System.Windows.Forms.Label();
             this.Label251 = new System.Windows.Forms.Label();
             this.Label252 = new System.Windows.Forms.Label();
             this.Label253 = new System.Windows.Forms.Label();
             this.nudProgAutomatikSRP4 = new System.Windows.Forms.NumericUpDown();
-            this.nudProgAutomatikSRP4.Minimum = -1000; this.nudProgAutomatikSRP4.Maximum = 1000;
             this.nudProgAutomatikSRP3 = new System.Windows.Forms.NumericUpDown();
-            this.nudProgAutomatikSRP3.Minimum = -1000; this.nudProgAutomatikSRP3.Maximum = 1000;
             this.nudProgAutomatikSRP2 = new System.Windows.Forms.NumericUpDown();
-            this.nudProgAutomatikSRP2.Minimum = -1000; this.nudProgAutomatikSRP2.Maximum = 1000;
             this.nudProgAutomatikSRP1 = new System.Windows.Forms.NumericUpDown();
-            this.nudProgAutomatikSRP1.Minimum = -1000; this.nudProgAutomatikSRP1.Maximum = 1000;
             this.Label254 = new System.Windows.Forms.Label();
             this.Label257 = new System.Windows.Forms.Label();
             this.Label258 = new System.Windows.Forms.Label();
@@ -963,22 +727,14 @@ namespace MC24View
             this.Label617 = new System.Windows.Forms.Label();
             this.Label618 = new System.Windows.Forms.Label();
             this.nudKurvenMixA9P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA9P6.Minimum = -1000; this.nudKurvenMixA9P6.Maximum = 1000;
             this.nudKurvenMixA9PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA9PH.Minimum = -1000; this.nudKurvenMixA9PH.Maximum = 1000;
             this.nudKurvenMixA9P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA9P3.Minimum = -1000; this.nudKurvenMixA9P3.Maximum = 1000;
             this.nudKurvenMixA9P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA9P2.Minimum = -1000; this.nudKurvenMixA9P2.Maximum = 1000;
             this.nudKurvenMixA9P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA9P5.Minimum = -1000; this.nudKurvenMixA9P5.Maximum = 1000;
             this.nudKurvenMixA9P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA9P1.Minimum = -1000; this.nudKurvenMixA9P1.Maximum = 1000;
             this.Label619 = new System.Windows.Forms.Label();
             this.nudKurvenMixA9P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA9P4.Minimum = -1000; this.nudKurvenMixA9P4.Maximum = 1000;
             this.nudKurvenMixA9PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA9PL.Minimum = -1000; this.nudKurvenMixA9PL.Maximum = 1000;
             this.Label305 = new System.Windows.Forms.Label();
             this.Label427 = new System.Windows.Forms.Label();
             this.Label589 = new System.Windows.Forms.Label();
@@ -989,22 +745,14 @@ namespace MC24View
             this.Label613 = new System.Windows.Forms.Label();
             this.Label622 = new System.Windows.Forms.Label();
             this.nudKurvenMixA10P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA10P6.Minimum = -1000; this.nudKurvenMixA10P6.Maximum = 1000;
             this.nudKurvenMixA10PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA10PH.Minimum = -1000; this.nudKurvenMixA10PH.Maximum = 1000;
             this.nudKurvenMixA10P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA10P3.Minimum = -1000; this.nudKurvenMixA10P3.Maximum = 1000;
             this.nudKurvenMixA10P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA10P2.Minimum = -1000; this.nudKurvenMixA10P2.Maximum = 1000;
             this.nudKurvenMixA10P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA10P5.Minimum = -1000; this.nudKurvenMixA10P5.Maximum = 1000;
             this.nudKurvenMixA10P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA10P1.Minimum = -1000; this.nudKurvenMixA10P1.Maximum = 1000;
             this.Label623 = new System.Windows.Forms.Label();
             this.nudKurvenMixA10P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA10P4.Minimum = -1000; this.nudKurvenMixA10P4.Maximum = 1000;
             this.nudKurvenMixA10PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA10PL.Minimum = -1000; this.nudKurvenMixA10PL.Maximum = 1000;
             this.Label624 = new System.Windows.Forms.Label();
             this.Label625 = new System.Windows.Forms.Label();
             this.Label626 = new System.Windows.Forms.Label();
@@ -1013,22 +761,14 @@ namespace MC24View
             this.Label629 = new System.Windows.Forms.Label();
             this.Label630 = new System.Windows.Forms.Label();
             this.nudKurvenMixE10P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE10P6.Minimum = -1000; this.nudKurvenMixE10P6.Maximum = 1000;
             this.nudKurvenMixE10PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE10PH.Minimum = -1000; this.nudKurvenMixE10PH.Maximum = 1000;
             this.nudKurvenMixE10P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE10P3.Minimum = -1000; this.nudKurvenMixE10P3.Maximum = 1000;
             this.nudKurvenMixE10P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE10P2.Minimum = -1000; this.nudKurvenMixE10P2.Maximum = 1000;
             this.nudKurvenMixE10P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE10P5.Minimum = -1000; this.nudKurvenMixE10P5.Maximum = 1000;
             this.nudKurvenMixE10P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE10P1.Minimum = -1000; this.nudKurvenMixE10P1.Maximum = 1000;
             this.Label631 = new System.Windows.Forms.Label();
             this.nudKurvenMixE10P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE10P4.Minimum = -1000; this.nudKurvenMixE10P4.Maximum = 1000;
             this.nudKurvenMixE10PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE10PL.Minimum = -1000; this.nudKurvenMixE10PL.Maximum = 1000;
             this.Label327 = new System.Windows.Forms.Label();
             this.Label401 = new System.Windows.Forms.Label();
             this.Label587 = new System.Windows.Forms.Label();
@@ -1039,22 +779,14 @@ namespace MC24View
             this.Label611 = new System.Windows.Forms.Label();
             this.Label642 = new System.Windows.Forms.Label();
             this.nudKurvenMixA12P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA12P6.Minimum = -1000; this.nudKurvenMixA12P6.Maximum = 1000;
             this.nudKurvenMixA12PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA12PH.Minimum = -1000; this.nudKurvenMixA12PH.Maximum = 1000;
             this.nudKurvenMixA12P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA12P3.Minimum = -1000; this.nudKurvenMixA12P3.Maximum = 1000;
             this.nudKurvenMixA12P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA12P2.Minimum = -1000; this.nudKurvenMixA12P2.Maximum = 1000;
             this.nudKurvenMixA12P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA12P5.Minimum = -1000; this.nudKurvenMixA12P5.Maximum = 1000;
             this.nudKurvenMixA12P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA12P1.Minimum = -1000; this.nudKurvenMixA12P1.Maximum = 1000;
             this.Label643 = new System.Windows.Forms.Label();
             this.nudKurvenMixA12P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA12P4.Minimum = -1000; this.nudKurvenMixA12P4.Maximum = 1000;
             this.nudKurvenMixA12PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA12PL.Minimum = -1000; this.nudKurvenMixA12PL.Maximum = 1000;
             this.Label644 = new System.Windows.Forms.Label();
             this.Label645 = new System.Windows.Forms.Label();
             this.Label646 = new System.Windows.Forms.Label();
@@ -1063,22 +795,14 @@ namespace MC24View
             this.Label649 = new System.Windows.Forms.Label();
             this.Label650 = new System.Windows.Forms.Label();
             this.nudKurvenMixE12P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE12P6.Minimum = -1000; this.nudKurvenMixE12P6.Maximum = 1000;
             this.nudKurvenMixE12PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE12PH.Minimum = -1000; this.nudKurvenMixE12PH.Maximum = 1000;
             this.nudKurvenMixE12P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE12P3.Minimum = -1000; this.nudKurvenMixE12P3.Maximum = 1000;
             this.nudKurvenMixE12P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE12P2.Minimum = -1000; this.nudKurvenMixE12P2.Maximum = 1000;
             this.nudKurvenMixE12P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE12P5.Minimum = -1000; this.nudKurvenMixE12P5.Maximum = 1000;
             this.nudKurvenMixE12P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE12P1.Minimum = -1000; this.nudKurvenMixE12P1.Maximum = 1000;
             this.Label651 = new System.Windows.Forms.Label();
             this.nudKurvenMixE12P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE12P4.Minimum = -1000; this.nudKurvenMixE12P4.Maximum = 1000;
             this.nudKurvenMixE12PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE12PL.Minimum = -1000; this.nudKurvenMixE12PL.Maximum = 1000;
             this.Label326 = new System.Windows.Forms.Label();
             this.Label426 = new System.Windows.Forms.Label();
             this.Label588 = new System.Windows.Forms.Label();
@@ -1089,22 +813,14 @@ namespace MC24View
             this.Label612 = new System.Windows.Forms.Label();
             this.Label632 = new System.Windows.Forms.Label();
             this.nudKurvenMixA11P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA11P6.Minimum = -1000; this.nudKurvenMixA11P6.Maximum = 1000;
             this.nudKurvenMixA11PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA11PH.Minimum = -1000; this.nudKurvenMixA11PH.Maximum = 1000;
             this.nudKurvenMixA11P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA11P3.Minimum = -1000; this.nudKurvenMixA11P3.Maximum = 1000;
             this.nudKurvenMixA11P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA11P2.Minimum = -1000; this.nudKurvenMixA11P2.Maximum = 1000;
             this.nudKurvenMixA11P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA11P5.Minimum = -1000; this.nudKurvenMixA11P5.Maximum = 1000;
             this.nudKurvenMixA11P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA11P1.Minimum = -1000; this.nudKurvenMixA11P1.Maximum = 1000;
             this.Label633 = new System.Windows.Forms.Label();
             this.nudKurvenMixA11P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA11P4.Minimum = -1000; this.nudKurvenMixA11P4.Maximum = 1000;
             this.nudKurvenMixA11PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixA11PL.Minimum = -1000; this.nudKurvenMixA11PL.Maximum = 1000;
             this.Label634 = new System.Windows.Forms.Label();
             this.Label635 = new System.Windows.Forms.Label();
             this.Label636 = new System.Windows.Forms.Label();
@@ -1113,22 +829,14 @@ namespace MC24View
             this.Label639 = new System.Windows.Forms.Label();
             this.Label640 = new System.Windows.Forms.Label();
             this.nudKurvenMixE11P6 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE11P6.Minimum = -1000; this.nudKurvenMixE11P6.Maximum = 1000;
             this.nudKurvenMixE11PH = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE11PH.Minimum = -1000; this.nudKurvenMixE11PH.Maximum = 1000;
             this.nudKurvenMixE11P3 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE11P3.Minimum = -1000; this.nudKurvenMixE11P3.Maximum = 1000;
             this.nudKurvenMixE11P2 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE11P2.Minimum = -1000; this.nudKurvenMixE11P2.Maximum = 1000;
             this.nudKurvenMixE11P5 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE11P5.Minimum = -1000; this.nudKurvenMixE11P5.Maximum = 1000;
             this.nudKurvenMixE11P1 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE11P1.Minimum = -1000; this.nudKurvenMixE11P1.Maximum = 1000;
             this.Label641 = new System.Windows.Forms.Label();
             this.nudKurvenMixE11P4 = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE11P4.Minimum = -1000; this.nudKurvenMixE11P4.Maximum = 1000;
             this.nudKurvenMixE11PL = new System.Windows.Forms.NumericUpDown();
-            this.nudKurvenMixE11PL.Minimum = -1000; this.nudKurvenMixE11PL.Maximum = 1000;
             this.pbModelltyp = new System.Windows.Forms.PictureBox();
             this.tabEinstellungen2 = new System.Windows.Forms.TabPage();
             this.tabEinstellungen9 = new System.Windows.Forms.TabPage();
@@ -1138,13 +846,9 @@ namespace MC24View
             this.Label596 = new System.Windows.Forms.Label();
             this.Label597 = new System.Windows.Forms.Label();
             this.nudTrimmSeitenruder = new System.Windows.Forms.NumericUpDown();
-            this.nudTrimmSeitenruder.Minimum = -1000; this.nudTrimmSeitenruder.Maximum = 1000;
             this.nudTrimmHoehenruder = new System.Windows.Forms.NumericUpDown();
-            this.nudTrimmHoehenruder.Minimum = -1000; this.nudTrimmHoehenruder.Maximum = 1000;
             this.nudTrimmQuerruder = new System.Windows.Forms.NumericUpDown();
-            this.nudTrimmQuerruder.Minimum = -1000; this.nudTrimmQuerruder.Maximum = 1000;
             this.nudTrimmKanal1 = new System.Windows.Forms.NumericUpDown();
-            this.nudTrimmKanal1.Minimum = -1000; this.nudTrimmKanal1.Maximum = 1000;
             this.LabelTrimmKanal1 = new System.Windows.Forms.Label();
             this.LabelTrimmQuerruder = new System.Windows.Forms.Label();
             this.LabelTrimmHoehenruder = new System.Windows.Forms.Label();
@@ -1177,85 +881,58 @@ namespace MC24View
             this.Label783 = new System.Windows.Forms.Label();
             this.Label785 = new System.Windows.Forms.Label();
             this.nudFlaechenMischer5_3 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer5_3.Minimum = -1000; this.nudFlaechenMischer5_3.Maximum = 1000;
             this.nudFlaechenMischer5_2 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer5_2.Minimum = -1000; this.nudFlaechenMischer5_2.Maximum = 1000;
             this.nudFlaechenMischer5_1 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer5_1.Minimum = -1000; this.nudFlaechenMischer5_1.Maximum = 1000;
             this.Label757 = new System.Windows.Forms.Label();
             this.Label768 = new System.Windows.Forms.Label();
             this.Label781 = new System.Windows.Forms.Label();
             this.nudFlaechenMischer4_3 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer4_3.Minimum = -1000; this.nudFlaechenMischer4_3.Maximum = 1000;
             this.nudFlaechenMischer4_2 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer4_2.Minimum = -1000; this.nudFlaechenMischer4_2.Maximum = 1000;
             this.nudFlaechenMischer4_1 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer4_1.Minimum = -1000; this.nudFlaechenMischer4_1.Maximum = 1000;
             this.Label357 = new System.Windows.Forms.Label();
             this.Label370 = new System.Windows.Forms.Label();
             this.Label756 = new System.Windows.Forms.Label();
             this.nudFlaechenMischer3_3 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer3_3.Minimum = -1000; this.nudFlaechenMischer3_3.Maximum = 1000;
             this.nudFlaechenMischer3_2 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer3_2.Minimum = -1000; this.nudFlaechenMischer3_2.Maximum = 1000;
             this.nudFlaechenMischer3_1 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer3_1.Minimum = -1000; this.nudFlaechenMischer3_1.Maximum = 1000;
             this.Label213 = new System.Windows.Forms.Label();
             this.Label323 = new System.Windows.Forms.Label();
             this.Label344 = new System.Windows.Forms.Label();
             this.nudFlaechenMischer2_3 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer2_3.Minimum = -1000; this.nudFlaechenMischer2_3.Maximum = 1000;
             this.nudFlaechenMischer2_2 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer2_2.Minimum = -1000; this.nudFlaechenMischer2_2.Maximum = 1000;
             this.nudFlaechenMischer2_1 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer2_1.Minimum = -1000; this.nudFlaechenMischer2_1.Maximum = 1000;
             this.LabelFlaechenMischer1_3 = new System.Windows.Forms.Label();
             this.LabelFlaechenMischer1_2 = new System.Windows.Forms.Label();
             this.LabelFlaechenMischer1_1 = new System.Windows.Forms.Label();
             this.nudFlaechenMischer1_3 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer1_3.Minimum = -1000; this.nudFlaechenMischer1_3.Maximum = 1000;
             this.nudFlaechenMischer1_2 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer1_2.Minimum = -1000; this.nudFlaechenMischer1_2.Maximum = 1000;
             this.nudFlaechenMischer1_1 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer1_1.Minimum = -1000; this.nudFlaechenMischer1_1.Maximum = 1000;
             this.pFesteMischer2 = new System.Windows.Forms.Panel();
             this.Label793 = new System.Windows.Forms.Label();
             this.Label794 = new System.Windows.Forms.Label();
             this.Label795 = new System.Windows.Forms.Label();
             this.Label796 = new System.Windows.Forms.Label();
             this.nudFlaechenMischer6_3 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer6_3.Minimum = -1000; this.nudFlaechenMischer6_3.Maximum = 1000;
             this.nudFlaechenMischer6_2 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer6_2.Minimum = -1000; this.nudFlaechenMischer6_2.Maximum = 1000;
             this.nudFlaechenMischer6_1 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer6_1.Minimum = -1000; this.nudFlaechenMischer6_1.Maximum = 1000;
             this.Label797 = new System.Windows.Forms.Label();
             this.Label798 = new System.Windows.Forms.Label();
             this.Label799 = new System.Windows.Forms.Label();
             this.Label800 = new System.Windows.Forms.Label();
             this.nudFlaechenMischer6_12 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer6_12.Minimum = -1000; this.nudFlaechenMischer6_12.Maximum = 1000;
             this.nudFlaechenMischer6_11 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer6_11.Minimum = -1000; this.nudFlaechenMischer6_11.Maximum = 1000;
             this.nudFlaechenMischer6_10 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer6_10.Minimum = -1000; this.nudFlaechenMischer6_10.Maximum = 1000;
             this.nudFlaechenMischer6_9 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer6_9.Minimum = -1000; this.nudFlaechenMischer6_9.Maximum = 1000;
             this.Label801 = new System.Windows.Forms.Label();
             this.Label802 = new System.Windows.Forms.Label();
             this.Label803 = new System.Windows.Forms.Label();
             this.Label804 = new System.Windows.Forms.Label();
             this.nudFlaechenMischer6_8 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer6_8.Minimum = -1000; this.nudFlaechenMischer6_8.Maximum = 1000;
             this.nudFlaechenMischer6_7 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer6_7.Minimum = -1000; this.nudFlaechenMischer6_7.Maximum = 1000;
             this.nudFlaechenMischer6_6 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer6_6.Minimum = -1000; this.nudFlaechenMischer6_6.Maximum = 1000;
             this.nudFlaechenMischer6_5 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer6_5.Minimum = -1000; this.nudFlaechenMischer6_5.Maximum = 1000;
             this.Label805 = new System.Windows.Forms.Label();
             this.nudFlaechenMischer6_4 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlaechenMischer6_4.Minimum = -1000; this.nudFlaechenMischer6_4.Maximum = 1000;
             this.LabelFlaechenMischerPhase6 = new System.Windows.Forms.Label();
             this.txtFlaechenMischerSchalter12 = new System.Windows.Forms.TextBox();
             this.txtFlaechenMischerSchalter11 = new System.Windows.Forms.TextBox();
@@ -1271,13 +948,11 @@ namespace MC24View
             this.pPhasenzuweisung = new System.Windows.Forms.Panel();
             this.Label109 = new System.Windows.Forms.Label();
             this.nudFlugphaseUhr6 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlugphaseUhr6.Minimum = -1000; this.nudFlugphaseUhr6.Maximum = 1000;
             this.txtFlugphaseUhr6 = new System.Windows.Forms.TextBox();
             this.txtNamePhase6 = new System.Windows.Forms.TextBox();
             this.Label585 = new System.Windows.Forms.Label();
             this.Label128 = new System.Windows.Forms.Label();
             this.nudFlugphaseUhr5 = new System.Windows.Forms.NumericUpDown();
-            this.nudFlugphaseUhr5.Minimum = -1000; this.nudFlugphaseUhr5.Maximum = 1000;
             this.txtFlugphaseUhr5 = new System.Windows.Forms.TextBox();
             this.txtNamePhase5 = new System.Windows.Forms.TextBox();
             this.Label178 = new System.Windows.Forms.Label();
@@ -1304,38 +979,26 @@ namespace MC24View
             this.Label745 = new System.Windows.Forms.Label();
             this.Label746 = new System.Windows.Forms.Label();
             this.nudFS4 = new System.Windows.Forms.NumericUpDown();
-            this.nudFS4.Minimum = -1000; this.nudFS4.Maximum = 1000;
             this.nudFS3 = new System.Windows.Forms.NumericUpDown();
-            this.nudFS3.Minimum = -1000; this.nudFS3.Maximum = 1000;
             this.nudFS2 = new System.Windows.Forms.NumericUpDown();
-            this.nudFS2.Minimum = -1000; this.nudFS2.Maximum = 1000;
             this.nudFS1 = new System.Windows.Forms.NumericUpDown();
-            this.nudFS1.Minimum = -1000; this.nudFS1.Maximum = 1000;
             this.Label748 = new System.Windows.Forms.Label();
             this.Label750 = new System.Windows.Forms.Label();
             this.Label751 = new System.Windows.Forms.Label();
             this.Label752 = new System.Windows.Forms.Label();
             this.Label753 = new System.Windows.Forms.Label();
             this.nudFS8 = new System.Windows.Forms.NumericUpDown();
-            this.nudFS8.Minimum = -1000; this.nudFS8.Maximum = 1000;
             this.nudFS7 = new System.Windows.Forms.NumericUpDown();
-            this.nudFS7.Minimum = -1000; this.nudFS7.Maximum = 1000;
             this.nudFS6 = new System.Windows.Forms.NumericUpDown();
-            this.nudFS6.Minimum = -1000; this.nudFS6.Maximum = 1000;
             this.nudFS5 = new System.Windows.Forms.NumericUpDown();
-            this.nudFS5.Minimum = -1000; this.nudFS5.Maximum = 1000;
             this.Label754 = new System.Windows.Forms.Label();
             this.Label755 = new System.Windows.Forms.Label();
             this.Label806 = new System.Windows.Forms.Label();
             this.Label807 = new System.Windows.Forms.Label();
             this.nudFS12 = new System.Windows.Forms.NumericUpDown();
-            this.nudFS12.Minimum = -1000; this.nudFS12.Maximum = 1000;
             this.nudFS11 = new System.Windows.Forms.NumericUpDown();
-            this.nudFS11.Minimum = -1000; this.nudFS11.Maximum = 1000;
             this.nudFS10 = new System.Windows.Forms.NumericUpDown();
-            this.nudFS10.Minimum = -1000; this.nudFS10.Maximum = 1000;
             this.nudFS9 = new System.Windows.Forms.NumericUpDown();
-            this.nudFS9.Minimum = -1000; this.nudFS9.Maximum = 1000;
             this.Label816 = new System.Windows.Forms.Label();
             this.Label817 = new System.Windows.Forms.Label();
             this.Label818 = new System.Windows.Forms.Label();
@@ -1366,20 +1029,14 @@ namespace MC24View
             this.Label826 = new System.Windows.Forms.Label();
             this.Label827 = new System.Windows.Forms.Label();
             this.nud33SeitenruderExpo2 = new System.Windows.Forms.NumericUpDown();
-            this.nud33SeitenruderExpo2.Minimum = -1000; this.nud33SeitenruderExpo2.Maximum = 1000;
             this.nud33HoehenruderExpo2 = new System.Windows.Forms.NumericUpDown();
-            this.nud33HoehenruderExpo2.Minimum = -1000; this.nud33HoehenruderExpo2.Maximum = 1000;
             this.nud33QuerruderExpo2 = new System.Windows.Forms.NumericUpDown();
-            this.nud33QuerruderExpo2.Minimum = -1000; this.nud33QuerruderExpo2.Maximum = 1000;
             this.Label815 = new System.Windows.Forms.Label();
             this.Label823 = new System.Windows.Forms.Label();
             this.Label824 = new System.Windows.Forms.Label();
             this.nud33SeitenruderDual2 = new System.Windows.Forms.NumericUpDown();
-            this.nud33SeitenruderDual2.Minimum = -1000; this.nud33SeitenruderDual2.Maximum = 1000;
             this.nud33HoehenruderDual2 = new System.Windows.Forms.NumericUpDown();
-            this.nud33HoehenruderDual2.Minimum = -1000; this.nud33HoehenruderDual2.Maximum = 1000;
             this.nud33QuerruderDual2 = new System.Windows.Forms.NumericUpDown();
-            this.nud33QuerruderDual2.Minimum = -1000; this.nud33QuerruderDual2.Maximum = 1000;
             this.Label833 = new System.Windows.Forms.Label();
             this.Label832 = new System.Windows.Forms.Label();
             this.Label831 = new System.Windows.Forms.Label();
@@ -1389,7 +1046,6 @@ namespace MC24View
             this.pServoeinstellungMC20 = new System.Windows.Forms.Panel();
             this.pServoanordnung = new System.Windows.Forms.Panel();
             this.nudBlattanzahl = new System.Windows.Forms.NumericUpDown();
-            this.nudBlattanzahl.Minimum = -1000; this.nudBlattanzahl.Maximum = 1000;
             this.Label838 = new System.Windows.Forms.Label();
             this.gbDrehzahlmesser = new System.Windows.Forms.GroupBox();
             this.txtModelltyp = new System.Windows.Forms.TextBox();
@@ -1397,7 +1053,6 @@ namespace MC24View
             this.txtSteueranordnung = new System.Windows.Forms.TextBox();
             this.txtModulation = new System.Windows.Forms.TextBox();
             this.nudModellNummer = new System.Windows.Forms.NumericUpDown();
-            this.nudModellNummer.Minimum = -1000; this.nudModellNummer.Maximum = 1000;
             this.txtExpoGaslimit = new System.Windows.Forms.TextBox();
             this.txtPitchMin = new System.Windows.Forms.TextBox();
             this.txtRotorDrehrichtungQuerruder = new System.Windows.Forms.TextBox();
@@ -1407,7 +1062,6 @@ namespace MC24View
             this.LabelPitchMin = new System.Windows.Forms.Label();
             this.LabelExpoGaslimit = new System.Windows.Forms.Label();
             this.nudLautstaerke = new System.Windows.Forms.NumericUpDown();
-            this.nudLautstaerke.Minimum = -1000; this.nudLautstaerke.Maximum = 1000;
             this.txtSteueranordnung1_3 = new System.Windows.Forms.TextBox();
             this.txtSteueranordnung1_2 = new System.Windows.Forms.TextBox();
             this.txtSteueranordnung1_4 = new System.Windows.Forms.TextBox();
@@ -1423,23 +1077,8463 @@ namespace MC24View
             this.Label33Hoehenruder = new System.Windows.Forms.Label();
             this.Label33Seitenruder = new System.Windows.Forms.Label();
             this.nud33SeitenruderExpo1 = new System.Windows.Forms.NumericUpDown();
-            this.nud33SeitenruderExpo1.Minimum = -1000; this.nud33SeitenruderExpo1.Maximum = 1000;
             this.nud33HoehenruderExpo1 = new System.Windows.Forms.NumericUpDown();
-            this.nud33HoehenruderExpo1.Minimum = -1000; this.nud33HoehenruderExpo1.Maximum = 1000;
             this.nud33QuerruderExpo1 = new System.Windows.Forms.NumericUpDown();
-            this.nud33QuerruderExpo1.Minimum = -1000; this.nud33QuerruderExpo1.Maximum = 1000;
             this.nud33SeitenruderDual1 = new System.Windows.Forms.NumericUpDown();
-            this.nud33SeitenruderDual1.Minimum = -1000; this.nud33SeitenruderDual1.Maximum = 1000;
             this.nud33HoehenruderDual1 = new System.Windows.Forms.NumericUpDown();
-            this.nud33HoehenruderDual1.Minimum = -1000; this.nud33HoehenruderDual1.Maximum = 1000;
             this.nud33QuerruderDual1 = new System.Windows.Forms.NumericUpDown();
-            this.nud33QuerruderDual1.Minimum = -1000; this.nud33QuerruderDual1.Maximum = 1000;
             this.txt33SchalterSeitenruderExpo = new System.Windows.Forms.TextBox();
             this.txt33SchalterHoehenruderExpo = new System.Windows.Forms.TextBox();
             this.txt33SchalterQuerruderExpo = new System.Windows.Forms.TextBox();
             this.rb33GraphQuerruder = new System.Windows.Forms.RadioButton();
             this.rb33GraphSeitenruder = new System.Windows.Forms.RadioButton();
             this.rb33GraphHoehenruder = new System.Windows.Forms.RadioButton();
+            this.tsmDatei = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmDatenDateiROMOeffnen = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmDatenDateiROMSpeichern = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmDrucken = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmBeenden = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmSchnittstelle = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmExtras = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOptionen = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmHilfe = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmInfo = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmLizenz = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmReleaseNotes = new System.Windows.Forms.ToolStripMenuItem();
+            this.StatusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.tabModellspeicher = new System.Windows.Forms.TabPage();
+            this.MenuStrip1.SuspendLayout();
+            this.StatusStrip1.SuspendLayout();
+            this.tabROMInhalt.SuspendLayout();
+            this.tabModellspeicher.SuspendLayout();
+            this.tabGrundeinstellungen.SuspendLayout();
+            this.tabEinstellungen1.SuspendLayout();
+            this.tabEinstellungen2.SuspendLayout();
+            this.tabEinstellungen3.SuspendLayout();
+            this.tabEinstellungen4.SuspendLayout();
+            this.tabEinstellungen5.SuspendLayout();
+            this.tabEinstellungen6.SuspendLayout();
+            this.tabEinstellungen7.SuspendLayout();
+            this.tabEinstellungen8.SuspendLayout();
+            this.tabEinstellungen9.SuspendLayout();
+            this.gbGrundeinstellungenModell.SuspendLayout();
+            this.pServoanordnung.SuspendLayout();
+            this.gbServoanordnung.SuspendLayout();
+            this.gbSteueranordnung.SuspendLayout();
+            this.gbServoeinstellung.SuspendLayout();
+            this.pServoeinstellungMC20.SuspendLayout();
+            this.gbKnueppeleinstellungen.SuspendLayout();
+            this.gbDualRate.SuspendLayout();
+            this.gbDualRateGrafik.SuspendLayout();
+            this.gbGebereinstellung.SuspendLayout();
+            this.gbKanal1Kurve.SuspendLayout();
+            this.gbGeberschalter.SuspendLayout();
+            this.gbPhasenschalter.SuspendLayout();
+            this.gbPhasenzuweisung.SuspendLayout();
+            this.gbPhasentrimmung.SuspendLayout();
+            this.gbProgrammautomatik.SuspendLayout();
+            this.gbFlugphasenuhren.SuspendLayout();
+            this.gbFesteMischer.SuspendLayout();
+            this.gbFreieMischer.SuspendLayout();
+            this.gbAktivInPhase.SuspendLayout();
+            this.gbNurKanalMix.SuspendLayout();
+            this.gbKreuzmischer.SuspendLayout();
+            this.gbTSMischer.SuspendLayout();
+            this.gbTrimmspeicher.SuspendLayout();
+            this.gbEmpfaengerausgang.SuspendLayout();
+            this.gbFailSafeEinstellung.SuspendLayout();
+            this.gbDrehzahlmesser.SuspendLayout();
+            this.gbPruefsummen.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // MenuStrip1
+            // 
+            this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.tsmDatei, this.tsmSchnittstelle, this.cboPorts, this.tsmExtras, this.tsmHilfe});
+            this.MenuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.MenuStrip1.Name = "MenuStrip1";
+            this.MenuStrip1.Size = new System.Drawing.Size(1429, 24);
+            // 
+            // tsmDatei
+            // 
+            this.tsmDatei.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.tsmDatenDateiROMOeffnen, this.tsmModellSpeichern, this.tsmDrucken, this.tsmBeenden});
+            this.tsmDatei.Name = "tsmDatei";
+            this.tsmDatei.Text = "Datei";
+            // 
+            // tsmDatenDateiROMOeffnen
+            // 
+            this.tsmDatenDateiROMOeffnen.Name = "tsmDatenDateiROMOeffnen";
+            this.tsmDatenDateiROMOeffnen.Text = "Modell öffnen...";
+            // 
+            // tsmModellSpeichern
+            // 
+            this.tsmModellSpeichern.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.tsmDatenDateiROMSpeichern, this.tsmBeschreibungModellSpeichern});
+            this.tsmModellSpeichern.Name = "tsmModellSpeichern";
+            this.tsmModellSpeichern.Text = "Speichern";
+            // 
+            // tsmDatenDateiROMSpeichern
+            // 
+            this.tsmDatenDateiROMSpeichern.Name = "tsmDatenDateiROMSpeichern";
+            this.tsmDatenDateiROMSpeichern.Text = "Modell speichern...";
+            // 
+            // tsmBeschreibungModellSpeichern
+            // 
+            this.tsmBeschreibungModellSpeichern.Name = "tsmBeschreibungModellSpeichern";
+            this.tsmBeschreibungModellSpeichern.Text = "Beschreibung speichern";
+            this.tsmBeschreibungModellSpeichern.Enabled = false;
+            // 
+            // tsmDrucken
+            // 
+            this.tsmDrucken.Name = "tsmDrucken";
+            this.tsmDrucken.Text = "Drucken...";
+            // 
+            // tsmBeenden
+            // 
+            this.tsmBeenden.Name = "tsmBeenden";
+            this.tsmBeenden.Text = "Beenden";
+            // 
+            // tsmSchnittstelle
+            // 
+            this.tsmSchnittstelle.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.tsmModellHolen, this.tsmAbbruchKommunikationMC24});
+            this.tsmSchnittstelle.Name = "tsmSchnittstelle";
+            this.tsmSchnittstelle.Text = "Schnittstelle";
+            // 
+            // tsmModellHolen
+            // 
+            this.tsmModellHolen.Name = "tsmModellHolen";
+            this.tsmModellHolen.Text = "Modell holen";
+            // 
+            // tsmAbbruchKommunikationMC24
+            // 
+            this.tsmAbbruchKommunikationMC24.Name = "tsmAbbruchKommunikationMC24";
+            this.tsmAbbruchKommunikationMC24.Text = "Abbruch Kommunikation";
+            // 
+            // cboPorts
+            // 
+            this.cboPorts.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboPorts.Name = "cboPorts";
+            this.cboPorts.Size = new System.Drawing.Size(100, 23);
+            // 
+            // tsmExtras
+            // 
+            this.tsmExtras.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.tsmOptionen});
+            this.tsmExtras.Name = "tsmExtras";
+            this.tsmExtras.Text = "Extras";
+            // 
+            // tsmOptionen
+            // 
+            this.tsmOptionen.Name = "tsmOptionen";
+            this.tsmOptionen.Text = "Optionen...";
+            // 
+            // tsmHilfe
+            // 
+            this.tsmHilfe.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.tsmInfo, this.tsmLizenz, this.tsmReleaseNotes});
+            this.tsmHilfe.Name = "tsmHilfe";
+            this.tsmHilfe.Text = "Hilfe";
+            // 
+            // tsmInfo
+            // 
+            this.tsmInfo.Name = "tsmInfo";
+            this.tsmInfo.Text = "Info";
+            // 
+            // tsmLizenz
+            // 
+            this.tsmLizenz.Name = "tsmLizenz";
+            this.tsmLizenz.Text = "Lizenz";
+            // 
+            // tsmReleaseNotes
+            // 
+            this.tsmReleaseNotes.Name = "tsmReleaseNotes";
+            this.tsmReleaseNotes.Text = "Release Notes";
+            // 
+            // StatusStrip1
+            // 
+            this.StatusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.ssStatusSS, this.ProgressBar1});
+            this.StatusStrip1.Location = new System.Drawing.Point(0, 698);
+            this.StatusStrip1.Name = "StatusStrip1";
+            this.StatusStrip1.Size = new System.Drawing.Size(1429, 22);
+            // 
+            // ssStatusSS
+            // 
+            this.ssStatusSS.Name = "ssStatusSS";
+            this.ssStatusSS.Size = new System.Drawing.Size(300, 17);
+            this.ssStatusSS.Text = "Bereit";
+            // 
+            // ProgressBar1
+            // 
+            this.ProgressBar1.Maximum = 3072;
+            this.ProgressBar1.Name = "ProgressBar1";
+            this.ProgressBar1.Size = new System.Drawing.Size(200, 16);
+            // 
+            // tabROMInhalt
+            // 
+            this.tabROMInhalt.Controls.Add(this.tabModellspeicher);
+            this.tabROMInhalt.Controls.Add(this.tabGrundeinstellungen);
+            this.tabROMInhalt.Controls.Add(this.tabEinstellungen1);
+            this.tabROMInhalt.Controls.Add(this.tabEinstellungen2);
+            this.tabROMInhalt.Controls.Add(this.tabEinstellungen3);
+            this.tabROMInhalt.Controls.Add(this.tabEinstellungen4);
+            this.tabROMInhalt.Controls.Add(this.tabEinstellungen5);
+            this.tabROMInhalt.Controls.Add(this.tabEinstellungen6);
+            this.tabROMInhalt.Controls.Add(this.tabEinstellungen7);
+            this.tabROMInhalt.Controls.Add(this.tabEinstellungen8);
+            this.tabROMInhalt.Controls.Add(this.tabEinstellungen9);
+            this.tabROMInhalt.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabROMInhalt.Name = "tabROMInhalt";
+            this.tabROMInhalt.SelectedIndex = 0;
+            // 
+            // tabModellspeicher
+            // 
+            this.tabModellspeicher.Controls.Add(this.LabelHinweisSchnittstelle);
+            this.tabModellspeicher.Controls.Add(this.txtBeschreibungModell);
+            this.tabModellspeicher.Controls.Add(this.LabelModellspeicher);
+            this.tabModellspeicher.Controls.Add(this.rtbInhaltModellspeicher);
+            this.tabModellspeicher.Controls.Add(this.gbPruefsummen);
+            this.tabModellspeicher.AutoScroll = true;
+            this.tabModellspeicher.Name = "tabModellspeicher";
+            this.tabModellspeicher.Text = "Modellspeicher";
+            // 
+            // LabelHinweisSchnittstelle
+            // 
+            this.LabelHinweisSchnittstelle.AutoSize = true;
+            this.LabelHinweisSchnittstelle.Location = new System.Drawing.Point(8, 8);
+            this.LabelHinweisSchnittstelle.Name = "LabelHinweisSchnittstelle";
+            this.LabelHinweisSchnittstelle.Text = "Hinweis: MC-24  wird eingelesen !";
+            // 
+            // txtBeschreibungModell
+            // 
+            this.txtBeschreibungModell.Multiline = true;
+            this.txtBeschreibungModell.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtBeschreibungModell.Location = new System.Drawing.Point(8, 30);
+            this.txtBeschreibungModell.Name = "txtBeschreibungModell";
+            this.txtBeschreibungModell.Size = new System.Drawing.Size(760, 170);
+            // 
+            // LabelModellspeicher
+            // 
+            this.LabelModellspeicher.AutoSize = true;
+            this.LabelModellspeicher.Location = new System.Drawing.Point(8, 210);
+            this.LabelModellspeicher.Name = "LabelModellspeicher";
+            this.LabelModellspeicher.Text = "Inhalt Modellspeicher";
+            // 
+            // rtbInhaltModellspeicher
+            // 
+            this.rtbInhaltModellspeicher.Font = new System.Drawing.Font("Courier New", 9F);
+            this.rtbInhaltModellspeicher.Location = new System.Drawing.Point(8, 228);
+            this.rtbInhaltModellspeicher.Name = "rtbInhaltModellspeicher";
+            this.rtbInhaltModellspeicher.Size = new System.Drawing.Size(760, 240);
+            // 
+            // gbPruefsummen
+            // 
+            this.gbPruefsummen.Controls.Add(this.txtCRC32Datei);
+            this.gbPruefsummen.Location = new System.Drawing.Point(8, 476);
+            this.gbPruefsummen.Name = "gbPruefsummen";
+            this.gbPruefsummen.Size = new System.Drawing.Size(180, 60);
+            this.gbPruefsummen.Text = "Prüfsummen";
+            // 
+            // txtCRC32Datei
+            // 
+            this.txtCRC32Datei.Location = new System.Drawing.Point(8, 20);
+            this.txtCRC32Datei.Name = "txtCRC32Datei";
+            this.txtCRC32Datei.Size = new System.Drawing.Size(160, 20);
+            // 
+            // tabGrundeinstellungen
+            // 
+            this.tabGrundeinstellungen.Controls.Add(this.gbGrundeinstellungenModell);
+            this.tabGrundeinstellungen.Controls.Add(this.gbServoanordnung);
+            this.tabGrundeinstellungen.Controls.Add(this.gbSteueranordnung);
+            this.tabGrundeinstellungen.Controls.Add(this.gbServoeinstellung);
+            this.tabGrundeinstellungen.AutoScroll = true;
+            this.tabGrundeinstellungen.Name = "tabGrundeinstellungen";
+            this.tabGrundeinstellungen.Text = "Grundeinstellungen";
+            // 
+            // gbGrundeinstellungenModell
+            // 
+            this.gbGrundeinstellungenModell.Controls.Add(this.pbModelltyp);
+            this.gbGrundeinstellungenModell.Controls.Add(this.txtModelltyp);
+            this.gbGrundeinstellungenModell.Controls.Add(this.txtModellname);
+            this.gbGrundeinstellungenModell.Controls.Add(this.txtSteueranordnung);
+            this.gbGrundeinstellungenModell.Controls.Add(this.txtModulation);
+            this.gbGrundeinstellungenModell.Controls.Add(this.LabelModellnummer);
+            this.gbGrundeinstellungenModell.Controls.Add(this.nudModellNummer);
+            this.gbGrundeinstellungenModell.Controls.Add(this.LabelLautstaerke);
+            this.gbGrundeinstellungenModell.Controls.Add(this.nudLautstaerke);
+            this.gbGrundeinstellungenModell.Location = new System.Drawing.Point(6, 6);
+            this.gbGrundeinstellungenModell.Name = "gbGrundeinstellungenModell";
+            this.gbGrundeinstellungenModell.Size = new System.Drawing.Size(279, 204);
+            this.gbGrundeinstellungenModell.Text = "Grundeinstellungen Modell";
+            // 
+            // pbModelltyp
+            // 
+            this.pbModelltyp.Location = new System.Drawing.Point(109, 20);
+            this.pbModelltyp.Name = "pbModelltyp";
+            this.pbModelltyp.Size = new System.Drawing.Size(40, 32);
+            // 
+            // txtModelltyp
+            // 
+            this.txtModelltyp.Location = new System.Drawing.Point(109, 42);
+            this.txtModelltyp.Name = "txtModelltyp";
+            this.txtModelltyp.Size = new System.Drawing.Size(160, 20);
+            // 
+            // txtModellname
+            // 
+            this.txtModellname.Location = new System.Drawing.Point(109, 68);
+            this.txtModellname.Name = "txtModellname";
+            this.txtModellname.Size = new System.Drawing.Size(160, 20);
+            // 
+            // txtSteueranordnung
+            // 
+            this.txtSteueranordnung.Location = new System.Drawing.Point(109, 94);
+            this.txtSteueranordnung.Name = "txtSteueranordnung";
+            this.txtSteueranordnung.Size = new System.Drawing.Size(160, 20);
+            // 
+            // txtModulation
+            // 
+            this.txtModulation.Location = new System.Drawing.Point(109, 120);
+            this.txtModulation.Name = "txtModulation";
+            this.txtModulation.Size = new System.Drawing.Size(160, 20);
+            // 
+            // LabelModellnummer
+            // 
+            this.LabelModellnummer.AutoSize = true;
+            this.LabelModellnummer.Location = new System.Drawing.Point(8, 149);
+            this.LabelModellnummer.Name = "LabelModellnummer";
+            this.LabelModellnummer.Text = "Modell Nummer";
+            // 
+            // nudModellNummer
+            // 
+            this.nudModellNummer.Location = new System.Drawing.Point(109, 146);
+            this.nudModellNummer.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudModellNummer.Name = "nudModellNummer";
+            this.nudModellNummer.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelLautstaerke
+            // 
+            this.LabelLautstaerke.AutoSize = true;
+            this.LabelLautstaerke.Location = new System.Drawing.Point(8, 175);
+            this.LabelLautstaerke.Name = "LabelLautstaerke";
+            this.LabelLautstaerke.Text = "Lautstaerke";
+            // 
+            // nudLautstaerke
+            // 
+            this.nudLautstaerke.Location = new System.Drawing.Point(109, 172);
+            this.nudLautstaerke.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudLautstaerke.Name = "nudLautstaerke";
+            this.nudLautstaerke.Size = new System.Drawing.Size(50, 20);
+            // 
+            // gbServoanordnung
+            // 
+            this.gbServoanordnung.Controls.Add(this.pServoanordnung);
+            this.gbServoanordnung.Location = new System.Drawing.Point(291, 6);
+            this.gbServoanordnung.Name = "gbServoanordnung";
+            this.gbServoanordnung.Size = new System.Drawing.Size(384, 130);
+            this.gbServoanordnung.Text = "Servoanordnung";
+            // 
+            // pServoanordnung
+            // 
+            this.pServoanordnung.Controls.Add(this.LabelExpoGaslimit);
+            this.pServoanordnung.Controls.Add(this.txtExpoGaslimit);
+            this.pServoanordnung.Controls.Add(this.LabelPitchMin);
+            this.pServoanordnung.Controls.Add(this.txtPitchMin);
+            this.pServoanordnung.Controls.Add(this.LabelRotorDrehrichtungQuerruder);
+            this.pServoanordnung.Controls.Add(this.txtRotorDrehrichtungQuerruder);
+            this.pServoanordnung.Controls.Add(this.LabelTaumelscheibentypLeitwerk);
+            this.pServoanordnung.Controls.Add(this.txtTaumelscheibentypLeitwerk);
+            this.pServoanordnung.Location = new System.Drawing.Point(4, 16);
+            this.pServoanordnung.Name = "pServoanordnung";
+            this.pServoanordnung.Size = new System.Drawing.Size(374, 110);
+            // 
+            // LabelExpoGaslimit
+            // 
+            this.LabelExpoGaslimit.AutoSize = true;
+            this.LabelExpoGaslimit.Location = new System.Drawing.Point(4, 7);
+            this.LabelExpoGaslimit.Name = "LabelExpoGaslimit";
+            this.LabelExpoGaslimit.Text = "Expo Gaslimit";
+            // 
+            // txtExpoGaslimit
+            // 
+            this.txtExpoGaslimit.Location = new System.Drawing.Point(210, 4);
+            this.txtExpoGaslimit.Name = "txtExpoGaslimit";
+            this.txtExpoGaslimit.Size = new System.Drawing.Size(160, 20);
+            // 
+            // LabelPitchMin
+            // 
+            this.LabelPitchMin.AutoSize = true;
+            this.LabelPitchMin.Location = new System.Drawing.Point(4, 33);
+            this.LabelPitchMin.Name = "LabelPitchMin";
+            this.LabelPitchMin.Text = "Pitch Min";
+            // 
+            // txtPitchMin
+            // 
+            this.txtPitchMin.Location = new System.Drawing.Point(210, 30);
+            this.txtPitchMin.Name = "txtPitchMin";
+            this.txtPitchMin.Size = new System.Drawing.Size(160, 20);
+            // 
+            // LabelRotorDrehrichtungQuerruder
+            // 
+            this.LabelRotorDrehrichtungQuerruder.AutoSize = true;
+            this.LabelRotorDrehrichtungQuerruder.Location = new System.Drawing.Point(4, 59);
+            this.LabelRotorDrehrichtungQuerruder.Name = "LabelRotorDrehrichtungQuerruder";
+            this.LabelRotorDrehrichtungQuerruder.Size = new System.Drawing.Size(50, 13);
+            // 
+            // txtRotorDrehrichtungQuerruder
+            // 
+            this.txtRotorDrehrichtungQuerruder.Location = new System.Drawing.Point(210, 56);
+            this.txtRotorDrehrichtungQuerruder.Name = "txtRotorDrehrichtungQuerruder";
+            this.txtRotorDrehrichtungQuerruder.Size = new System.Drawing.Size(160, 20);
+            // 
+            // LabelTaumelscheibentypLeitwerk
+            // 
+            this.LabelTaumelscheibentypLeitwerk.AutoSize = true;
+            this.LabelTaumelscheibentypLeitwerk.Location = new System.Drawing.Point(4, 85);
+            this.LabelTaumelscheibentypLeitwerk.Name = "LabelTaumelscheibentypLeitwerk";
+            this.LabelTaumelscheibentypLeitwerk.Size = new System.Drawing.Size(50, 13);
+            // 
+            // txtTaumelscheibentypLeitwerk
+            // 
+            this.txtTaumelscheibentypLeitwerk.Location = new System.Drawing.Point(210, 82);
+            this.txtTaumelscheibentypLeitwerk.Name = "txtTaumelscheibentypLeitwerk";
+            this.txtTaumelscheibentypLeitwerk.Size = new System.Drawing.Size(160, 20);
+            // 
+            // gbSteueranordnung
+            // 
+            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung1_3);
+            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung1_2);
+            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung1_4);
+            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung1_1);
+            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung2_3);
+            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung2_2);
+            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung2_4);
+            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung2_1);
+            this.gbSteueranordnung.Location = new System.Drawing.Point(681, 6);
+            this.gbSteueranordnung.Name = "gbSteueranordnung";
+            this.gbSteueranordnung.Size = new System.Drawing.Size(356, 78);
+            this.gbSteueranordnung.Text = "Steueranordnung";
+            // 
+            // txtSteueranordnung1_3
+            // 
+            this.txtSteueranordnung1_3.Location = new System.Drawing.Point(180, 20);
+            this.txtSteueranordnung1_3.Name = "txtSteueranordnung1_3";
+            this.txtSteueranordnung1_3.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtSteueranordnung1_2
+            // 
+            this.txtSteueranordnung1_2.Location = new System.Drawing.Point(94, 20);
+            this.txtSteueranordnung1_2.Name = "txtSteueranordnung1_2";
+            this.txtSteueranordnung1_2.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtSteueranordnung1_4
+            // 
+            this.txtSteueranordnung1_4.Location = new System.Drawing.Point(266, 20);
+            this.txtSteueranordnung1_4.Name = "txtSteueranordnung1_4";
+            this.txtSteueranordnung1_4.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtSteueranordnung1_1
+            // 
+            this.txtSteueranordnung1_1.Location = new System.Drawing.Point(8, 20);
+            this.txtSteueranordnung1_1.Name = "txtSteueranordnung1_1";
+            this.txtSteueranordnung1_1.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtSteueranordnung2_3
+            // 
+            this.txtSteueranordnung2_3.Location = new System.Drawing.Point(180, 46);
+            this.txtSteueranordnung2_3.Name = "txtSteueranordnung2_3";
+            this.txtSteueranordnung2_3.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtSteueranordnung2_2
+            // 
+            this.txtSteueranordnung2_2.Location = new System.Drawing.Point(94, 46);
+            this.txtSteueranordnung2_2.Name = "txtSteueranordnung2_2";
+            this.txtSteueranordnung2_2.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtSteueranordnung2_4
+            // 
+            this.txtSteueranordnung2_4.Location = new System.Drawing.Point(266, 46);
+            this.txtSteueranordnung2_4.Name = "txtSteueranordnung2_4";
+            this.txtSteueranordnung2_4.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtSteueranordnung2_1
+            // 
+            this.txtSteueranordnung2_1.Location = new System.Drawing.Point(8, 46);
+            this.txtSteueranordnung2_1.Name = "txtSteueranordnung2_1";
+            this.txtSteueranordnung2_1.Size = new System.Drawing.Size(80, 20);
+            // 
+            // gbServoeinstellung
+            // 
+            this.gbServoeinstellung.Controls.Add(this.Label833);
+            this.gbServoeinstellung.Controls.Add(this.cbServo1);
+            this.gbServoeinstellung.Controls.Add(this.cbServo2);
+            this.gbServoeinstellung.Controls.Add(this.cbServo3);
+            this.gbServoeinstellung.Controls.Add(this.cbServo4);
+            this.gbServoeinstellung.Controls.Add(this.cbServo5);
+            this.gbServoeinstellung.Controls.Add(this.cbServo6);
+            this.gbServoeinstellung.Controls.Add(this.cbServo7);
+            this.gbServoeinstellung.Controls.Add(this.cbServo8);
+            this.gbServoeinstellung.Controls.Add(this.cbServo9);
+            this.gbServoeinstellung.Controls.Add(this.Label832);
+            this.gbServoeinstellung.Controls.Add(this.nudMitteServo1);
+            this.gbServoeinstellung.Controls.Add(this.nudMitteServo2);
+            this.gbServoeinstellung.Controls.Add(this.nudMitteServo3);
+            this.gbServoeinstellung.Controls.Add(this.nudMitteServo4);
+            this.gbServoeinstellung.Controls.Add(this.nudMitteServo5);
+            this.gbServoeinstellung.Controls.Add(this.nudMitteServo6);
+            this.gbServoeinstellung.Controls.Add(this.nudMitteServo7);
+            this.gbServoeinstellung.Controls.Add(this.nudMitteServo8);
+            this.gbServoeinstellung.Controls.Add(this.nudMitteServo9);
+            this.gbServoeinstellung.Controls.Add(this.Label831);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo1);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo2);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo3);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo4);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo5);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo6);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo7);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo8);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo9);
+            this.gbServoeinstellung.Controls.Add(this.Label830);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo1);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo2);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo3);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo4);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo5);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo6);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo7);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo8);
+            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo9);
+            this.gbServoeinstellung.Controls.Add(this.Label828);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo1);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo2);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo3);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo4);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo5);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo6);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo7);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo8);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo9);
+            this.gbServoeinstellung.Controls.Add(this.Label829);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo1);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo2);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo3);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo4);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo5);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo6);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo7);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo8);
+            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo9);
+            this.gbServoeinstellung.Controls.Add(this.pServoeinstellungMC20);
+            this.gbServoeinstellung.Location = new System.Drawing.Point(6, 216);
+            this.gbServoeinstellung.Name = "gbServoeinstellung";
+            this.gbServoeinstellung.Size = new System.Drawing.Size(816, 178);
+            this.gbServoeinstellung.Text = "Servoeinstellung";
+            // 
+            // Label833
+            // 
+            this.Label833.AutoSize = true;
+            this.Label833.Location = new System.Drawing.Point(8, 23);
+            this.Label833.Name = "Label833";
+            this.Label833.Text = "Servo";
+            // 
+            // cbServo1
+            // 
+            this.cbServo1.Location = new System.Drawing.Point(140, 20);
+            this.cbServo1.Name = "cbServo1";
+            this.cbServo1.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbServo2
+            // 
+            this.cbServo2.Location = new System.Drawing.Point(196, 20);
+            this.cbServo2.Name = "cbServo2";
+            this.cbServo2.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbServo3
+            // 
+            this.cbServo3.Location = new System.Drawing.Point(252, 20);
+            this.cbServo3.Name = "cbServo3";
+            this.cbServo3.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbServo4
+            // 
+            this.cbServo4.Location = new System.Drawing.Point(308, 20);
+            this.cbServo4.Name = "cbServo4";
+            this.cbServo4.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbServo5
+            // 
+            this.cbServo5.Location = new System.Drawing.Point(364, 20);
+            this.cbServo5.Name = "cbServo5";
+            this.cbServo5.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbServo6
+            // 
+            this.cbServo6.Location = new System.Drawing.Point(420, 20);
+            this.cbServo6.Name = "cbServo6";
+            this.cbServo6.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbServo7
+            // 
+            this.cbServo7.Location = new System.Drawing.Point(476, 20);
+            this.cbServo7.Name = "cbServo7";
+            this.cbServo7.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbServo8
+            // 
+            this.cbServo8.Location = new System.Drawing.Point(532, 20);
+            this.cbServo8.Name = "cbServo8";
+            this.cbServo8.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbServo9
+            // 
+            this.cbServo9.Location = new System.Drawing.Point(588, 20);
+            this.cbServo9.Name = "cbServo9";
+            this.cbServo9.Size = new System.Drawing.Size(15, 14);
+            // 
+            // Label832
+            // 
+            this.Label832.AutoSize = true;
+            this.Label832.Location = new System.Drawing.Point(8, 45);
+            this.Label832.Name = "Label832";
+            this.Label832.Text = "Mitte";
+            // 
+            // nudMitteServo1
+            // 
+            this.nudMitteServo1.Location = new System.Drawing.Point(123, 42);
+            this.nudMitteServo1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteServo1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteServo1.Name = "nudMitteServo1";
+            this.nudMitteServo1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudMitteServo2
+            // 
+            this.nudMitteServo2.Location = new System.Drawing.Point(179, 42);
+            this.nudMitteServo2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteServo2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteServo2.Name = "nudMitteServo2";
+            this.nudMitteServo2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudMitteServo3
+            // 
+            this.nudMitteServo3.Location = new System.Drawing.Point(235, 42);
+            this.nudMitteServo3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteServo3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteServo3.Name = "nudMitteServo3";
+            this.nudMitteServo3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudMitteServo4
+            // 
+            this.nudMitteServo4.Location = new System.Drawing.Point(291, 42);
+            this.nudMitteServo4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteServo4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteServo4.Name = "nudMitteServo4";
+            this.nudMitteServo4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudMitteServo5
+            // 
+            this.nudMitteServo5.Location = new System.Drawing.Point(347, 42);
+            this.nudMitteServo5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteServo5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteServo5.Name = "nudMitteServo5";
+            this.nudMitteServo5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudMitteServo6
+            // 
+            this.nudMitteServo6.Location = new System.Drawing.Point(403, 42);
+            this.nudMitteServo6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteServo6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteServo6.Name = "nudMitteServo6";
+            this.nudMitteServo6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudMitteServo7
+            // 
+            this.nudMitteServo7.Location = new System.Drawing.Point(459, 42);
+            this.nudMitteServo7.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteServo7.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteServo7.Name = "nudMitteServo7";
+            this.nudMitteServo7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudMitteServo8
+            // 
+            this.nudMitteServo8.Location = new System.Drawing.Point(515, 42);
+            this.nudMitteServo8.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteServo8.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteServo8.Name = "nudMitteServo8";
+            this.nudMitteServo8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudMitteServo9
+            // 
+            this.nudMitteServo9.Location = new System.Drawing.Point(571, 42);
+            this.nudMitteServo9.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteServo9.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteServo9.Name = "nudMitteServo9";
+            this.nudMitteServo9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label831
+            // 
+            this.Label831.AutoSize = true;
+            this.Label831.Location = new System.Drawing.Point(8, 71);
+            this.Label831.Name = "Label831";
+            this.Label831.Text = "Servoweg neg.";
+            // 
+            // nudServowegNegServo1
+            // 
+            this.nudServowegNegServo1.Location = new System.Drawing.Point(123, 68);
+            this.nudServowegNegServo1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegNegServo1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegNegServo1.Name = "nudServowegNegServo1";
+            this.nudServowegNegServo1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegNegServo2
+            // 
+            this.nudServowegNegServo2.Location = new System.Drawing.Point(179, 68);
+            this.nudServowegNegServo2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegNegServo2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegNegServo2.Name = "nudServowegNegServo2";
+            this.nudServowegNegServo2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegNegServo3
+            // 
+            this.nudServowegNegServo3.Location = new System.Drawing.Point(235, 68);
+            this.nudServowegNegServo3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegNegServo3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegNegServo3.Name = "nudServowegNegServo3";
+            this.nudServowegNegServo3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegNegServo4
+            // 
+            this.nudServowegNegServo4.Location = new System.Drawing.Point(291, 68);
+            this.nudServowegNegServo4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegNegServo4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegNegServo4.Name = "nudServowegNegServo4";
+            this.nudServowegNegServo4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegNegServo5
+            // 
+            this.nudServowegNegServo5.Location = new System.Drawing.Point(347, 68);
+            this.nudServowegNegServo5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegNegServo5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegNegServo5.Name = "nudServowegNegServo5";
+            this.nudServowegNegServo5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegNegServo6
+            // 
+            this.nudServowegNegServo6.Location = new System.Drawing.Point(403, 68);
+            this.nudServowegNegServo6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegNegServo6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegNegServo6.Name = "nudServowegNegServo6";
+            this.nudServowegNegServo6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegNegServo7
+            // 
+            this.nudServowegNegServo7.Location = new System.Drawing.Point(459, 68);
+            this.nudServowegNegServo7.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegNegServo7.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegNegServo7.Name = "nudServowegNegServo7";
+            this.nudServowegNegServo7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegNegServo8
+            // 
+            this.nudServowegNegServo8.Location = new System.Drawing.Point(515, 68);
+            this.nudServowegNegServo8.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegNegServo8.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegNegServo8.Name = "nudServowegNegServo8";
+            this.nudServowegNegServo8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegNegServo9
+            // 
+            this.nudServowegNegServo9.Location = new System.Drawing.Point(571, 68);
+            this.nudServowegNegServo9.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegNegServo9.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegNegServo9.Name = "nudServowegNegServo9";
+            this.nudServowegNegServo9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label830
+            // 
+            this.Label830.AutoSize = true;
+            this.Label830.Location = new System.Drawing.Point(8, 97);
+            this.Label830.Name = "Label830";
+            this.Label830.Text = "Servoweg pos.";
+            // 
+            // nudServowegPosServo1
+            // 
+            this.nudServowegPosServo1.Location = new System.Drawing.Point(123, 94);
+            this.nudServowegPosServo1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegPosServo1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegPosServo1.Name = "nudServowegPosServo1";
+            this.nudServowegPosServo1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegPosServo2
+            // 
+            this.nudServowegPosServo2.Location = new System.Drawing.Point(179, 94);
+            this.nudServowegPosServo2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegPosServo2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegPosServo2.Name = "nudServowegPosServo2";
+            this.nudServowegPosServo2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegPosServo3
+            // 
+            this.nudServowegPosServo3.Location = new System.Drawing.Point(235, 94);
+            this.nudServowegPosServo3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegPosServo3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegPosServo3.Name = "nudServowegPosServo3";
+            this.nudServowegPosServo3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegPosServo4
+            // 
+            this.nudServowegPosServo4.Location = new System.Drawing.Point(291, 94);
+            this.nudServowegPosServo4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegPosServo4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegPosServo4.Name = "nudServowegPosServo4";
+            this.nudServowegPosServo4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegPosServo5
+            // 
+            this.nudServowegPosServo5.Location = new System.Drawing.Point(347, 94);
+            this.nudServowegPosServo5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegPosServo5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegPosServo5.Name = "nudServowegPosServo5";
+            this.nudServowegPosServo5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegPosServo6
+            // 
+            this.nudServowegPosServo6.Location = new System.Drawing.Point(403, 94);
+            this.nudServowegPosServo6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegPosServo6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegPosServo6.Name = "nudServowegPosServo6";
+            this.nudServowegPosServo6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegPosServo7
+            // 
+            this.nudServowegPosServo7.Location = new System.Drawing.Point(459, 94);
+            this.nudServowegPosServo7.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegPosServo7.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegPosServo7.Name = "nudServowegPosServo7";
+            this.nudServowegPosServo7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegPosServo8
+            // 
+            this.nudServowegPosServo8.Location = new System.Drawing.Point(515, 94);
+            this.nudServowegPosServo8.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegPosServo8.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegPosServo8.Name = "nudServowegPosServo8";
+            this.nudServowegPosServo8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegPosServo9
+            // 
+            this.nudServowegPosServo9.Location = new System.Drawing.Point(571, 94);
+            this.nudServowegPosServo9.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegPosServo9.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegPosServo9.Name = "nudServowegPosServo9";
+            this.nudServowegPosServo9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label828
+            // 
+            this.Label828.AutoSize = true;
+            this.Label828.Location = new System.Drawing.Point(8, 123);
+            this.Label828.Name = "Label828";
+            this.Label828.Text = "Begrenzung neg.";
+            // 
+            // nudWegbegrenzungNegServo1
+            // 
+            this.nudWegbegrenzungNegServo1.Location = new System.Drawing.Point(123, 120);
+            this.nudWegbegrenzungNegServo1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungNegServo1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungNegServo1.Name = "nudWegbegrenzungNegServo1";
+            this.nudWegbegrenzungNegServo1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungNegServo2
+            // 
+            this.nudWegbegrenzungNegServo2.Location = new System.Drawing.Point(179, 120);
+            this.nudWegbegrenzungNegServo2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungNegServo2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungNegServo2.Name = "nudWegbegrenzungNegServo2";
+            this.nudWegbegrenzungNegServo2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungNegServo3
+            // 
+            this.nudWegbegrenzungNegServo3.Location = new System.Drawing.Point(235, 120);
+            this.nudWegbegrenzungNegServo3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungNegServo3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungNegServo3.Name = "nudWegbegrenzungNegServo3";
+            this.nudWegbegrenzungNegServo3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungNegServo4
+            // 
+            this.nudWegbegrenzungNegServo4.Location = new System.Drawing.Point(291, 120);
+            this.nudWegbegrenzungNegServo4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungNegServo4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungNegServo4.Name = "nudWegbegrenzungNegServo4";
+            this.nudWegbegrenzungNegServo4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungNegServo5
+            // 
+            this.nudWegbegrenzungNegServo5.Location = new System.Drawing.Point(347, 120);
+            this.nudWegbegrenzungNegServo5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungNegServo5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungNegServo5.Name = "nudWegbegrenzungNegServo5";
+            this.nudWegbegrenzungNegServo5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungNegServo6
+            // 
+            this.nudWegbegrenzungNegServo6.Location = new System.Drawing.Point(403, 120);
+            this.nudWegbegrenzungNegServo6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungNegServo6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungNegServo6.Name = "nudWegbegrenzungNegServo6";
+            this.nudWegbegrenzungNegServo6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungNegServo7
+            // 
+            this.nudWegbegrenzungNegServo7.Location = new System.Drawing.Point(459, 120);
+            this.nudWegbegrenzungNegServo7.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungNegServo7.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungNegServo7.Name = "nudWegbegrenzungNegServo7";
+            this.nudWegbegrenzungNegServo7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungNegServo8
+            // 
+            this.nudWegbegrenzungNegServo8.Location = new System.Drawing.Point(515, 120);
+            this.nudWegbegrenzungNegServo8.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungNegServo8.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungNegServo8.Name = "nudWegbegrenzungNegServo8";
+            this.nudWegbegrenzungNegServo8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungNegServo9
+            // 
+            this.nudWegbegrenzungNegServo9.Location = new System.Drawing.Point(571, 120);
+            this.nudWegbegrenzungNegServo9.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungNegServo9.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungNegServo9.Name = "nudWegbegrenzungNegServo9";
+            this.nudWegbegrenzungNegServo9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label829
+            // 
+            this.Label829.AutoSize = true;
+            this.Label829.Location = new System.Drawing.Point(8, 149);
+            this.Label829.Name = "Label829";
+            this.Label829.Text = "Begrenzung pos.";
+            // 
+            // nudWegbegrenzungPosServo1
+            // 
+            this.nudWegbegrenzungPosServo1.Location = new System.Drawing.Point(123, 146);
+            this.nudWegbegrenzungPosServo1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungPosServo1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungPosServo1.Name = "nudWegbegrenzungPosServo1";
+            this.nudWegbegrenzungPosServo1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungPosServo2
+            // 
+            this.nudWegbegrenzungPosServo2.Location = new System.Drawing.Point(179, 146);
+            this.nudWegbegrenzungPosServo2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungPosServo2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungPosServo2.Name = "nudWegbegrenzungPosServo2";
+            this.nudWegbegrenzungPosServo2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungPosServo3
+            // 
+            this.nudWegbegrenzungPosServo3.Location = new System.Drawing.Point(235, 146);
+            this.nudWegbegrenzungPosServo3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungPosServo3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungPosServo3.Name = "nudWegbegrenzungPosServo3";
+            this.nudWegbegrenzungPosServo3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungPosServo4
+            // 
+            this.nudWegbegrenzungPosServo4.Location = new System.Drawing.Point(291, 146);
+            this.nudWegbegrenzungPosServo4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungPosServo4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungPosServo4.Name = "nudWegbegrenzungPosServo4";
+            this.nudWegbegrenzungPosServo4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungPosServo5
+            // 
+            this.nudWegbegrenzungPosServo5.Location = new System.Drawing.Point(347, 146);
+            this.nudWegbegrenzungPosServo5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungPosServo5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungPosServo5.Name = "nudWegbegrenzungPosServo5";
+            this.nudWegbegrenzungPosServo5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungPosServo6
+            // 
+            this.nudWegbegrenzungPosServo6.Location = new System.Drawing.Point(403, 146);
+            this.nudWegbegrenzungPosServo6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungPosServo6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungPosServo6.Name = "nudWegbegrenzungPosServo6";
+            this.nudWegbegrenzungPosServo6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungPosServo7
+            // 
+            this.nudWegbegrenzungPosServo7.Location = new System.Drawing.Point(459, 146);
+            this.nudWegbegrenzungPosServo7.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungPosServo7.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungPosServo7.Name = "nudWegbegrenzungPosServo7";
+            this.nudWegbegrenzungPosServo7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungPosServo8
+            // 
+            this.nudWegbegrenzungPosServo8.Location = new System.Drawing.Point(515, 146);
+            this.nudWegbegrenzungPosServo8.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungPosServo8.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungPosServo8.Name = "nudWegbegrenzungPosServo8";
+            this.nudWegbegrenzungPosServo8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungPosServo9
+            // 
+            this.nudWegbegrenzungPosServo9.Location = new System.Drawing.Point(571, 146);
+            this.nudWegbegrenzungPosServo9.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungPosServo9.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungPosServo9.Name = "nudWegbegrenzungPosServo9";
+            this.nudWegbegrenzungPosServo9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // pServoeinstellungMC20
+            // 
+            this.pServoeinstellungMC20.Controls.Add(this.cbServo10);
+            this.pServoeinstellungMC20.Controls.Add(this.cbServo11);
+            this.pServoeinstellungMC20.Controls.Add(this.cbServo12);
+            this.pServoeinstellungMC20.Controls.Add(this.nudMitteServo10);
+            this.pServoeinstellungMC20.Controls.Add(this.nudMitteServo11);
+            this.pServoeinstellungMC20.Controls.Add(this.nudMitteServo12);
+            this.pServoeinstellungMC20.Controls.Add(this.nudServowegNegServo10);
+            this.pServoeinstellungMC20.Controls.Add(this.nudServowegNegServo11);
+            this.pServoeinstellungMC20.Controls.Add(this.nudServowegNegServo12);
+            this.pServoeinstellungMC20.Controls.Add(this.nudServowegPosServo10);
+            this.pServoeinstellungMC20.Controls.Add(this.nudServowegPosServo11);
+            this.pServoeinstellungMC20.Controls.Add(this.nudServowegPosServo12);
+            this.pServoeinstellungMC20.Controls.Add(this.nudWegbegrenzungNegServo10);
+            this.pServoeinstellungMC20.Controls.Add(this.nudWegbegrenzungNegServo11);
+            this.pServoeinstellungMC20.Controls.Add(this.nudWegbegrenzungNegServo12);
+            this.pServoeinstellungMC20.Controls.Add(this.nudWegbegrenzungPosServo10);
+            this.pServoeinstellungMC20.Controls.Add(this.nudWegbegrenzungPosServo11);
+            this.pServoeinstellungMC20.Controls.Add(this.nudWegbegrenzungPosServo12);
+            this.pServoeinstellungMC20.Location = new System.Drawing.Point(625, 20);
+            this.pServoeinstellungMC20.Name = "pServoeinstellungMC20";
+            this.pServoeinstellungMC20.Size = new System.Drawing.Size(181, 152);
+            // 
+            // cbServo10
+            // 
+            this.cbServo10.Location = new System.Drawing.Point(19, 0);
+            this.cbServo10.Name = "cbServo10";
+            this.cbServo10.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbServo11
+            // 
+            this.cbServo11.Location = new System.Drawing.Point(75, 0);
+            this.cbServo11.Name = "cbServo11";
+            this.cbServo11.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbServo12
+            // 
+            this.cbServo12.Location = new System.Drawing.Point(131, 0);
+            this.cbServo12.Name = "cbServo12";
+            this.cbServo12.Size = new System.Drawing.Size(15, 14);
+            // 
+            // nudMitteServo10
+            // 
+            this.nudMitteServo10.Location = new System.Drawing.Point(2, 22);
+            this.nudMitteServo10.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteServo10.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteServo10.Name = "nudMitteServo10";
+            this.nudMitteServo10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudMitteServo11
+            // 
+            this.nudMitteServo11.Location = new System.Drawing.Point(58, 22);
+            this.nudMitteServo11.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteServo11.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteServo11.Name = "nudMitteServo11";
+            this.nudMitteServo11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudMitteServo12
+            // 
+            this.nudMitteServo12.Location = new System.Drawing.Point(114, 22);
+            this.nudMitteServo12.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteServo12.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteServo12.Name = "nudMitteServo12";
+            this.nudMitteServo12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegNegServo10
+            // 
+            this.nudServowegNegServo10.Location = new System.Drawing.Point(2, 48);
+            this.nudServowegNegServo10.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegNegServo10.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegNegServo10.Name = "nudServowegNegServo10";
+            this.nudServowegNegServo10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegNegServo11
+            // 
+            this.nudServowegNegServo11.Location = new System.Drawing.Point(58, 48);
+            this.nudServowegNegServo11.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegNegServo11.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegNegServo11.Name = "nudServowegNegServo11";
+            this.nudServowegNegServo11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegNegServo12
+            // 
+            this.nudServowegNegServo12.Location = new System.Drawing.Point(114, 48);
+            this.nudServowegNegServo12.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegNegServo12.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegNegServo12.Name = "nudServowegNegServo12";
+            this.nudServowegNegServo12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegPosServo10
+            // 
+            this.nudServowegPosServo10.Location = new System.Drawing.Point(2, 74);
+            this.nudServowegPosServo10.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegPosServo10.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegPosServo10.Name = "nudServowegPosServo10";
+            this.nudServowegPosServo10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegPosServo11
+            // 
+            this.nudServowegPosServo11.Location = new System.Drawing.Point(58, 74);
+            this.nudServowegPosServo11.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegPosServo11.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegPosServo11.Name = "nudServowegPosServo11";
+            this.nudServowegPosServo11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudServowegPosServo12
+            // 
+            this.nudServowegPosServo12.Location = new System.Drawing.Point(114, 74);
+            this.nudServowegPosServo12.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudServowegPosServo12.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudServowegPosServo12.Name = "nudServowegPosServo12";
+            this.nudServowegPosServo12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungNegServo10
+            // 
+            this.nudWegbegrenzungNegServo10.Location = new System.Drawing.Point(2, 100);
+            this.nudWegbegrenzungNegServo10.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungNegServo10.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungNegServo10.Name = "nudWegbegrenzungNegServo10";
+            this.nudWegbegrenzungNegServo10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungNegServo11
+            // 
+            this.nudWegbegrenzungNegServo11.Location = new System.Drawing.Point(58, 100);
+            this.nudWegbegrenzungNegServo11.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungNegServo11.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungNegServo11.Name = "nudWegbegrenzungNegServo11";
+            this.nudWegbegrenzungNegServo11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungNegServo12
+            // 
+            this.nudWegbegrenzungNegServo12.Location = new System.Drawing.Point(114, 100);
+            this.nudWegbegrenzungNegServo12.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungNegServo12.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungNegServo12.Name = "nudWegbegrenzungNegServo12";
+            this.nudWegbegrenzungNegServo12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungPosServo10
+            // 
+            this.nudWegbegrenzungPosServo10.Location = new System.Drawing.Point(2, 126);
+            this.nudWegbegrenzungPosServo10.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungPosServo10.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungPosServo10.Name = "nudWegbegrenzungPosServo10";
+            this.nudWegbegrenzungPosServo10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungPosServo11
+            // 
+            this.nudWegbegrenzungPosServo11.Location = new System.Drawing.Point(58, 126);
+            this.nudWegbegrenzungPosServo11.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungPosServo11.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungPosServo11.Name = "nudWegbegrenzungPosServo11";
+            this.nudWegbegrenzungPosServo11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegbegrenzungPosServo12
+            // 
+            this.nudWegbegrenzungPosServo12.Location = new System.Drawing.Point(114, 126);
+            this.nudWegbegrenzungPosServo12.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegbegrenzungPosServo12.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegbegrenzungPosServo12.Name = "nudWegbegrenzungPosServo12";
+            this.nudWegbegrenzungPosServo12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // tabEinstellungen1
+            // 
+            this.tabEinstellungen1.Controls.Add(this.gbKnueppeleinstellungen);
+            this.tabEinstellungen1.Controls.Add(this.gbDualRate);
+            this.tabEinstellungen1.Controls.Add(this.gbDualRateGrafik);
+            this.tabEinstellungen1.Controls.Add(this.gbGebereinstellung);
+            this.tabEinstellungen1.AutoScroll = true;
+            this.tabEinstellungen1.Name = "tabEinstellungen1";
+            this.tabEinstellungen1.Text = "Knüppel / Dual Rate";
+            // 
+            // gbKnueppeleinstellungen
+            // 
+            this.gbKnueppeleinstellungen.Controls.Add(this.Label31_1);
+            this.gbKnueppeleinstellungen.Controls.Add(this.Label31_2);
+            this.gbKnueppeleinstellungen.Controls.Add(this.Label31_3);
+            this.gbKnueppeleinstellungen.Controls.Add(this.Label31_4);
+            this.gbKnueppeleinstellungen.Controls.Add(this.nudMitteKnueppelHoehenruder);
+            this.gbKnueppeleinstellungen.Controls.Add(this.nudMitteKnueppelKanal1);
+            this.gbKnueppeleinstellungen.Controls.Add(this.nudMitteKnueppelQuerruder);
+            this.gbKnueppeleinstellungen.Controls.Add(this.nudMitteKnueppelSeitenruder);
+            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugNegHoehenruder);
+            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugNegKanal1);
+            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugNegQuerruder);
+            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugNegSeitenruder);
+            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugPosHoehenruder);
+            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugPosKanal1);
+            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugPosQuerruder);
+            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugPosSeitenruder);
+            this.gbKnueppeleinstellungen.Controls.Add(this.txtTypLeerlauftrimmung);
+            this.gbKnueppeleinstellungen.Location = new System.Drawing.Point(6, 6);
+            this.gbKnueppeleinstellungen.Name = "gbKnueppeleinstellungen";
+            this.gbKnueppeleinstellungen.Size = new System.Drawing.Size(276, 386);
+            this.gbKnueppeleinstellungen.Text = "Knüppeleinstellungen";
+            // 
+            // Label31_1
+            // 
+            this.Label31_1.AutoSize = true;
+            this.Label31_1.Location = new System.Drawing.Point(8, 23);
+            this.Label31_1.Name = "Label31_1";
+            this.Label31_1.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label31_2
+            // 
+            this.Label31_2.AutoSize = true;
+            this.Label31_2.Location = new System.Drawing.Point(74, 23);
+            this.Label31_2.Name = "Label31_2";
+            this.Label31_2.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label31_3
+            // 
+            this.Label31_3.AutoSize = true;
+            this.Label31_3.Location = new System.Drawing.Point(140, 23);
+            this.Label31_3.Name = "Label31_3";
+            this.Label31_3.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label31_4
+            // 
+            this.Label31_4.AutoSize = true;
+            this.Label31_4.Location = new System.Drawing.Point(206, 23);
+            this.Label31_4.Name = "Label31_4";
+            this.Label31_4.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudMitteKnueppelHoehenruder
+            // 
+            this.nudMitteKnueppelHoehenruder.Location = new System.Drawing.Point(8, 42);
+            this.nudMitteKnueppelHoehenruder.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteKnueppelHoehenruder.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteKnueppelHoehenruder.Name = "nudMitteKnueppelHoehenruder";
+            this.nudMitteKnueppelHoehenruder.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudMitteKnueppelKanal1
+            // 
+            this.nudMitteKnueppelKanal1.Location = new System.Drawing.Point(8, 68);
+            this.nudMitteKnueppelKanal1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteKnueppelKanal1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteKnueppelKanal1.Name = "nudMitteKnueppelKanal1";
+            this.nudMitteKnueppelKanal1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudMitteKnueppelQuerruder
+            // 
+            this.nudMitteKnueppelQuerruder.Location = new System.Drawing.Point(8, 94);
+            this.nudMitteKnueppelQuerruder.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteKnueppelQuerruder.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteKnueppelQuerruder.Name = "nudMitteKnueppelQuerruder";
+            this.nudMitteKnueppelQuerruder.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudMitteKnueppelSeitenruder
+            // 
+            this.nudMitteKnueppelSeitenruder.Location = new System.Drawing.Point(8, 120);
+            this.nudMitteKnueppelSeitenruder.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudMitteKnueppelSeitenruder.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudMitteKnueppelSeitenruder.Name = "nudMitteKnueppelSeitenruder";
+            this.nudMitteKnueppelSeitenruder.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugNegHoehenruder
+            // 
+            this.nudZeitverzugNegHoehenruder.Location = new System.Drawing.Point(8, 146);
+            this.nudZeitverzugNegHoehenruder.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugNegHoehenruder.Name = "nudZeitverzugNegHoehenruder";
+            this.nudZeitverzugNegHoehenruder.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugNegKanal1
+            // 
+            this.nudZeitverzugNegKanal1.Location = new System.Drawing.Point(8, 172);
+            this.nudZeitverzugNegKanal1.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugNegKanal1.Name = "nudZeitverzugNegKanal1";
+            this.nudZeitverzugNegKanal1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugNegQuerruder
+            // 
+            this.nudZeitverzugNegQuerruder.Location = new System.Drawing.Point(8, 198);
+            this.nudZeitverzugNegQuerruder.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugNegQuerruder.Name = "nudZeitverzugNegQuerruder";
+            this.nudZeitverzugNegQuerruder.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugNegSeitenruder
+            // 
+            this.nudZeitverzugNegSeitenruder.Location = new System.Drawing.Point(8, 224);
+            this.nudZeitverzugNegSeitenruder.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugNegSeitenruder.Name = "nudZeitverzugNegSeitenruder";
+            this.nudZeitverzugNegSeitenruder.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugPosHoehenruder
+            // 
+            this.nudZeitverzugPosHoehenruder.Location = new System.Drawing.Point(8, 250);
+            this.nudZeitverzugPosHoehenruder.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugPosHoehenruder.Name = "nudZeitverzugPosHoehenruder";
+            this.nudZeitverzugPosHoehenruder.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugPosKanal1
+            // 
+            this.nudZeitverzugPosKanal1.Location = new System.Drawing.Point(8, 276);
+            this.nudZeitverzugPosKanal1.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugPosKanal1.Name = "nudZeitverzugPosKanal1";
+            this.nudZeitverzugPosKanal1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugPosQuerruder
+            // 
+            this.nudZeitverzugPosQuerruder.Location = new System.Drawing.Point(8, 302);
+            this.nudZeitverzugPosQuerruder.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugPosQuerruder.Name = "nudZeitverzugPosQuerruder";
+            this.nudZeitverzugPosQuerruder.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugPosSeitenruder
+            // 
+            this.nudZeitverzugPosSeitenruder.Location = new System.Drawing.Point(8, 328);
+            this.nudZeitverzugPosSeitenruder.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugPosSeitenruder.Name = "nudZeitverzugPosSeitenruder";
+            this.nudZeitverzugPosSeitenruder.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txtTypLeerlauftrimmung
+            // 
+            this.txtTypLeerlauftrimmung.Location = new System.Drawing.Point(8, 354);
+            this.txtTypLeerlauftrimmung.Name = "txtTypLeerlauftrimmung";
+            this.txtTypLeerlauftrimmung.Size = new System.Drawing.Size(160, 20);
+            // 
+            // gbDualRate
+            // 
+            this.gbDualRate.Controls.Add(this.btnNamePhase1);
+            this.gbDualRate.Controls.Add(this.btnNamePhase6);
+            this.gbDualRate.Controls.Add(this.btnNamePhase5);
+            this.gbDualRate.Controls.Add(this.btnNamePhase4);
+            this.gbDualRate.Controls.Add(this.btnNamePhase3);
+            this.gbDualRate.Controls.Add(this.btnNamePhase2);
+            this.gbDualRate.Controls.Add(this.Label814);
+            this.gbDualRate.Controls.Add(this.txtFlugPhase33);
+            this.gbDualRate.Controls.Add(this.Label33Seitenruder);
+            this.gbDualRate.Controls.Add(this.nud33SeitenruderExpo2);
+            this.gbDualRate.Controls.Add(this.nud33SeitenruderExpo1);
+            this.gbDualRate.Controls.Add(this.Label33Hoehenruder);
+            this.gbDualRate.Controls.Add(this.nud33HoehenruderExpo2);
+            this.gbDualRate.Controls.Add(this.nud33HoehenruderExpo1);
+            this.gbDualRate.Controls.Add(this.Label33Querruder);
+            this.gbDualRate.Controls.Add(this.nud33QuerruderExpo2);
+            this.gbDualRate.Controls.Add(this.nud33QuerruderExpo1);
+            this.gbDualRate.Controls.Add(this.Label825);
+            this.gbDualRate.Controls.Add(this.nud33SeitenruderDual2);
+            this.gbDualRate.Controls.Add(this.nud33SeitenruderDual1);
+            this.gbDualRate.Controls.Add(this.Label826);
+            this.gbDualRate.Controls.Add(this.nud33HoehenruderDual2);
+            this.gbDualRate.Controls.Add(this.nud33HoehenruderDual1);
+            this.gbDualRate.Controls.Add(this.Label827);
+            this.gbDualRate.Controls.Add(this.nud33QuerruderDual2);
+            this.gbDualRate.Controls.Add(this.nud33QuerruderDual1);
+            this.gbDualRate.Controls.Add(this.Label815);
+            this.gbDualRate.Controls.Add(this.txt33SchalterSeitenruderDual);
+            this.gbDualRate.Controls.Add(this.Label823);
+            this.gbDualRate.Controls.Add(this.txt33SchalterHoehenruderDual);
+            this.gbDualRate.Controls.Add(this.Label824);
+            this.gbDualRate.Controls.Add(this.txt33SchalterQuerruderDual);
+            this.gbDualRate.Controls.Add(this.txt33SchalterSeitenruderExpo);
+            this.gbDualRate.Controls.Add(this.txt33SchalterHoehenruderExpo);
+            this.gbDualRate.Controls.Add(this.txt33SchalterQuerruderExpo);
+            this.gbDualRate.Location = new System.Drawing.Point(288, 6);
+            this.gbDualRate.Name = "gbDualRate";
+            this.gbDualRate.Size = new System.Drawing.Size(799, 390);
+            this.gbDualRate.Text = "Dual Rate / Expo";
+            // 
+            // btnNamePhase1
+            // 
+            this.btnNamePhase1.Location = new System.Drawing.Point(193, 20);
+            this.btnNamePhase1.Name = "btnNamePhase1";
+            this.btnNamePhase1.Size = new System.Drawing.Size(80, 23);
+            this.btnNamePhase1.Text = "Phase 1";
+            // 
+            // btnNamePhase6
+            // 
+            this.btnNamePhase6.Location = new System.Drawing.Point(623, 20);
+            this.btnNamePhase6.Name = "btnNamePhase6";
+            this.btnNamePhase6.Size = new System.Drawing.Size(80, 23);
+            this.btnNamePhase6.Text = "Phase 6";
+            // 
+            // btnNamePhase5
+            // 
+            this.btnNamePhase5.Location = new System.Drawing.Point(537, 20);
+            this.btnNamePhase5.Name = "btnNamePhase5";
+            this.btnNamePhase5.Size = new System.Drawing.Size(80, 23);
+            this.btnNamePhase5.Text = "Phase 5";
+            // 
+            // btnNamePhase4
+            // 
+            this.btnNamePhase4.Location = new System.Drawing.Point(451, 20);
+            this.btnNamePhase4.Name = "btnNamePhase4";
+            this.btnNamePhase4.Size = new System.Drawing.Size(80, 23);
+            this.btnNamePhase4.Text = "Phase 4";
+            // 
+            // btnNamePhase3
+            // 
+            this.btnNamePhase3.Location = new System.Drawing.Point(365, 20);
+            this.btnNamePhase3.Name = "btnNamePhase3";
+            this.btnNamePhase3.Size = new System.Drawing.Size(80, 23);
+            this.btnNamePhase3.Text = "Phase 3";
+            // 
+            // btnNamePhase2
+            // 
+            this.btnNamePhase2.Location = new System.Drawing.Point(279, 20);
+            this.btnNamePhase2.Name = "btnNamePhase2";
+            this.btnNamePhase2.Size = new System.Drawing.Size(80, 23);
+            this.btnNamePhase2.Text = "Phase 2";
+            // 
+            // Label814
+            // 
+            this.Label814.AutoSize = true;
+            this.Label814.Location = new System.Drawing.Point(8, 49);
+            this.Label814.Name = "Label814";
+            this.Label814.Text = "Flug Phase";
+            // 
+            // txtFlugPhase33
+            // 
+            this.txtFlugPhase33.Location = new System.Drawing.Point(709, 46);
+            this.txtFlugPhase33.Name = "txtFlugPhase33";
+            this.txtFlugPhase33.Size = new System.Drawing.Size(80, 20);
+            // 
+            // Label33Seitenruder
+            // 
+            this.Label33Seitenruder.AutoSize = true;
+            this.Label33Seitenruder.Location = new System.Drawing.Point(8, 75);
+            this.Label33Seitenruder.Name = "Label33Seitenruder";
+            this.Label33Seitenruder.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nud33SeitenruderExpo2
+            // 
+            this.nud33SeitenruderExpo2.Location = new System.Drawing.Point(279, 72);
+            this.nud33SeitenruderExpo2.Maximum = new decimal(new int[] {128, 0, 0, 0});
+            this.nud33SeitenruderExpo2.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
+            this.nud33SeitenruderExpo2.Name = "nud33SeitenruderExpo2";
+            this.nud33SeitenruderExpo2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nud33SeitenruderExpo1
+            // 
+            this.nud33SeitenruderExpo1.Location = new System.Drawing.Point(193, 72);
+            this.nud33SeitenruderExpo1.Maximum = new decimal(new int[] {128, 0, 0, 0});
+            this.nud33SeitenruderExpo1.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
+            this.nud33SeitenruderExpo1.Name = "nud33SeitenruderExpo1";
+            this.nud33SeitenruderExpo1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label33Hoehenruder
+            // 
+            this.Label33Hoehenruder.AutoSize = true;
+            this.Label33Hoehenruder.Location = new System.Drawing.Point(8, 101);
+            this.Label33Hoehenruder.Name = "Label33Hoehenruder";
+            this.Label33Hoehenruder.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nud33HoehenruderExpo2
+            // 
+            this.nud33HoehenruderExpo2.Location = new System.Drawing.Point(279, 98);
+            this.nud33HoehenruderExpo2.Maximum = new decimal(new int[] {128, 0, 0, 0});
+            this.nud33HoehenruderExpo2.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
+            this.nud33HoehenruderExpo2.Name = "nud33HoehenruderExpo2";
+            this.nud33HoehenruderExpo2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nud33HoehenruderExpo1
+            // 
+            this.nud33HoehenruderExpo1.Location = new System.Drawing.Point(193, 98);
+            this.nud33HoehenruderExpo1.Maximum = new decimal(new int[] {128, 0, 0, 0});
+            this.nud33HoehenruderExpo1.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
+            this.nud33HoehenruderExpo1.Name = "nud33HoehenruderExpo1";
+            this.nud33HoehenruderExpo1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label33Querruder
+            // 
+            this.Label33Querruder.AutoSize = true;
+            this.Label33Querruder.Location = new System.Drawing.Point(8, 127);
+            this.Label33Querruder.Name = "Label33Querruder";
+            this.Label33Querruder.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nud33QuerruderExpo2
+            // 
+            this.nud33QuerruderExpo2.Location = new System.Drawing.Point(279, 124);
+            this.nud33QuerruderExpo2.Maximum = new decimal(new int[] {128, 0, 0, 0});
+            this.nud33QuerruderExpo2.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
+            this.nud33QuerruderExpo2.Name = "nud33QuerruderExpo2";
+            this.nud33QuerruderExpo2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nud33QuerruderExpo1
+            // 
+            this.nud33QuerruderExpo1.Location = new System.Drawing.Point(193, 124);
+            this.nud33QuerruderExpo1.Maximum = new decimal(new int[] {128, 0, 0, 0});
+            this.nud33QuerruderExpo1.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
+            this.nud33QuerruderExpo1.Name = "nud33QuerruderExpo1";
+            this.nud33QuerruderExpo1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label825
+            // 
+            this.Label825.AutoSize = true;
+            this.Label825.Location = new System.Drawing.Point(8, 153);
+            this.Label825.Name = "Label825";
+            this.Label825.Text = "Seitenruder Dual";
+            // 
+            // nud33SeitenruderDual2
+            // 
+            this.nud33SeitenruderDual2.Location = new System.Drawing.Point(279, 150);
+            this.nud33SeitenruderDual2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nud33SeitenruderDual2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nud33SeitenruderDual2.Name = "nud33SeitenruderDual2";
+            this.nud33SeitenruderDual2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nud33SeitenruderDual1
+            // 
+            this.nud33SeitenruderDual1.Location = new System.Drawing.Point(193, 150);
+            this.nud33SeitenruderDual1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nud33SeitenruderDual1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nud33SeitenruderDual1.Name = "nud33SeitenruderDual1";
+            this.nud33SeitenruderDual1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label826
+            // 
+            this.Label826.AutoSize = true;
+            this.Label826.Location = new System.Drawing.Point(8, 179);
+            this.Label826.Name = "Label826";
+            this.Label826.Text = "Höhenruder Dual";
+            // 
+            // nud33HoehenruderDual2
+            // 
+            this.nud33HoehenruderDual2.Location = new System.Drawing.Point(279, 176);
+            this.nud33HoehenruderDual2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nud33HoehenruderDual2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nud33HoehenruderDual2.Name = "nud33HoehenruderDual2";
+            this.nud33HoehenruderDual2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nud33HoehenruderDual1
+            // 
+            this.nud33HoehenruderDual1.Location = new System.Drawing.Point(193, 176);
+            this.nud33HoehenruderDual1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nud33HoehenruderDual1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nud33HoehenruderDual1.Name = "nud33HoehenruderDual1";
+            this.nud33HoehenruderDual1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label827
+            // 
+            this.Label827.AutoSize = true;
+            this.Label827.Location = new System.Drawing.Point(8, 205);
+            this.Label827.Name = "Label827";
+            this.Label827.Text = "Querruder Dual";
+            // 
+            // nud33QuerruderDual2
+            // 
+            this.nud33QuerruderDual2.Location = new System.Drawing.Point(279, 202);
+            this.nud33QuerruderDual2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nud33QuerruderDual2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nud33QuerruderDual2.Name = "nud33QuerruderDual2";
+            this.nud33QuerruderDual2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nud33QuerruderDual1
+            // 
+            this.nud33QuerruderDual1.Location = new System.Drawing.Point(193, 202);
+            this.nud33QuerruderDual1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nud33QuerruderDual1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nud33QuerruderDual1.Name = "nud33QuerruderDual1";
+            this.nud33QuerruderDual1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label815
+            // 
+            this.Label815.AutoSize = true;
+            this.Label815.Location = new System.Drawing.Point(8, 231);
+            this.Label815.Name = "Label815";
+            this.Label815.Text = "Schalter Seitenruder Dual";
+            // 
+            // txt33SchalterSeitenruderDual
+            // 
+            this.txt33SchalterSeitenruderDual.Location = new System.Drawing.Point(193, 228);
+            this.txt33SchalterSeitenruderDual.Name = "txt33SchalterSeitenruderDual";
+            this.txt33SchalterSeitenruderDual.Size = new System.Drawing.Size(160, 20);
+            // 
+            // Label823
+            // 
+            this.Label823.AutoSize = true;
+            this.Label823.Location = new System.Drawing.Point(8, 257);
+            this.Label823.Name = "Label823";
+            this.Label823.Text = "Schalter Höhenruder Dual";
+            // 
+            // txt33SchalterHoehenruderDual
+            // 
+            this.txt33SchalterHoehenruderDual.Location = new System.Drawing.Point(193, 254);
+            this.txt33SchalterHoehenruderDual.Name = "txt33SchalterHoehenruderDual";
+            this.txt33SchalterHoehenruderDual.Size = new System.Drawing.Size(160, 20);
+            // 
+            // Label824
+            // 
+            this.Label824.AutoSize = true;
+            this.Label824.Location = new System.Drawing.Point(8, 283);
+            this.Label824.Name = "Label824";
+            this.Label824.Text = "Schalter Querruder Dual";
+            // 
+            // txt33SchalterQuerruderDual
+            // 
+            this.txt33SchalterQuerruderDual.Location = new System.Drawing.Point(193, 280);
+            this.txt33SchalterQuerruderDual.Name = "txt33SchalterQuerruderDual";
+            this.txt33SchalterQuerruderDual.Size = new System.Drawing.Size(160, 20);
+            // 
+            // txt33SchalterSeitenruderExpo
+            // 
+            this.txt33SchalterSeitenruderExpo.Location = new System.Drawing.Point(193, 306);
+            this.txt33SchalterSeitenruderExpo.Name = "txt33SchalterSeitenruderExpo";
+            this.txt33SchalterSeitenruderExpo.Size = new System.Drawing.Size(160, 20);
+            // 
+            // txt33SchalterHoehenruderExpo
+            // 
+            this.txt33SchalterHoehenruderExpo.Location = new System.Drawing.Point(193, 332);
+            this.txt33SchalterHoehenruderExpo.Name = "txt33SchalterHoehenruderExpo";
+            this.txt33SchalterHoehenruderExpo.Size = new System.Drawing.Size(160, 20);
+            // 
+            // txt33SchalterQuerruderExpo
+            // 
+            this.txt33SchalterQuerruderExpo.Location = new System.Drawing.Point(193, 358);
+            this.txt33SchalterQuerruderExpo.Name = "txt33SchalterQuerruderExpo";
+            this.txt33SchalterQuerruderExpo.Size = new System.Drawing.Size(160, 20);
+            // 
+            // gbDualRateGrafik
+            // 
+            this.gbDualRateGrafik.Controls.Add(this.Label84);
+            this.gbDualRateGrafik.Controls.Add(this.txtFlugPhaseGrafikRuder);
+            this.gbDualRateGrafik.Controls.Add(this.Label99);
+            this.gbDualRateGrafik.Controls.Add(this.txtFlugPhase33Graf);
+            this.gbDualRateGrafik.Controls.Add(this.rb33GraphQuerruder);
+            this.gbDualRateGrafik.Controls.Add(this.rb33GraphSeitenruder);
+            this.gbDualRateGrafik.Controls.Add(this.rb33GraphHoehenruder);
+            this.gbDualRateGrafik.Controls.Add(this.Label98);
+            this.gbDualRateGrafik.Controls.Add(this.Label97);
+            this.gbDualRateGrafik.Controls.Add(this.Label96);
+            this.gbDualRateGrafik.Controls.Add(this.Label95);
+            this.gbDualRateGrafik.Controls.Add(this.Label94);
+            this.gbDualRateGrafik.Controls.Add(this.Label93);
+            this.gbDualRateGrafik.Controls.Add(this.Label92);
+            this.gbDualRateGrafik.Controls.Add(this.PictureBoxDualExpo);
+            this.gbDualRateGrafik.Location = new System.Drawing.Point(6, 402);
+            this.gbDualRateGrafik.Name = "gbDualRateGrafik";
+            this.gbDualRateGrafik.Size = new System.Drawing.Size(599, 236);
+            this.gbDualRateGrafik.Text = "Dual Rate / Expo Grafik";
+            // 
+            // Label84
+            // 
+            this.Label84.AutoSize = true;
+            this.Label84.Location = new System.Drawing.Point(8, 23);
+            this.Label84.Name = "Label84";
+            this.Label84.Text = "Flug Phase Grafik Ruder";
+            // 
+            // txtFlugPhaseGrafikRuder
+            // 
+            this.txtFlugPhaseGrafikRuder.Location = new System.Drawing.Point(179, 20);
+            this.txtFlugPhaseGrafikRuder.Name = "txtFlugPhaseGrafikRuder";
+            this.txtFlugPhaseGrafikRuder.Size = new System.Drawing.Size(160, 20);
+            // 
+            // Label99
+            // 
+            this.Label99.AutoSize = true;
+            this.Label99.Location = new System.Drawing.Point(8, 49);
+            this.Label99.Name = "Label99";
+            this.Label99.Text = "Flug Phase 33 Graf";
+            // 
+            // txtFlugPhase33Graf
+            // 
+            this.txtFlugPhase33Graf.Location = new System.Drawing.Point(179, 46);
+            this.txtFlugPhase33Graf.Name = "txtFlugPhase33Graf";
+            this.txtFlugPhase33Graf.Size = new System.Drawing.Size(160, 20);
+            // 
+            // rb33GraphQuerruder
+            // 
+            this.rb33GraphQuerruder.AutoSize = true;
+            this.rb33GraphQuerruder.Location = new System.Drawing.Point(179, 72);
+            this.rb33GraphQuerruder.Name = "rb33GraphQuerruder";
+            this.rb33GraphQuerruder.Text = "Graph Querruder";
+            // 
+            // rb33GraphSeitenruder
+            // 
+            this.rb33GraphSeitenruder.AutoSize = true;
+            this.rb33GraphSeitenruder.Location = new System.Drawing.Point(179, 94);
+            this.rb33GraphSeitenruder.Name = "rb33GraphSeitenruder";
+            this.rb33GraphSeitenruder.Text = "Graph Seitenruder";
+            // 
+            // rb33GraphHoehenruder
+            // 
+            this.rb33GraphHoehenruder.AutoSize = true;
+            this.rb33GraphHoehenruder.Location = new System.Drawing.Point(179, 116);
+            this.rb33GraphHoehenruder.Name = "rb33GraphHoehenruder";
+            this.rb33GraphHoehenruder.Text = "Graph Höhenruder";
+            // 
+            // Label98
+            // 
+            this.Label98.AutoSize = true;
+            this.Label98.Location = new System.Drawing.Point(8, 138);
+            this.Label98.Name = "Label98";
+            this.Label98.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label97
+            // 
+            this.Label97.AutoSize = true;
+            this.Label97.Location = new System.Drawing.Point(8, 138);
+            this.Label97.Name = "Label97";
+            this.Label97.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label96
+            // 
+            this.Label96.AutoSize = true;
+            this.Label96.Location = new System.Drawing.Point(8, 138);
+            this.Label96.Name = "Label96";
+            this.Label96.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label95
+            // 
+            this.Label95.AutoSize = true;
+            this.Label95.Location = new System.Drawing.Point(8, 138);
+            this.Label95.Name = "Label95";
+            this.Label95.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label94
+            // 
+            this.Label94.AutoSize = true;
+            this.Label94.Location = new System.Drawing.Point(8, 138);
+            this.Label94.Name = "Label94";
+            this.Label94.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label93
+            // 
+            this.Label93.AutoSize = true;
+            this.Label93.Location = new System.Drawing.Point(8, 138);
+            this.Label93.Name = "Label93";
+            this.Label93.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label92
+            // 
+            this.Label92.AutoSize = true;
+            this.Label92.Location = new System.Drawing.Point(8, 138);
+            this.Label92.Name = "Label92";
+            this.Label92.Size = new System.Drawing.Size(50, 13);
+            // 
+            // PictureBoxDualExpo
+            // 
+            this.PictureBoxDualExpo.Location = new System.Drawing.Point(349, 20);
+            this.PictureBoxDualExpo.Name = "PictureBoxDualExpo";
+            this.PictureBoxDualExpo.Size = new System.Drawing.Size(240, 200);
+            // 
+            // gbGebereinstellung
+            // 
+            this.gbGebereinstellung.Controls.Add(this.LabelEingang10);
+            this.gbGebereinstellung.Controls.Add(this.LabelEingang11);
+            this.gbGebereinstellung.Controls.Add(this.LabelEingang12);
+            this.gbGebereinstellung.Controls.Add(this.LabelEingang5);
+            this.gbGebereinstellung.Controls.Add(this.LabelEingang6);
+            this.gbGebereinstellung.Controls.Add(this.LabelEingang7);
+            this.gbGebereinstellung.Controls.Add(this.LabelEingang8);
+            this.gbGebereinstellung.Controls.Add(this.LabelEingang9);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg10);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg11);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg12);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg5);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg6);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg7);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg8);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg9);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos10);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos11);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos12);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos5);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos6);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos7);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos8);
+            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos9);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang10);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang11);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang12);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang5);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang6);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang7);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang8);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang9);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang10);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang11);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang12);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang5);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang6);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang7);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang8);
+            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang9);
+            this.gbGebereinstellung.Controls.Add(this.txtEingang10);
+            this.gbGebereinstellung.Controls.Add(this.txtEingang11);
+            this.gbGebereinstellung.Controls.Add(this.txtEingang12);
+            this.gbGebereinstellung.Controls.Add(this.txtEingang5);
+            this.gbGebereinstellung.Controls.Add(this.txtEingang6);
+            this.gbGebereinstellung.Controls.Add(this.txtEingang7);
+            this.gbGebereinstellung.Controls.Add(this.txtEingang8);
+            this.gbGebereinstellung.Controls.Add(this.txtEingang9);
+            this.gbGebereinstellung.Location = new System.Drawing.Point(611, 402);
+            this.gbGebereinstellung.Name = "gbGebereinstellung";
+            this.gbGebereinstellung.Size = new System.Drawing.Size(700, 178);
+            this.gbGebereinstellung.Text = "Gebereinstellung";
+            // 
+            // LabelEingang10
+            // 
+            this.LabelEingang10.AutoSize = true;
+            this.LabelEingang10.Location = new System.Drawing.Point(438, 23);
+            this.LabelEingang10.Name = "LabelEingang10";
+            this.LabelEingang10.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelEingang11
+            // 
+            this.LabelEingang11.AutoSize = true;
+            this.LabelEingang11.Location = new System.Drawing.Point(524, 23);
+            this.LabelEingang11.Name = "LabelEingang11";
+            this.LabelEingang11.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelEingang12
+            // 
+            this.LabelEingang12.AutoSize = true;
+            this.LabelEingang12.Location = new System.Drawing.Point(610, 23);
+            this.LabelEingang12.Name = "LabelEingang12";
+            this.LabelEingang12.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelEingang5
+            // 
+            this.LabelEingang5.AutoSize = true;
+            this.LabelEingang5.Location = new System.Drawing.Point(8, 23);
+            this.LabelEingang5.Name = "LabelEingang5";
+            this.LabelEingang5.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelEingang6
+            // 
+            this.LabelEingang6.AutoSize = true;
+            this.LabelEingang6.Location = new System.Drawing.Point(94, 23);
+            this.LabelEingang6.Name = "LabelEingang6";
+            this.LabelEingang6.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelEingang7
+            // 
+            this.LabelEingang7.AutoSize = true;
+            this.LabelEingang7.Location = new System.Drawing.Point(180, 23);
+            this.LabelEingang7.Name = "LabelEingang7";
+            this.LabelEingang7.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelEingang8
+            // 
+            this.LabelEingang8.AutoSize = true;
+            this.LabelEingang8.Location = new System.Drawing.Point(266, 23);
+            this.LabelEingang8.Name = "LabelEingang8";
+            this.LabelEingang8.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelEingang9
+            // 
+            this.LabelEingang9.AutoSize = true;
+            this.LabelEingang9.Location = new System.Drawing.Point(352, 23);
+            this.LabelEingang9.Name = "LabelEingang9";
+            this.LabelEingang9.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudEingangswegNeg10
+            // 
+            this.nudEingangswegNeg10.Location = new System.Drawing.Point(438, 42);
+            this.nudEingangswegNeg10.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegNeg10.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegNeg10.Name = "nudEingangswegNeg10";
+            this.nudEingangswegNeg10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudEingangswegNeg11
+            // 
+            this.nudEingangswegNeg11.Location = new System.Drawing.Point(524, 42);
+            this.nudEingangswegNeg11.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegNeg11.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegNeg11.Name = "nudEingangswegNeg11";
+            this.nudEingangswegNeg11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudEingangswegNeg12
+            // 
+            this.nudEingangswegNeg12.Location = new System.Drawing.Point(610, 42);
+            this.nudEingangswegNeg12.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegNeg12.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegNeg12.Name = "nudEingangswegNeg12";
+            this.nudEingangswegNeg12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudEingangswegNeg5
+            // 
+            this.nudEingangswegNeg5.Location = new System.Drawing.Point(8, 42);
+            this.nudEingangswegNeg5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegNeg5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegNeg5.Name = "nudEingangswegNeg5";
+            this.nudEingangswegNeg5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudEingangswegNeg6
+            // 
+            this.nudEingangswegNeg6.Location = new System.Drawing.Point(94, 42);
+            this.nudEingangswegNeg6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegNeg6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegNeg6.Name = "nudEingangswegNeg6";
+            this.nudEingangswegNeg6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudEingangswegNeg7
+            // 
+            this.nudEingangswegNeg7.Location = new System.Drawing.Point(180, 42);
+            this.nudEingangswegNeg7.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegNeg7.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegNeg7.Name = "nudEingangswegNeg7";
+            this.nudEingangswegNeg7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudEingangswegNeg8
+            // 
+            this.nudEingangswegNeg8.Location = new System.Drawing.Point(266, 42);
+            this.nudEingangswegNeg8.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegNeg8.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegNeg8.Name = "nudEingangswegNeg8";
+            this.nudEingangswegNeg8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudEingangswegNeg9
+            // 
+            this.nudEingangswegNeg9.Location = new System.Drawing.Point(352, 42);
+            this.nudEingangswegNeg9.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegNeg9.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegNeg9.Name = "nudEingangswegNeg9";
+            this.nudEingangswegNeg9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudEingangswegPos10
+            // 
+            this.nudEingangswegPos10.Location = new System.Drawing.Point(438, 68);
+            this.nudEingangswegPos10.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegPos10.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegPos10.Name = "nudEingangswegPos10";
+            this.nudEingangswegPos10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudEingangswegPos11
+            // 
+            this.nudEingangswegPos11.Location = new System.Drawing.Point(524, 68);
+            this.nudEingangswegPos11.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegPos11.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegPos11.Name = "nudEingangswegPos11";
+            this.nudEingangswegPos11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudEingangswegPos12
+            // 
+            this.nudEingangswegPos12.Location = new System.Drawing.Point(610, 68);
+            this.nudEingangswegPos12.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegPos12.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegPos12.Name = "nudEingangswegPos12";
+            this.nudEingangswegPos12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudEingangswegPos5
+            // 
+            this.nudEingangswegPos5.Location = new System.Drawing.Point(8, 68);
+            this.nudEingangswegPos5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegPos5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegPos5.Name = "nudEingangswegPos5";
+            this.nudEingangswegPos5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudEingangswegPos6
+            // 
+            this.nudEingangswegPos6.Location = new System.Drawing.Point(94, 68);
+            this.nudEingangswegPos6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegPos6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegPos6.Name = "nudEingangswegPos6";
+            this.nudEingangswegPos6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudEingangswegPos7
+            // 
+            this.nudEingangswegPos7.Location = new System.Drawing.Point(180, 68);
+            this.nudEingangswegPos7.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegPos7.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegPos7.Name = "nudEingangswegPos7";
+            this.nudEingangswegPos7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudEingangswegPos8
+            // 
+            this.nudEingangswegPos8.Location = new System.Drawing.Point(266, 68);
+            this.nudEingangswegPos8.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegPos8.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegPos8.Name = "nudEingangswegPos8";
+            this.nudEingangswegPos8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudEingangswegPos9
+            // 
+            this.nudEingangswegPos9.Location = new System.Drawing.Point(352, 68);
+            this.nudEingangswegPos9.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudEingangswegPos9.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudEingangswegPos9.Name = "nudEingangswegPos9";
+            this.nudEingangswegPos9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugNegEingang10
+            // 
+            this.nudZeitverzugNegEingang10.Location = new System.Drawing.Point(438, 94);
+            this.nudZeitverzugNegEingang10.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugNegEingang10.Name = "nudZeitverzugNegEingang10";
+            this.nudZeitverzugNegEingang10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugNegEingang11
+            // 
+            this.nudZeitverzugNegEingang11.Location = new System.Drawing.Point(524, 94);
+            this.nudZeitverzugNegEingang11.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugNegEingang11.Name = "nudZeitverzugNegEingang11";
+            this.nudZeitverzugNegEingang11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugNegEingang12
+            // 
+            this.nudZeitverzugNegEingang12.Location = new System.Drawing.Point(610, 94);
+            this.nudZeitverzugNegEingang12.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugNegEingang12.Name = "nudZeitverzugNegEingang12";
+            this.nudZeitverzugNegEingang12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugNegEingang5
+            // 
+            this.nudZeitverzugNegEingang5.Location = new System.Drawing.Point(8, 94);
+            this.nudZeitverzugNegEingang5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugNegEingang5.Name = "nudZeitverzugNegEingang5";
+            this.nudZeitverzugNegEingang5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugNegEingang6
+            // 
+            this.nudZeitverzugNegEingang6.Location = new System.Drawing.Point(94, 94);
+            this.nudZeitverzugNegEingang6.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugNegEingang6.Name = "nudZeitverzugNegEingang6";
+            this.nudZeitverzugNegEingang6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugNegEingang7
+            // 
+            this.nudZeitverzugNegEingang7.Location = new System.Drawing.Point(180, 94);
+            this.nudZeitverzugNegEingang7.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugNegEingang7.Name = "nudZeitverzugNegEingang7";
+            this.nudZeitverzugNegEingang7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugNegEingang8
+            // 
+            this.nudZeitverzugNegEingang8.Location = new System.Drawing.Point(266, 94);
+            this.nudZeitverzugNegEingang8.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugNegEingang8.Name = "nudZeitverzugNegEingang8";
+            this.nudZeitverzugNegEingang8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugNegEingang9
+            // 
+            this.nudZeitverzugNegEingang9.Location = new System.Drawing.Point(352, 94);
+            this.nudZeitverzugNegEingang9.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugNegEingang9.Name = "nudZeitverzugNegEingang9";
+            this.nudZeitverzugNegEingang9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugPosEingang10
+            // 
+            this.nudZeitverzugPosEingang10.Location = new System.Drawing.Point(438, 120);
+            this.nudZeitverzugPosEingang10.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugPosEingang10.Name = "nudZeitverzugPosEingang10";
+            this.nudZeitverzugPosEingang10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugPosEingang11
+            // 
+            this.nudZeitverzugPosEingang11.Location = new System.Drawing.Point(524, 120);
+            this.nudZeitverzugPosEingang11.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugPosEingang11.Name = "nudZeitverzugPosEingang11";
+            this.nudZeitverzugPosEingang11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugPosEingang12
+            // 
+            this.nudZeitverzugPosEingang12.Location = new System.Drawing.Point(610, 120);
+            this.nudZeitverzugPosEingang12.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugPosEingang12.Name = "nudZeitverzugPosEingang12";
+            this.nudZeitverzugPosEingang12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugPosEingang5
+            // 
+            this.nudZeitverzugPosEingang5.Location = new System.Drawing.Point(8, 120);
+            this.nudZeitverzugPosEingang5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugPosEingang5.Name = "nudZeitverzugPosEingang5";
+            this.nudZeitverzugPosEingang5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugPosEingang6
+            // 
+            this.nudZeitverzugPosEingang6.Location = new System.Drawing.Point(94, 120);
+            this.nudZeitverzugPosEingang6.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugPosEingang6.Name = "nudZeitverzugPosEingang6";
+            this.nudZeitverzugPosEingang6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugPosEingang7
+            // 
+            this.nudZeitverzugPosEingang7.Location = new System.Drawing.Point(180, 120);
+            this.nudZeitverzugPosEingang7.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugPosEingang7.Name = "nudZeitverzugPosEingang7";
+            this.nudZeitverzugPosEingang7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugPosEingang8
+            // 
+            this.nudZeitverzugPosEingang8.Location = new System.Drawing.Point(266, 120);
+            this.nudZeitverzugPosEingang8.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugPosEingang8.Name = "nudZeitverzugPosEingang8";
+            this.nudZeitverzugPosEingang8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudZeitverzugPosEingang9
+            // 
+            this.nudZeitverzugPosEingang9.Location = new System.Drawing.Point(352, 120);
+            this.nudZeitverzugPosEingang9.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudZeitverzugPosEingang9.Name = "nudZeitverzugPosEingang9";
+            this.nudZeitverzugPosEingang9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txtEingang10
+            // 
+            this.txtEingang10.Location = new System.Drawing.Point(438, 146);
+            this.txtEingang10.Name = "txtEingang10";
+            this.txtEingang10.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingang11
+            // 
+            this.txtEingang11.Location = new System.Drawing.Point(524, 146);
+            this.txtEingang11.Name = "txtEingang11";
+            this.txtEingang11.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingang12
+            // 
+            this.txtEingang12.Location = new System.Drawing.Point(610, 146);
+            this.txtEingang12.Name = "txtEingang12";
+            this.txtEingang12.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingang5
+            // 
+            this.txtEingang5.Location = new System.Drawing.Point(8, 146);
+            this.txtEingang5.Name = "txtEingang5";
+            this.txtEingang5.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingang6
+            // 
+            this.txtEingang6.Location = new System.Drawing.Point(94, 146);
+            this.txtEingang6.Name = "txtEingang6";
+            this.txtEingang6.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingang7
+            // 
+            this.txtEingang7.Location = new System.Drawing.Point(180, 146);
+            this.txtEingang7.Name = "txtEingang7";
+            this.txtEingang7.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingang8
+            // 
+            this.txtEingang8.Location = new System.Drawing.Point(266, 146);
+            this.txtEingang8.Name = "txtEingang8";
+            this.txtEingang8.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingang9
+            // 
+            this.txtEingang9.Location = new System.Drawing.Point(352, 146);
+            this.txtEingang9.Name = "txtEingang9";
+            this.txtEingang9.Size = new System.Drawing.Size(80, 20);
+            // 
+            // tabEinstellungen2
+            // 
+            this.tabEinstellungen2.Controls.Add(this.gbKanal1Kurve);
+            this.tabEinstellungen2.AutoScroll = true;
+            this.tabEinstellungen2.Name = "tabEinstellungen2";
+            this.tabEinstellungen2.Text = "Kanal 1 Kurve";
+            // 
+            // gbKanal1Kurve
+            // 
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1P1);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1P2);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1P3);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1P4);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1P5);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1P6);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1PH);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1PL);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2P1);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2P2);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2P3);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2P4);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2P5);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2P6);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2PH);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2PL);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3P1);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3P2);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3P3);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3P4);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3P5);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3P6);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3PH);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3PL);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4P1);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4P2);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4P3);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4P4);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4P5);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4P6);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4PH);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4PL);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5P1);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5P2);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5P3);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5P4);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5P5);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5P6);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5PH);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5PL);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1P1);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1P2);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1P3);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1P4);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1P5);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1P6);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1PH);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1PL);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2P1);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2P2);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2P3);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2P4);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2P5);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2P6);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2PH);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2PL);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3P1);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3P2);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3P3);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3P4);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3P5);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3P6);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3PH);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3PL);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4P1);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4P2);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4P3);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4P4);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4P5);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4P6);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4PH);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4PL);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5P1);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5P2);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5P3);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5P4);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5P5);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5P6);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5PH);
+            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5PL);
+            this.gbKanal1Kurve.Controls.Add(this.rbKanal1Kurve1);
+            this.gbKanal1Kurve.Controls.Add(this.rbKanal1Kurve2);
+            this.gbKanal1Kurve.Controls.Add(this.rbKanal1Kurve3);
+            this.gbKanal1Kurve.Controls.Add(this.rbKanal1Kurve4);
+            this.gbKanal1Kurve.Controls.Add(this.rbKanal1Kurve5);
+            this.gbKanal1Kurve.Controls.Add(this.LabelKanal1Kurve1Schalter);
+            this.gbKanal1Kurve.Controls.Add(this.txtKanal1Kurve1Schalter);
+            this.gbKanal1Kurve.Controls.Add(this.txtKanal1KurvePhase1);
+            this.gbKanal1Kurve.Controls.Add(this.txtKanal1KurvePhase2);
+            this.gbKanal1Kurve.Controls.Add(this.txtKanal1KurvePhase3);
+            this.gbKanal1Kurve.Controls.Add(this.txtKanal1KurvePhase4);
+            this.gbKanal1Kurve.Controls.Add(this.txtKanal1KurvePhase5);
+            this.gbKanal1Kurve.Controls.Add(this.txtVerrundungKurve1Phase1);
+            this.gbKanal1Kurve.Controls.Add(this.txtVerrundungKurve1Phase2);
+            this.gbKanal1Kurve.Controls.Add(this.txtVerrundungKurve1Phase3);
+            this.gbKanal1Kurve.Controls.Add(this.txtVerrundungKurve1Phase4);
+            this.gbKanal1Kurve.Controls.Add(this.txtVerrundungKurve1Phase5);
+            this.gbKanal1Kurve.Controls.Add(this.pbKanal1Kurve);
+            this.gbKanal1Kurve.Controls.Add(this.pKanal1Kurve);
+            this.gbKanal1Kurve.Location = new System.Drawing.Point(6, 6);
+            this.gbKanal1Kurve.Name = "gbKanal1Kurve";
+            this.gbKanal1Kurve.Size = new System.Drawing.Size(1098, 386);
+            this.gbKanal1Kurve.Text = "Kanal 1 Kurve";
+            // 
+            // nudKanal1KurveA1P1
+            // 
+            this.nudKanal1KurveA1P1.Location = new System.Drawing.Point(272, 20);
+            this.nudKanal1KurveA1P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA1P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA1P1.Name = "nudKanal1KurveA1P1";
+            this.nudKanal1KurveA1P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA1P2
+            // 
+            this.nudKanal1KurveA1P2.Location = new System.Drawing.Point(358, 20);
+            this.nudKanal1KurveA1P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA1P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA1P2.Name = "nudKanal1KurveA1P2";
+            this.nudKanal1KurveA1P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA1P3
+            // 
+            this.nudKanal1KurveA1P3.Location = new System.Drawing.Point(444, 20);
+            this.nudKanal1KurveA1P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA1P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA1P3.Name = "nudKanal1KurveA1P3";
+            this.nudKanal1KurveA1P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA1P4
+            // 
+            this.nudKanal1KurveA1P4.Location = new System.Drawing.Point(530, 20);
+            this.nudKanal1KurveA1P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA1P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA1P4.Name = "nudKanal1KurveA1P4";
+            this.nudKanal1KurveA1P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA1P5
+            // 
+            this.nudKanal1KurveA1P5.Location = new System.Drawing.Point(616, 20);
+            this.nudKanal1KurveA1P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA1P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA1P5.Name = "nudKanal1KurveA1P5";
+            this.nudKanal1KurveA1P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA1P6
+            // 
+            this.nudKanal1KurveA1P6.Location = new System.Drawing.Point(702, 20);
+            this.nudKanal1KurveA1P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA1P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA1P6.Name = "nudKanal1KurveA1P6";
+            this.nudKanal1KurveA1P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA1PH
+            // 
+            this.nudKanal1KurveA1PH.Location = new System.Drawing.Point(788, 20);
+            this.nudKanal1KurveA1PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA1PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA1PH.Name = "nudKanal1KurveA1PH";
+            this.nudKanal1KurveA1PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA1PL
+            // 
+            this.nudKanal1KurveA1PL.Location = new System.Drawing.Point(186, 20);
+            this.nudKanal1KurveA1PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA1PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA1PL.Name = "nudKanal1KurveA1PL";
+            this.nudKanal1KurveA1PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA2P1
+            // 
+            this.nudKanal1KurveA2P1.Location = new System.Drawing.Point(272, 46);
+            this.nudKanal1KurveA2P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2P1.Name = "nudKanal1KurveA2P1";
+            this.nudKanal1KurveA2P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA2P2
+            // 
+            this.nudKanal1KurveA2P2.Location = new System.Drawing.Point(358, 46);
+            this.nudKanal1KurveA2P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2P2.Name = "nudKanal1KurveA2P2";
+            this.nudKanal1KurveA2P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA2P3
+            // 
+            this.nudKanal1KurveA2P3.Location = new System.Drawing.Point(444, 46);
+            this.nudKanal1KurveA2P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2P3.Name = "nudKanal1KurveA2P3";
+            this.nudKanal1KurveA2P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA2P4
+            // 
+            this.nudKanal1KurveA2P4.Location = new System.Drawing.Point(530, 46);
+            this.nudKanal1KurveA2P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2P4.Name = "nudKanal1KurveA2P4";
+            this.nudKanal1KurveA2P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA2P5
+            // 
+            this.nudKanal1KurveA2P5.Location = new System.Drawing.Point(616, 46);
+            this.nudKanal1KurveA2P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2P5.Name = "nudKanal1KurveA2P5";
+            this.nudKanal1KurveA2P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA2P6
+            // 
+            this.nudKanal1KurveA2P6.Location = new System.Drawing.Point(702, 46);
+            this.nudKanal1KurveA2P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2P6.Name = "nudKanal1KurveA2P6";
+            this.nudKanal1KurveA2P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA2PH
+            // 
+            this.nudKanal1KurveA2PH.Location = new System.Drawing.Point(788, 46);
+            this.nudKanal1KurveA2PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2PH.Name = "nudKanal1KurveA2PH";
+            this.nudKanal1KurveA2PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA2PL
+            // 
+            this.nudKanal1KurveA2PL.Location = new System.Drawing.Point(186, 46);
+            this.nudKanal1KurveA2PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2PL.Name = "nudKanal1KurveA2PL";
+            this.nudKanal1KurveA2PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA3P1
+            // 
+            this.nudKanal1KurveA3P1.Location = new System.Drawing.Point(272, 72);
+            this.nudKanal1KurveA3P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3P1.Name = "nudKanal1KurveA3P1";
+            this.nudKanal1KurveA3P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA3P2
+            // 
+            this.nudKanal1KurveA3P2.Location = new System.Drawing.Point(358, 72);
+            this.nudKanal1KurveA3P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3P2.Name = "nudKanal1KurveA3P2";
+            this.nudKanal1KurveA3P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA3P3
+            // 
+            this.nudKanal1KurveA3P3.Location = new System.Drawing.Point(444, 72);
+            this.nudKanal1KurveA3P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3P3.Name = "nudKanal1KurveA3P3";
+            this.nudKanal1KurveA3P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA3P4
+            // 
+            this.nudKanal1KurveA3P4.Location = new System.Drawing.Point(530, 72);
+            this.nudKanal1KurveA3P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3P4.Name = "nudKanal1KurveA3P4";
+            this.nudKanal1KurveA3P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA3P5
+            // 
+            this.nudKanal1KurveA3P5.Location = new System.Drawing.Point(616, 72);
+            this.nudKanal1KurveA3P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3P5.Name = "nudKanal1KurveA3P5";
+            this.nudKanal1KurveA3P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA3P6
+            // 
+            this.nudKanal1KurveA3P6.Location = new System.Drawing.Point(702, 72);
+            this.nudKanal1KurveA3P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3P6.Name = "nudKanal1KurveA3P6";
+            this.nudKanal1KurveA3P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA3PH
+            // 
+            this.nudKanal1KurveA3PH.Location = new System.Drawing.Point(788, 72);
+            this.nudKanal1KurveA3PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3PH.Name = "nudKanal1KurveA3PH";
+            this.nudKanal1KurveA3PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA3PL
+            // 
+            this.nudKanal1KurveA3PL.Location = new System.Drawing.Point(186, 72);
+            this.nudKanal1KurveA3PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3PL.Name = "nudKanal1KurveA3PL";
+            this.nudKanal1KurveA3PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA4P1
+            // 
+            this.nudKanal1KurveA4P1.Location = new System.Drawing.Point(272, 98);
+            this.nudKanal1KurveA4P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4P1.Name = "nudKanal1KurveA4P1";
+            this.nudKanal1KurveA4P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA4P2
+            // 
+            this.nudKanal1KurveA4P2.Location = new System.Drawing.Point(358, 98);
+            this.nudKanal1KurveA4P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4P2.Name = "nudKanal1KurveA4P2";
+            this.nudKanal1KurveA4P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA4P3
+            // 
+            this.nudKanal1KurveA4P3.Location = new System.Drawing.Point(444, 98);
+            this.nudKanal1KurveA4P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4P3.Name = "nudKanal1KurveA4P3";
+            this.nudKanal1KurveA4P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA4P4
+            // 
+            this.nudKanal1KurveA4P4.Location = new System.Drawing.Point(530, 98);
+            this.nudKanal1KurveA4P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4P4.Name = "nudKanal1KurveA4P4";
+            this.nudKanal1KurveA4P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA4P5
+            // 
+            this.nudKanal1KurveA4P5.Location = new System.Drawing.Point(616, 98);
+            this.nudKanal1KurveA4P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4P5.Name = "nudKanal1KurveA4P5";
+            this.nudKanal1KurveA4P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA4P6
+            // 
+            this.nudKanal1KurveA4P6.Location = new System.Drawing.Point(702, 98);
+            this.nudKanal1KurveA4P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4P6.Name = "nudKanal1KurveA4P6";
+            this.nudKanal1KurveA4P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA4PH
+            // 
+            this.nudKanal1KurveA4PH.Location = new System.Drawing.Point(788, 98);
+            this.nudKanal1KurveA4PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4PH.Name = "nudKanal1KurveA4PH";
+            this.nudKanal1KurveA4PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA4PL
+            // 
+            this.nudKanal1KurveA4PL.Location = new System.Drawing.Point(186, 98);
+            this.nudKanal1KurveA4PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4PL.Name = "nudKanal1KurveA4PL";
+            this.nudKanal1KurveA4PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA5P1
+            // 
+            this.nudKanal1KurveA5P1.Location = new System.Drawing.Point(272, 124);
+            this.nudKanal1KurveA5P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5P1.Name = "nudKanal1KurveA5P1";
+            this.nudKanal1KurveA5P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA5P2
+            // 
+            this.nudKanal1KurveA5P2.Location = new System.Drawing.Point(358, 124);
+            this.nudKanal1KurveA5P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5P2.Name = "nudKanal1KurveA5P2";
+            this.nudKanal1KurveA5P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA5P3
+            // 
+            this.nudKanal1KurveA5P3.Location = new System.Drawing.Point(444, 124);
+            this.nudKanal1KurveA5P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5P3.Name = "nudKanal1KurveA5P3";
+            this.nudKanal1KurveA5P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA5P4
+            // 
+            this.nudKanal1KurveA5P4.Location = new System.Drawing.Point(530, 124);
+            this.nudKanal1KurveA5P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5P4.Name = "nudKanal1KurveA5P4";
+            this.nudKanal1KurveA5P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA5P5
+            // 
+            this.nudKanal1KurveA5P5.Location = new System.Drawing.Point(616, 124);
+            this.nudKanal1KurveA5P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5P5.Name = "nudKanal1KurveA5P5";
+            this.nudKanal1KurveA5P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA5P6
+            // 
+            this.nudKanal1KurveA5P6.Location = new System.Drawing.Point(702, 124);
+            this.nudKanal1KurveA5P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5P6.Name = "nudKanal1KurveA5P6";
+            this.nudKanal1KurveA5P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA5PH
+            // 
+            this.nudKanal1KurveA5PH.Location = new System.Drawing.Point(788, 124);
+            this.nudKanal1KurveA5PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5PH.Name = "nudKanal1KurveA5PH";
+            this.nudKanal1KurveA5PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA5PL
+            // 
+            this.nudKanal1KurveA5PL.Location = new System.Drawing.Point(186, 124);
+            this.nudKanal1KurveA5PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5PL.Name = "nudKanal1KurveA5PL";
+            this.nudKanal1KurveA5PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE1P1
+            // 
+            this.nudKanal1KurveE1P1.Location = new System.Drawing.Point(272, 150);
+            this.nudKanal1KurveE1P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE1P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE1P1.Name = "nudKanal1KurveE1P1";
+            this.nudKanal1KurveE1P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE1P2
+            // 
+            this.nudKanal1KurveE1P2.Location = new System.Drawing.Point(358, 150);
+            this.nudKanal1KurveE1P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE1P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE1P2.Name = "nudKanal1KurveE1P2";
+            this.nudKanal1KurveE1P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE1P3
+            // 
+            this.nudKanal1KurveE1P3.Location = new System.Drawing.Point(444, 150);
+            this.nudKanal1KurveE1P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE1P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE1P3.Name = "nudKanal1KurveE1P3";
+            this.nudKanal1KurveE1P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE1P4
+            // 
+            this.nudKanal1KurveE1P4.Location = new System.Drawing.Point(530, 150);
+            this.nudKanal1KurveE1P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE1P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE1P4.Name = "nudKanal1KurveE1P4";
+            this.nudKanal1KurveE1P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE1P5
+            // 
+            this.nudKanal1KurveE1P5.Location = new System.Drawing.Point(616, 150);
+            this.nudKanal1KurveE1P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE1P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE1P5.Name = "nudKanal1KurveE1P5";
+            this.nudKanal1KurveE1P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE1P6
+            // 
+            this.nudKanal1KurveE1P6.Location = new System.Drawing.Point(702, 150);
+            this.nudKanal1KurveE1P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE1P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE1P6.Name = "nudKanal1KurveE1P6";
+            this.nudKanal1KurveE1P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE1PH
+            // 
+            this.nudKanal1KurveE1PH.Location = new System.Drawing.Point(788, 150);
+            this.nudKanal1KurveE1PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE1PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE1PH.Name = "nudKanal1KurveE1PH";
+            this.nudKanal1KurveE1PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE1PL
+            // 
+            this.nudKanal1KurveE1PL.Location = new System.Drawing.Point(186, 150);
+            this.nudKanal1KurveE1PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE1PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE1PL.Name = "nudKanal1KurveE1PL";
+            this.nudKanal1KurveE1PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE2P1
+            // 
+            this.nudKanal1KurveE2P1.Location = new System.Drawing.Point(272, 176);
+            this.nudKanal1KurveE2P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE2P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE2P1.Name = "nudKanal1KurveE2P1";
+            this.nudKanal1KurveE2P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE2P2
+            // 
+            this.nudKanal1KurveE2P2.Location = new System.Drawing.Point(358, 176);
+            this.nudKanal1KurveE2P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE2P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE2P2.Name = "nudKanal1KurveE2P2";
+            this.nudKanal1KurveE2P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE2P3
+            // 
+            this.nudKanal1KurveE2P3.Location = new System.Drawing.Point(444, 176);
+            this.nudKanal1KurveE2P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE2P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE2P3.Name = "nudKanal1KurveE2P3";
+            this.nudKanal1KurveE2P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE2P4
+            // 
+            this.nudKanal1KurveE2P4.Location = new System.Drawing.Point(530, 176);
+            this.nudKanal1KurveE2P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE2P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE2P4.Name = "nudKanal1KurveE2P4";
+            this.nudKanal1KurveE2P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE2P5
+            // 
+            this.nudKanal1KurveE2P5.Location = new System.Drawing.Point(616, 176);
+            this.nudKanal1KurveE2P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE2P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE2P5.Name = "nudKanal1KurveE2P5";
+            this.nudKanal1KurveE2P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE2P6
+            // 
+            this.nudKanal1KurveE2P6.Location = new System.Drawing.Point(702, 176);
+            this.nudKanal1KurveE2P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE2P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE2P6.Name = "nudKanal1KurveE2P6";
+            this.nudKanal1KurveE2P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE2PH
+            // 
+            this.nudKanal1KurveE2PH.Location = new System.Drawing.Point(788, 176);
+            this.nudKanal1KurveE2PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE2PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE2PH.Name = "nudKanal1KurveE2PH";
+            this.nudKanal1KurveE2PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE2PL
+            // 
+            this.nudKanal1KurveE2PL.Location = new System.Drawing.Point(186, 176);
+            this.nudKanal1KurveE2PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE2PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE2PL.Name = "nudKanal1KurveE2PL";
+            this.nudKanal1KurveE2PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE3P1
+            // 
+            this.nudKanal1KurveE3P1.Location = new System.Drawing.Point(272, 202);
+            this.nudKanal1KurveE3P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE3P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE3P1.Name = "nudKanal1KurveE3P1";
+            this.nudKanal1KurveE3P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE3P2
+            // 
+            this.nudKanal1KurveE3P2.Location = new System.Drawing.Point(358, 202);
+            this.nudKanal1KurveE3P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE3P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE3P2.Name = "nudKanal1KurveE3P2";
+            this.nudKanal1KurveE3P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE3P3
+            // 
+            this.nudKanal1KurveE3P3.Location = new System.Drawing.Point(444, 202);
+            this.nudKanal1KurveE3P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE3P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE3P3.Name = "nudKanal1KurveE3P3";
+            this.nudKanal1KurveE3P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE3P4
+            // 
+            this.nudKanal1KurveE3P4.Location = new System.Drawing.Point(530, 202);
+            this.nudKanal1KurveE3P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE3P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE3P4.Name = "nudKanal1KurveE3P4";
+            this.nudKanal1KurveE3P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE3P5
+            // 
+            this.nudKanal1KurveE3P5.Location = new System.Drawing.Point(616, 202);
+            this.nudKanal1KurveE3P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE3P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE3P5.Name = "nudKanal1KurveE3P5";
+            this.nudKanal1KurveE3P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE3P6
+            // 
+            this.nudKanal1KurveE3P6.Location = new System.Drawing.Point(702, 202);
+            this.nudKanal1KurveE3P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE3P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE3P6.Name = "nudKanal1KurveE3P6";
+            this.nudKanal1KurveE3P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE3PH
+            // 
+            this.nudKanal1KurveE3PH.Location = new System.Drawing.Point(788, 202);
+            this.nudKanal1KurveE3PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE3PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE3PH.Name = "nudKanal1KurveE3PH";
+            this.nudKanal1KurveE3PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE3PL
+            // 
+            this.nudKanal1KurveE3PL.Location = new System.Drawing.Point(186, 202);
+            this.nudKanal1KurveE3PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE3PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE3PL.Name = "nudKanal1KurveE3PL";
+            this.nudKanal1KurveE3PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE4P1
+            // 
+            this.nudKanal1KurveE4P1.Location = new System.Drawing.Point(272, 228);
+            this.nudKanal1KurveE4P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE4P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE4P1.Name = "nudKanal1KurveE4P1";
+            this.nudKanal1KurveE4P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE4P2
+            // 
+            this.nudKanal1KurveE4P2.Location = new System.Drawing.Point(358, 228);
+            this.nudKanal1KurveE4P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE4P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE4P2.Name = "nudKanal1KurveE4P2";
+            this.nudKanal1KurveE4P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE4P3
+            // 
+            this.nudKanal1KurveE4P3.Location = new System.Drawing.Point(444, 228);
+            this.nudKanal1KurveE4P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE4P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE4P3.Name = "nudKanal1KurveE4P3";
+            this.nudKanal1KurveE4P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE4P4
+            // 
+            this.nudKanal1KurveE4P4.Location = new System.Drawing.Point(530, 228);
+            this.nudKanal1KurveE4P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE4P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE4P4.Name = "nudKanal1KurveE4P4";
+            this.nudKanal1KurveE4P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE4P5
+            // 
+            this.nudKanal1KurveE4P5.Location = new System.Drawing.Point(616, 228);
+            this.nudKanal1KurveE4P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE4P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE4P5.Name = "nudKanal1KurveE4P5";
+            this.nudKanal1KurveE4P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE4P6
+            // 
+            this.nudKanal1KurveE4P6.Location = new System.Drawing.Point(702, 228);
+            this.nudKanal1KurveE4P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE4P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE4P6.Name = "nudKanal1KurveE4P6";
+            this.nudKanal1KurveE4P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE4PH
+            // 
+            this.nudKanal1KurveE4PH.Location = new System.Drawing.Point(788, 228);
+            this.nudKanal1KurveE4PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE4PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE4PH.Name = "nudKanal1KurveE4PH";
+            this.nudKanal1KurveE4PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE4PL
+            // 
+            this.nudKanal1KurveE4PL.Location = new System.Drawing.Point(186, 228);
+            this.nudKanal1KurveE4PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE4PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE4PL.Name = "nudKanal1KurveE4PL";
+            this.nudKanal1KurveE4PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE5P1
+            // 
+            this.nudKanal1KurveE5P1.Location = new System.Drawing.Point(272, 254);
+            this.nudKanal1KurveE5P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE5P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE5P1.Name = "nudKanal1KurveE5P1";
+            this.nudKanal1KurveE5P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE5P2
+            // 
+            this.nudKanal1KurveE5P2.Location = new System.Drawing.Point(358, 254);
+            this.nudKanal1KurveE5P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE5P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE5P2.Name = "nudKanal1KurveE5P2";
+            this.nudKanal1KurveE5P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE5P3
+            // 
+            this.nudKanal1KurveE5P3.Location = new System.Drawing.Point(444, 254);
+            this.nudKanal1KurveE5P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE5P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE5P3.Name = "nudKanal1KurveE5P3";
+            this.nudKanal1KurveE5P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE5P4
+            // 
+            this.nudKanal1KurveE5P4.Location = new System.Drawing.Point(530, 254);
+            this.nudKanal1KurveE5P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE5P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE5P4.Name = "nudKanal1KurveE5P4";
+            this.nudKanal1KurveE5P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE5P5
+            // 
+            this.nudKanal1KurveE5P5.Location = new System.Drawing.Point(616, 254);
+            this.nudKanal1KurveE5P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE5P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE5P5.Name = "nudKanal1KurveE5P5";
+            this.nudKanal1KurveE5P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE5P6
+            // 
+            this.nudKanal1KurveE5P6.Location = new System.Drawing.Point(702, 254);
+            this.nudKanal1KurveE5P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE5P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE5P6.Name = "nudKanal1KurveE5P6";
+            this.nudKanal1KurveE5P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE5PH
+            // 
+            this.nudKanal1KurveE5PH.Location = new System.Drawing.Point(788, 254);
+            this.nudKanal1KurveE5PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE5PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE5PH.Name = "nudKanal1KurveE5PH";
+            this.nudKanal1KurveE5PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveE5PL
+            // 
+            this.nudKanal1KurveE5PL.Location = new System.Drawing.Point(186, 254);
+            this.nudKanal1KurveE5PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveE5PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveE5PL.Name = "nudKanal1KurveE5PL";
+            this.nudKanal1KurveE5PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // rbKanal1Kurve1
+            // 
+            this.rbKanal1Kurve1.Location = new System.Drawing.Point(272, 280);
+            this.rbKanal1Kurve1.Name = "rbKanal1Kurve1";
+            this.rbKanal1Kurve1.Size = new System.Drawing.Size(80, 14);
+            this.rbKanal1Kurve1.Text = "1";
+            // 
+            // rbKanal1Kurve2
+            // 
+            this.rbKanal1Kurve2.Location = new System.Drawing.Point(358, 280);
+            this.rbKanal1Kurve2.Name = "rbKanal1Kurve2";
+            this.rbKanal1Kurve2.Size = new System.Drawing.Size(80, 14);
+            this.rbKanal1Kurve2.Text = "2";
+            // 
+            // rbKanal1Kurve3
+            // 
+            this.rbKanal1Kurve3.Location = new System.Drawing.Point(444, 280);
+            this.rbKanal1Kurve3.Name = "rbKanal1Kurve3";
+            this.rbKanal1Kurve3.Size = new System.Drawing.Size(80, 14);
+            this.rbKanal1Kurve3.Text = "3";
+            // 
+            // rbKanal1Kurve4
+            // 
+            this.rbKanal1Kurve4.Location = new System.Drawing.Point(530, 280);
+            this.rbKanal1Kurve4.Name = "rbKanal1Kurve4";
+            this.rbKanal1Kurve4.Size = new System.Drawing.Size(80, 14);
+            this.rbKanal1Kurve4.Text = "4";
+            // 
+            // rbKanal1Kurve5
+            // 
+            this.rbKanal1Kurve5.Location = new System.Drawing.Point(616, 280);
+            this.rbKanal1Kurve5.Name = "rbKanal1Kurve5";
+            this.rbKanal1Kurve5.Size = new System.Drawing.Size(80, 14);
+            this.rbKanal1Kurve5.Text = "5";
+            // 
+            // LabelKanal1Kurve1Schalter
+            // 
+            this.LabelKanal1Kurve1Schalter.AutoSize = true;
+            this.LabelKanal1Kurve1Schalter.Location = new System.Drawing.Point(8, 305);
+            this.LabelKanal1Kurve1Schalter.Name = "LabelKanal1Kurve1Schalter";
+            this.LabelKanal1Kurve1Schalter.Text = "Kanal 1 Kurve 1 Schalter";
+            // 
+            // txtKanal1Kurve1Schalter
+            // 
+            this.txtKanal1Kurve1Schalter.Location = new System.Drawing.Point(186, 302);
+            this.txtKanal1Kurve1Schalter.Name = "txtKanal1Kurve1Schalter";
+            this.txtKanal1Kurve1Schalter.Size = new System.Drawing.Size(160, 20);
+            // 
+            // txtKanal1KurvePhase1
+            // 
+            this.txtKanal1KurvePhase1.Location = new System.Drawing.Point(272, 328);
+            this.txtKanal1KurvePhase1.Name = "txtKanal1KurvePhase1";
+            this.txtKanal1KurvePhase1.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtKanal1KurvePhase2
+            // 
+            this.txtKanal1KurvePhase2.Location = new System.Drawing.Point(358, 328);
+            this.txtKanal1KurvePhase2.Name = "txtKanal1KurvePhase2";
+            this.txtKanal1KurvePhase2.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtKanal1KurvePhase3
+            // 
+            this.txtKanal1KurvePhase3.Location = new System.Drawing.Point(444, 328);
+            this.txtKanal1KurvePhase3.Name = "txtKanal1KurvePhase3";
+            this.txtKanal1KurvePhase3.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtKanal1KurvePhase4
+            // 
+            this.txtKanal1KurvePhase4.Location = new System.Drawing.Point(530, 328);
+            this.txtKanal1KurvePhase4.Name = "txtKanal1KurvePhase4";
+            this.txtKanal1KurvePhase4.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtKanal1KurvePhase5
+            // 
+            this.txtKanal1KurvePhase5.Location = new System.Drawing.Point(616, 328);
+            this.txtKanal1KurvePhase5.Name = "txtKanal1KurvePhase5";
+            this.txtKanal1KurvePhase5.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtVerrundungKurve1Phase1
+            // 
+            this.txtVerrundungKurve1Phase1.Location = new System.Drawing.Point(272, 354);
+            this.txtVerrundungKurve1Phase1.Name = "txtVerrundungKurve1Phase1";
+            this.txtVerrundungKurve1Phase1.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtVerrundungKurve1Phase2
+            // 
+            this.txtVerrundungKurve1Phase2.Location = new System.Drawing.Point(358, 354);
+            this.txtVerrundungKurve1Phase2.Name = "txtVerrundungKurve1Phase2";
+            this.txtVerrundungKurve1Phase2.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtVerrundungKurve1Phase3
+            // 
+            this.txtVerrundungKurve1Phase3.Location = new System.Drawing.Point(444, 354);
+            this.txtVerrundungKurve1Phase3.Name = "txtVerrundungKurve1Phase3";
+            this.txtVerrundungKurve1Phase3.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtVerrundungKurve1Phase4
+            // 
+            this.txtVerrundungKurve1Phase4.Location = new System.Drawing.Point(530, 354);
+            this.txtVerrundungKurve1Phase4.Name = "txtVerrundungKurve1Phase4";
+            this.txtVerrundungKurve1Phase4.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtVerrundungKurve1Phase5
+            // 
+            this.txtVerrundungKurve1Phase5.Location = new System.Drawing.Point(616, 354);
+            this.txtVerrundungKurve1Phase5.Name = "txtVerrundungKurve1Phase5";
+            this.txtVerrundungKurve1Phase5.Size = new System.Drawing.Size(80, 20);
+            // 
+            // pbKanal1Kurve
+            // 
+            this.pbKanal1Kurve.Location = new System.Drawing.Point(848, 20);
+            this.pbKanal1Kurve.Name = "pbKanal1Kurve";
+            this.pbKanal1Kurve.Size = new System.Drawing.Size(240, 200);
+            // 
+            // pKanal1Kurve
+            // 
+            this.pKanal1Kurve.Location = new System.Drawing.Point(1068, 8);
+            this.pKanal1Kurve.Name = "pKanal1Kurve";
+            this.pKanal1Kurve.Size = new System.Drawing.Size(16, 8);
+            // 
+            // tabEinstellungen3
+            // 
+            this.tabEinstellungen3.Controls.Add(this.gbGeberschalter);
+            this.tabEinstellungen3.Controls.Add(this.gbPhasenschalter);
+            this.tabEinstellungen3.AutoScroll = true;
+            this.tabEinstellungen3.Name = "tabEinstellungen3";
+            this.tabEinstellungen3.Text = "Geber- / Phasenschalter";
+            // 
+            // gbGeberschalter
+            // 
+            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel1);
+            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel2);
+            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel3);
+            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel4);
+            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel5);
+            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel6);
+            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel7);
+            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel8);
+            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel1);
+            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel2);
+            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel3);
+            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel4);
+            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel5);
+            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel6);
+            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel7);
+            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel8);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeber1);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeber2);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeber3);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeber4);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeber5);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeber6);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeber7);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeber8);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter1);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter2);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter3);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter4);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter5);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter6);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter7);
+            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter8);
+            this.gbGeberschalter.Location = new System.Drawing.Point(6, 6);
+            this.gbGeberschalter.Name = "gbGeberschalter";
+            this.gbGeberschalter.Size = new System.Drawing.Size(700, 126);
+            this.gbGeberschalter.Text = "Geberschalter";
+            // 
+            // cbUmkehrGeberKnueppel1
+            // 
+            this.cbUmkehrGeberKnueppel1.Location = new System.Drawing.Point(40, 20);
+            this.cbUmkehrGeberKnueppel1.Name = "cbUmkehrGeberKnueppel1";
+            this.cbUmkehrGeberKnueppel1.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbUmkehrGeberKnueppel2
+            // 
+            this.cbUmkehrGeberKnueppel2.Location = new System.Drawing.Point(126, 20);
+            this.cbUmkehrGeberKnueppel2.Name = "cbUmkehrGeberKnueppel2";
+            this.cbUmkehrGeberKnueppel2.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbUmkehrGeberKnueppel3
+            // 
+            this.cbUmkehrGeberKnueppel3.Location = new System.Drawing.Point(212, 20);
+            this.cbUmkehrGeberKnueppel3.Name = "cbUmkehrGeberKnueppel3";
+            this.cbUmkehrGeberKnueppel3.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbUmkehrGeberKnueppel4
+            // 
+            this.cbUmkehrGeberKnueppel4.Location = new System.Drawing.Point(298, 20);
+            this.cbUmkehrGeberKnueppel4.Name = "cbUmkehrGeberKnueppel4";
+            this.cbUmkehrGeberKnueppel4.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbUmkehrGeberKnueppel5
+            // 
+            this.cbUmkehrGeberKnueppel5.Location = new System.Drawing.Point(384, 20);
+            this.cbUmkehrGeberKnueppel5.Name = "cbUmkehrGeberKnueppel5";
+            this.cbUmkehrGeberKnueppel5.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbUmkehrGeberKnueppel6
+            // 
+            this.cbUmkehrGeberKnueppel6.Location = new System.Drawing.Point(470, 20);
+            this.cbUmkehrGeberKnueppel6.Name = "cbUmkehrGeberKnueppel6";
+            this.cbUmkehrGeberKnueppel6.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbUmkehrGeberKnueppel7
+            // 
+            this.cbUmkehrGeberKnueppel7.Location = new System.Drawing.Point(556, 20);
+            this.cbUmkehrGeberKnueppel7.Name = "cbUmkehrGeberKnueppel7";
+            this.cbUmkehrGeberKnueppel7.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbUmkehrGeberKnueppel8
+            // 
+            this.cbUmkehrGeberKnueppel8.Location = new System.Drawing.Point(642, 20);
+            this.cbUmkehrGeberKnueppel8.Name = "cbUmkehrGeberKnueppel8";
+            this.cbUmkehrGeberKnueppel8.Size = new System.Drawing.Size(15, 14);
+            // 
+            // nudWegGeberKnueppel1
+            // 
+            this.nudWegGeberKnueppel1.Location = new System.Drawing.Point(8, 42);
+            this.nudWegGeberKnueppel1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegGeberKnueppel1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegGeberKnueppel1.Name = "nudWegGeberKnueppel1";
+            this.nudWegGeberKnueppel1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegGeberKnueppel2
+            // 
+            this.nudWegGeberKnueppel2.Location = new System.Drawing.Point(94, 42);
+            this.nudWegGeberKnueppel2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegGeberKnueppel2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegGeberKnueppel2.Name = "nudWegGeberKnueppel2";
+            this.nudWegGeberKnueppel2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegGeberKnueppel3
+            // 
+            this.nudWegGeberKnueppel3.Location = new System.Drawing.Point(180, 42);
+            this.nudWegGeberKnueppel3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegGeberKnueppel3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegGeberKnueppel3.Name = "nudWegGeberKnueppel3";
+            this.nudWegGeberKnueppel3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegGeberKnueppel4
+            // 
+            this.nudWegGeberKnueppel4.Location = new System.Drawing.Point(266, 42);
+            this.nudWegGeberKnueppel4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegGeberKnueppel4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegGeberKnueppel4.Name = "nudWegGeberKnueppel4";
+            this.nudWegGeberKnueppel4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegGeberKnueppel5
+            // 
+            this.nudWegGeberKnueppel5.Location = new System.Drawing.Point(352, 42);
+            this.nudWegGeberKnueppel5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegGeberKnueppel5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegGeberKnueppel5.Name = "nudWegGeberKnueppel5";
+            this.nudWegGeberKnueppel5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegGeberKnueppel6
+            // 
+            this.nudWegGeberKnueppel6.Location = new System.Drawing.Point(438, 42);
+            this.nudWegGeberKnueppel6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegGeberKnueppel6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegGeberKnueppel6.Name = "nudWegGeberKnueppel6";
+            this.nudWegGeberKnueppel6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegGeberKnueppel7
+            // 
+            this.nudWegGeberKnueppel7.Location = new System.Drawing.Point(524, 42);
+            this.nudWegGeberKnueppel7.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegGeberKnueppel7.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegGeberKnueppel7.Name = "nudWegGeberKnueppel7";
+            this.nudWegGeberKnueppel7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudWegGeberKnueppel8
+            // 
+            this.nudWegGeberKnueppel8.Location = new System.Drawing.Point(610, 42);
+            this.nudWegGeberKnueppel8.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudWegGeberKnueppel8.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudWegGeberKnueppel8.Name = "nudWegGeberKnueppel8";
+            this.nudWegGeberKnueppel8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txtEingangGeber1
+            // 
+            this.txtEingangGeber1.Location = new System.Drawing.Point(8, 68);
+            this.txtEingangGeber1.Name = "txtEingangGeber1";
+            this.txtEingangGeber1.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingangGeber2
+            // 
+            this.txtEingangGeber2.Location = new System.Drawing.Point(94, 68);
+            this.txtEingangGeber2.Name = "txtEingangGeber2";
+            this.txtEingangGeber2.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingangGeber3
+            // 
+            this.txtEingangGeber3.Location = new System.Drawing.Point(180, 68);
+            this.txtEingangGeber3.Name = "txtEingangGeber3";
+            this.txtEingangGeber3.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingangGeber4
+            // 
+            this.txtEingangGeber4.Location = new System.Drawing.Point(266, 68);
+            this.txtEingangGeber4.Name = "txtEingangGeber4";
+            this.txtEingangGeber4.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingangGeber5
+            // 
+            this.txtEingangGeber5.Location = new System.Drawing.Point(352, 68);
+            this.txtEingangGeber5.Name = "txtEingangGeber5";
+            this.txtEingangGeber5.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingangGeber6
+            // 
+            this.txtEingangGeber6.Location = new System.Drawing.Point(438, 68);
+            this.txtEingangGeber6.Name = "txtEingangGeber6";
+            this.txtEingangGeber6.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingangGeber7
+            // 
+            this.txtEingangGeber7.Location = new System.Drawing.Point(524, 68);
+            this.txtEingangGeber7.Name = "txtEingangGeber7";
+            this.txtEingangGeber7.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingangGeber8
+            // 
+            this.txtEingangGeber8.Location = new System.Drawing.Point(610, 68);
+            this.txtEingangGeber8.Name = "txtEingangGeber8";
+            this.txtEingangGeber8.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingangGeberSchalter1
+            // 
+            this.txtEingangGeberSchalter1.Location = new System.Drawing.Point(8, 94);
+            this.txtEingangGeberSchalter1.Name = "txtEingangGeberSchalter1";
+            this.txtEingangGeberSchalter1.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingangGeberSchalter2
+            // 
+            this.txtEingangGeberSchalter2.Location = new System.Drawing.Point(94, 94);
+            this.txtEingangGeberSchalter2.Name = "txtEingangGeberSchalter2";
+            this.txtEingangGeberSchalter2.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingangGeberSchalter3
+            // 
+            this.txtEingangGeberSchalter3.Location = new System.Drawing.Point(180, 94);
+            this.txtEingangGeberSchalter3.Name = "txtEingangGeberSchalter3";
+            this.txtEingangGeberSchalter3.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingangGeberSchalter4
+            // 
+            this.txtEingangGeberSchalter4.Location = new System.Drawing.Point(266, 94);
+            this.txtEingangGeberSchalter4.Name = "txtEingangGeberSchalter4";
+            this.txtEingangGeberSchalter4.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingangGeberSchalter5
+            // 
+            this.txtEingangGeberSchalter5.Location = new System.Drawing.Point(352, 94);
+            this.txtEingangGeberSchalter5.Name = "txtEingangGeberSchalter5";
+            this.txtEingangGeberSchalter5.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingangGeberSchalter6
+            // 
+            this.txtEingangGeberSchalter6.Location = new System.Drawing.Point(438, 94);
+            this.txtEingangGeberSchalter6.Name = "txtEingangGeberSchalter6";
+            this.txtEingangGeberSchalter6.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingangGeberSchalter7
+            // 
+            this.txtEingangGeberSchalter7.Location = new System.Drawing.Point(524, 94);
+            this.txtEingangGeberSchalter7.Name = "txtEingangGeberSchalter7";
+            this.txtEingangGeberSchalter7.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtEingangGeberSchalter8
+            // 
+            this.txtEingangGeberSchalter8.Location = new System.Drawing.Point(610, 94);
+            this.txtEingangGeberSchalter8.Name = "txtEingangGeberSchalter8";
+            this.txtEingangGeberSchalter8.Size = new System.Drawing.Size(80, 20);
+            // 
+            // gbPhasenschalter
+            // 
+            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter1);
+            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter10);
+            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter11);
+            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter12);
+            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter13);
+            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter2);
+            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter3);
+            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter4);
+            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter5);
+            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter6);
+            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter7);
+            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter8);
+            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter9);
+            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter1);
+            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter10);
+            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter11);
+            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter12);
+            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter13);
+            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter2);
+            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter3);
+            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter4);
+            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter5);
+            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter6);
+            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter7);
+            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter8);
+            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter9);
+            this.gbPhasenschalter.Controls.Add(this.LabelGbPhasenschalter);
+            this.gbPhasenschalter.Location = new System.Drawing.Point(6, 138);
+            this.gbPhasenschalter.Name = "gbPhasenschalter";
+            this.gbPhasenschalter.Size = new System.Drawing.Size(1130, 96);
+            this.gbPhasenschalter.Text = "Phasenschalter";
+            // 
+            // LabelPhasenschalter1
+            // 
+            this.LabelPhasenschalter1.AutoSize = true;
+            this.LabelPhasenschalter1.Location = new System.Drawing.Point(8, 23);
+            this.LabelPhasenschalter1.Name = "LabelPhasenschalter1";
+            this.LabelPhasenschalter1.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelPhasenschalter10
+            // 
+            this.LabelPhasenschalter10.AutoSize = true;
+            this.LabelPhasenschalter10.Location = new System.Drawing.Point(782, 23);
+            this.LabelPhasenschalter10.Name = "LabelPhasenschalter10";
+            this.LabelPhasenschalter10.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelPhasenschalter11
+            // 
+            this.LabelPhasenschalter11.AutoSize = true;
+            this.LabelPhasenschalter11.Location = new System.Drawing.Point(868, 23);
+            this.LabelPhasenschalter11.Name = "LabelPhasenschalter11";
+            this.LabelPhasenschalter11.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelPhasenschalter12
+            // 
+            this.LabelPhasenschalter12.AutoSize = true;
+            this.LabelPhasenschalter12.Location = new System.Drawing.Point(954, 23);
+            this.LabelPhasenschalter12.Name = "LabelPhasenschalter12";
+            this.LabelPhasenschalter12.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelPhasenschalter13
+            // 
+            this.LabelPhasenschalter13.AutoSize = true;
+            this.LabelPhasenschalter13.Location = new System.Drawing.Point(1040, 23);
+            this.LabelPhasenschalter13.Name = "LabelPhasenschalter13";
+            this.LabelPhasenschalter13.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelPhasenschalter2
+            // 
+            this.LabelPhasenschalter2.AutoSize = true;
+            this.LabelPhasenschalter2.Location = new System.Drawing.Point(94, 23);
+            this.LabelPhasenschalter2.Name = "LabelPhasenschalter2";
+            this.LabelPhasenschalter2.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelPhasenschalter3
+            // 
+            this.LabelPhasenschalter3.AutoSize = true;
+            this.LabelPhasenschalter3.Location = new System.Drawing.Point(180, 23);
+            this.LabelPhasenschalter3.Name = "LabelPhasenschalter3";
+            this.LabelPhasenschalter3.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelPhasenschalter4
+            // 
+            this.LabelPhasenschalter4.AutoSize = true;
+            this.LabelPhasenschalter4.Location = new System.Drawing.Point(266, 23);
+            this.LabelPhasenschalter4.Name = "LabelPhasenschalter4";
+            this.LabelPhasenschalter4.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelPhasenschalter5
+            // 
+            this.LabelPhasenschalter5.AutoSize = true;
+            this.LabelPhasenschalter5.Location = new System.Drawing.Point(352, 23);
+            this.LabelPhasenschalter5.Name = "LabelPhasenschalter5";
+            this.LabelPhasenschalter5.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelPhasenschalter6
+            // 
+            this.LabelPhasenschalter6.AutoSize = true;
+            this.LabelPhasenschalter6.Location = new System.Drawing.Point(438, 23);
+            this.LabelPhasenschalter6.Name = "LabelPhasenschalter6";
+            this.LabelPhasenschalter6.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelPhasenschalter7
+            // 
+            this.LabelPhasenschalter7.AutoSize = true;
+            this.LabelPhasenschalter7.Location = new System.Drawing.Point(524, 23);
+            this.LabelPhasenschalter7.Name = "LabelPhasenschalter7";
+            this.LabelPhasenschalter7.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelPhasenschalter8
+            // 
+            this.LabelPhasenschalter8.AutoSize = true;
+            this.LabelPhasenschalter8.Location = new System.Drawing.Point(610, 23);
+            this.LabelPhasenschalter8.Name = "LabelPhasenschalter8";
+            this.LabelPhasenschalter8.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelPhasenschalter9
+            // 
+            this.LabelPhasenschalter9.AutoSize = true;
+            this.LabelPhasenschalter9.Location = new System.Drawing.Point(696, 23);
+            this.LabelPhasenschalter9.Name = "LabelPhasenschalter9";
+            this.LabelPhasenschalter9.Size = new System.Drawing.Size(50, 13);
+            // 
+            // txtPhasenschalter1
+            // 
+            this.txtPhasenschalter1.Location = new System.Drawing.Point(8, 42);
+            this.txtPhasenschalter1.Name = "txtPhasenschalter1";
+            this.txtPhasenschalter1.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasenschalter10
+            // 
+            this.txtPhasenschalter10.Location = new System.Drawing.Point(782, 42);
+            this.txtPhasenschalter10.Name = "txtPhasenschalter10";
+            this.txtPhasenschalter10.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasenschalter11
+            // 
+            this.txtPhasenschalter11.Location = new System.Drawing.Point(868, 42);
+            this.txtPhasenschalter11.Name = "txtPhasenschalter11";
+            this.txtPhasenschalter11.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasenschalter12
+            // 
+            this.txtPhasenschalter12.Location = new System.Drawing.Point(954, 42);
+            this.txtPhasenschalter12.Name = "txtPhasenschalter12";
+            this.txtPhasenschalter12.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasenschalter13
+            // 
+            this.txtPhasenschalter13.Location = new System.Drawing.Point(1040, 42);
+            this.txtPhasenschalter13.Name = "txtPhasenschalter13";
+            this.txtPhasenschalter13.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasenschalter2
+            // 
+            this.txtPhasenschalter2.Location = new System.Drawing.Point(94, 42);
+            this.txtPhasenschalter2.Name = "txtPhasenschalter2";
+            this.txtPhasenschalter2.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasenschalter3
+            // 
+            this.txtPhasenschalter3.Location = new System.Drawing.Point(180, 42);
+            this.txtPhasenschalter3.Name = "txtPhasenschalter3";
+            this.txtPhasenschalter3.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasenschalter4
+            // 
+            this.txtPhasenschalter4.Location = new System.Drawing.Point(266, 42);
+            this.txtPhasenschalter4.Name = "txtPhasenschalter4";
+            this.txtPhasenschalter4.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasenschalter5
+            // 
+            this.txtPhasenschalter5.Location = new System.Drawing.Point(352, 42);
+            this.txtPhasenschalter5.Name = "txtPhasenschalter5";
+            this.txtPhasenschalter5.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasenschalter6
+            // 
+            this.txtPhasenschalter6.Location = new System.Drawing.Point(438, 42);
+            this.txtPhasenschalter6.Name = "txtPhasenschalter6";
+            this.txtPhasenschalter6.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasenschalter7
+            // 
+            this.txtPhasenschalter7.Location = new System.Drawing.Point(524, 42);
+            this.txtPhasenschalter7.Name = "txtPhasenschalter7";
+            this.txtPhasenschalter7.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasenschalter8
+            // 
+            this.txtPhasenschalter8.Location = new System.Drawing.Point(610, 42);
+            this.txtPhasenschalter8.Name = "txtPhasenschalter8";
+            this.txtPhasenschalter8.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasenschalter9
+            // 
+            this.txtPhasenschalter9.Location = new System.Drawing.Point(696, 42);
+            this.txtPhasenschalter9.Name = "txtPhasenschalter9";
+            this.txtPhasenschalter9.Size = new System.Drawing.Size(80, 20);
+            // 
+            // LabelGbPhasenschalter
+            // 
+            this.LabelGbPhasenschalter.AutoSize = true;
+            this.LabelGbPhasenschalter.Location = new System.Drawing.Point(8, 71);
+            this.LabelGbPhasenschalter.Name = "LabelGbPhasenschalter";
+            this.LabelGbPhasenschalter.Text = "Gb Phasenschalter";
+            // 
+            // tabEinstellungen4
+            // 
+            this.tabEinstellungen4.Controls.Add(this.gbPhasenzuweisung);
+            this.tabEinstellungen4.Controls.Add(this.gbPhasentrimmung);
+            this.tabEinstellungen4.Controls.Add(this.gbProgrammautomatik);
+            this.tabEinstellungen4.AutoScroll = true;
+            this.tabEinstellungen4.Name = "tabEinstellungen4";
+            this.tabEinstellungen4.Text = "Phasen";
+            // 
+            // gbPhasenzuweisung
+            // 
+            this.gbPhasenzuweisung.Controls.Add(this.pPhasenzuweisung);
+            this.gbPhasenzuweisung.Location = new System.Drawing.Point(6, 6);
+            this.gbPhasenzuweisung.Name = "gbPhasenzuweisung";
+            this.gbPhasenzuweisung.Size = new System.Drawing.Size(180, 60);
+            this.gbPhasenzuweisung.Text = "Phasenzuweisung";
+            // 
+            // pPhasenzuweisung
+            // 
+            this.pPhasenzuweisung.Location = new System.Drawing.Point(-12, 8);
+            this.pPhasenzuweisung.Name = "pPhasenzuweisung";
+            this.pPhasenzuweisung.Size = new System.Drawing.Size(16, 8);
+            // 
+            // gbPhasentrimmung
+            // 
+            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmungWoelbklappe);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungWoelbklappe6);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungWoelbklappe5);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungWoelbklappe4);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungWoelbklappe3);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungWoelbklappe2);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungWoelbklappe1);
+            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmungQuerruder);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungQuerruder6);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungQuerruder5);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungQuerruder4);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungQuerruder3);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungQuerruder2);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungQuerruder1);
+            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmungHoehenruder);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungHoehenruder6);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungHoehenruder5);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungHoehenruder4);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungHoehenruder3);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungHoehenruder2);
+            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungHoehenruder1);
+            this.gbPhasentrimmung.Controls.Add(this.Label188);
+            this.gbPhasentrimmung.Controls.Add(this.txtPhasentrimmung6);
+            this.gbPhasentrimmung.Controls.Add(this.txtPhasentrimmung5);
+            this.gbPhasentrimmung.Controls.Add(this.txtPhasentrimmung4);
+            this.gbPhasentrimmung.Controls.Add(this.txtPhasentrimmung3);
+            this.gbPhasentrimmung.Controls.Add(this.txtPhasentrimmung2);
+            this.gbPhasentrimmung.Controls.Add(this.txtPhasentrimmung1);
+            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmung5);
+            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmung6);
+            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmung4);
+            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmung3);
+            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmung1);
+            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmung2);
+            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmungSchalter);
+            this.gbPhasentrimmung.Controls.Add(this.Label189);
+            this.gbPhasentrimmung.Controls.Add(this.Label190);
+            this.gbPhasentrimmung.Controls.Add(this.Label191);
+            this.gbPhasentrimmung.Controls.Add(this.Label192);
+            this.gbPhasentrimmung.Controls.Add(this.Label237);
+            this.gbPhasentrimmung.Controls.Add(this.Label238);
+            this.gbPhasentrimmung.Controls.Add(this.Label239);
+            this.gbPhasentrimmung.Controls.Add(this.Label240);
+            this.gbPhasentrimmung.Controls.Add(this.Label241);
+            this.gbPhasentrimmung.Controls.Add(this.Label242);
+            this.gbPhasentrimmung.Controls.Add(this.Label231);
+            this.gbPhasentrimmung.Controls.Add(this.Label232);
+            this.gbPhasentrimmung.Controls.Add(this.Label233);
+            this.gbPhasentrimmung.Controls.Add(this.Label234);
+            this.gbPhasentrimmung.Controls.Add(this.Label235);
+            this.gbPhasentrimmung.Controls.Add(this.Label236);
+            this.gbPhasentrimmung.Controls.Add(this.Label193);
+            this.gbPhasentrimmung.Controls.Add(this.Label194);
+            this.gbPhasentrimmung.Controls.Add(this.Label200);
+            this.gbPhasentrimmung.Controls.Add(this.Label201);
+            this.gbPhasentrimmung.Controls.Add(this.Label203);
+            this.gbPhasentrimmung.Controls.Add(this.Label212);
+            this.gbPhasentrimmung.Controls.Add(this.Label254);
+            this.gbPhasentrimmung.Controls.Add(this.Label257);
+            this.gbPhasentrimmung.Controls.Add(this.Label258);
+            this.gbPhasentrimmung.Controls.Add(this.Label259);
+            this.gbPhasentrimmung.Controls.Add(this.Label260);
+            this.gbPhasentrimmung.Controls.Add(this.Label261);
+            this.gbPhasentrimmung.Controls.Add(this.Label187);
+            this.gbPhasentrimmung.Controls.Add(this.Label195);
+            this.gbPhasentrimmung.Controls.Add(this.pPhasentrimmung2);
+            this.gbPhasentrimmung.Controls.Add(this.pPhasentrimmung1);
+            this.gbPhasentrimmung.Location = new System.Drawing.Point(192, 6);
+            this.gbPhasentrimmung.Name = "gbPhasentrimmung";
+            this.gbPhasentrimmung.Size = new System.Drawing.Size(713, 304);
+            this.gbPhasentrimmung.Text = "Phasentrimmung";
+            // 
+            // LabelPhasentrimmungWoelbklappe
+            // 
+            this.LabelPhasentrimmungWoelbklappe.AutoSize = true;
+            this.LabelPhasentrimmungWoelbklappe.Location = new System.Drawing.Point(8, 43);
+            this.LabelPhasentrimmungWoelbklappe.Name = "LabelPhasentrimmungWoelbklappe";
+            this.LabelPhasentrimmungWoelbklappe.Text = "Phasentrimmung Wölbklappe";
+            // 
+            // nudPhasentrimmungWoelbklappe6
+            // 
+            this.nudPhasentrimmungWoelbklappe6.Location = new System.Drawing.Point(623, 40);
+            this.nudPhasentrimmungWoelbklappe6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungWoelbklappe6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungWoelbklappe6.Name = "nudPhasentrimmungWoelbklappe6";
+            this.nudPhasentrimmungWoelbklappe6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudPhasentrimmungWoelbklappe5
+            // 
+            this.nudPhasentrimmungWoelbklappe5.Location = new System.Drawing.Point(537, 40);
+            this.nudPhasentrimmungWoelbklappe5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungWoelbklappe5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungWoelbklappe5.Name = "nudPhasentrimmungWoelbklappe5";
+            this.nudPhasentrimmungWoelbklappe5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudPhasentrimmungWoelbklappe4
+            // 
+            this.nudPhasentrimmungWoelbklappe4.Location = new System.Drawing.Point(451, 40);
+            this.nudPhasentrimmungWoelbklappe4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungWoelbklappe4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungWoelbklappe4.Name = "nudPhasentrimmungWoelbklappe4";
+            this.nudPhasentrimmungWoelbklappe4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudPhasentrimmungWoelbklappe3
+            // 
+            this.nudPhasentrimmungWoelbklappe3.Location = new System.Drawing.Point(365, 40);
+            this.nudPhasentrimmungWoelbklappe3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungWoelbklappe3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungWoelbklappe3.Name = "nudPhasentrimmungWoelbklappe3";
+            this.nudPhasentrimmungWoelbklappe3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudPhasentrimmungWoelbklappe2
+            // 
+            this.nudPhasentrimmungWoelbklappe2.Location = new System.Drawing.Point(279, 40);
+            this.nudPhasentrimmungWoelbklappe2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungWoelbklappe2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungWoelbklappe2.Name = "nudPhasentrimmungWoelbklappe2";
+            this.nudPhasentrimmungWoelbklappe2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudPhasentrimmungWoelbklappe1
+            // 
+            this.nudPhasentrimmungWoelbklappe1.Location = new System.Drawing.Point(193, 40);
+            this.nudPhasentrimmungWoelbklappe1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungWoelbklappe1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungWoelbklappe1.Name = "nudPhasentrimmungWoelbklappe1";
+            this.nudPhasentrimmungWoelbklappe1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelPhasentrimmungQuerruder
+            // 
+            this.LabelPhasentrimmungQuerruder.AutoSize = true;
+            this.LabelPhasentrimmungQuerruder.Location = new System.Drawing.Point(8, 69);
+            this.LabelPhasentrimmungQuerruder.Name = "LabelPhasentrimmungQuerruder";
+            this.LabelPhasentrimmungQuerruder.Text = "Phasentrimmung Querruder";
+            // 
+            // nudPhasentrimmungQuerruder6
+            // 
+            this.nudPhasentrimmungQuerruder6.Location = new System.Drawing.Point(623, 66);
+            this.nudPhasentrimmungQuerruder6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungQuerruder6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungQuerruder6.Name = "nudPhasentrimmungQuerruder6";
+            this.nudPhasentrimmungQuerruder6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudPhasentrimmungQuerruder5
+            // 
+            this.nudPhasentrimmungQuerruder5.Location = new System.Drawing.Point(537, 66);
+            this.nudPhasentrimmungQuerruder5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungQuerruder5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungQuerruder5.Name = "nudPhasentrimmungQuerruder5";
+            this.nudPhasentrimmungQuerruder5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudPhasentrimmungQuerruder4
+            // 
+            this.nudPhasentrimmungQuerruder4.Location = new System.Drawing.Point(451, 66);
+            this.nudPhasentrimmungQuerruder4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungQuerruder4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungQuerruder4.Name = "nudPhasentrimmungQuerruder4";
+            this.nudPhasentrimmungQuerruder4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudPhasentrimmungQuerruder3
+            // 
+            this.nudPhasentrimmungQuerruder3.Location = new System.Drawing.Point(365, 66);
+            this.nudPhasentrimmungQuerruder3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungQuerruder3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungQuerruder3.Name = "nudPhasentrimmungQuerruder3";
+            this.nudPhasentrimmungQuerruder3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudPhasentrimmungQuerruder2
+            // 
+            this.nudPhasentrimmungQuerruder2.Location = new System.Drawing.Point(279, 66);
+            this.nudPhasentrimmungQuerruder2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungQuerruder2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungQuerruder2.Name = "nudPhasentrimmungQuerruder2";
+            this.nudPhasentrimmungQuerruder2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudPhasentrimmungQuerruder1
+            // 
+            this.nudPhasentrimmungQuerruder1.Location = new System.Drawing.Point(193, 66);
+            this.nudPhasentrimmungQuerruder1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungQuerruder1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungQuerruder1.Name = "nudPhasentrimmungQuerruder1";
+            this.nudPhasentrimmungQuerruder1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelPhasentrimmungHoehenruder
+            // 
+            this.LabelPhasentrimmungHoehenruder.AutoSize = true;
+            this.LabelPhasentrimmungHoehenruder.Location = new System.Drawing.Point(8, 95);
+            this.LabelPhasentrimmungHoehenruder.Name = "LabelPhasentrimmungHoehenruder";
+            this.LabelPhasentrimmungHoehenruder.Text = "Phasentrimmung Höhenruder";
+            // 
+            // nudPhasentrimmungHoehenruder6
+            // 
+            this.nudPhasentrimmungHoehenruder6.Location = new System.Drawing.Point(623, 92);
+            this.nudPhasentrimmungHoehenruder6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungHoehenruder6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungHoehenruder6.Name = "nudPhasentrimmungHoehenruder6";
+            this.nudPhasentrimmungHoehenruder6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudPhasentrimmungHoehenruder5
+            // 
+            this.nudPhasentrimmungHoehenruder5.Location = new System.Drawing.Point(537, 92);
+            this.nudPhasentrimmungHoehenruder5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungHoehenruder5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungHoehenruder5.Name = "nudPhasentrimmungHoehenruder5";
+            this.nudPhasentrimmungHoehenruder5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudPhasentrimmungHoehenruder4
+            // 
+            this.nudPhasentrimmungHoehenruder4.Location = new System.Drawing.Point(451, 92);
+            this.nudPhasentrimmungHoehenruder4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungHoehenruder4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungHoehenruder4.Name = "nudPhasentrimmungHoehenruder4";
+            this.nudPhasentrimmungHoehenruder4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudPhasentrimmungHoehenruder3
+            // 
+            this.nudPhasentrimmungHoehenruder3.Location = new System.Drawing.Point(365, 92);
+            this.nudPhasentrimmungHoehenruder3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungHoehenruder3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungHoehenruder3.Name = "nudPhasentrimmungHoehenruder3";
+            this.nudPhasentrimmungHoehenruder3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudPhasentrimmungHoehenruder2
+            // 
+            this.nudPhasentrimmungHoehenruder2.Location = new System.Drawing.Point(279, 92);
+            this.nudPhasentrimmungHoehenruder2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungHoehenruder2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungHoehenruder2.Name = "nudPhasentrimmungHoehenruder2";
+            this.nudPhasentrimmungHoehenruder2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudPhasentrimmungHoehenruder1
+            // 
+            this.nudPhasentrimmungHoehenruder1.Location = new System.Drawing.Point(193, 92);
+            this.nudPhasentrimmungHoehenruder1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudPhasentrimmungHoehenruder1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudPhasentrimmungHoehenruder1.Name = "nudPhasentrimmungHoehenruder1";
+            this.nudPhasentrimmungHoehenruder1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label188
+            // 
+            this.Label188.AutoSize = true;
+            this.Label188.Location = new System.Drawing.Point(8, 121);
+            this.Label188.Name = "Label188";
+            this.Label188.Text = "Phasentrimmung";
+            // 
+            // txtPhasentrimmung6
+            // 
+            this.txtPhasentrimmung6.Location = new System.Drawing.Point(623, 118);
+            this.txtPhasentrimmung6.Name = "txtPhasentrimmung6";
+            this.txtPhasentrimmung6.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasentrimmung5
+            // 
+            this.txtPhasentrimmung5.Location = new System.Drawing.Point(537, 118);
+            this.txtPhasentrimmung5.Name = "txtPhasentrimmung5";
+            this.txtPhasentrimmung5.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasentrimmung4
+            // 
+            this.txtPhasentrimmung4.Location = new System.Drawing.Point(451, 118);
+            this.txtPhasentrimmung4.Name = "txtPhasentrimmung4";
+            this.txtPhasentrimmung4.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasentrimmung3
+            // 
+            this.txtPhasentrimmung3.Location = new System.Drawing.Point(365, 118);
+            this.txtPhasentrimmung3.Name = "txtPhasentrimmung3";
+            this.txtPhasentrimmung3.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasentrimmung2
+            // 
+            this.txtPhasentrimmung2.Location = new System.Drawing.Point(279, 118);
+            this.txtPhasentrimmung2.Name = "txtPhasentrimmung2";
+            this.txtPhasentrimmung2.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtPhasentrimmung1
+            // 
+            this.txtPhasentrimmung1.Location = new System.Drawing.Point(193, 118);
+            this.txtPhasentrimmung1.Name = "txtPhasentrimmung1";
+            this.txtPhasentrimmung1.Size = new System.Drawing.Size(80, 20);
+            // 
+            // LabelPhasentrimmung5
+            // 
+            this.LabelPhasentrimmung5.AutoSize = true;
+            this.LabelPhasentrimmung5.Location = new System.Drawing.Point(8, 147);
+            this.LabelPhasentrimmung5.Name = "LabelPhasentrimmung5";
+            this.LabelPhasentrimmung5.Text = "Phasentrimmung 5";
+            // 
+            // LabelPhasentrimmung6
+            // 
+            this.LabelPhasentrimmung6.AutoSize = true;
+            this.LabelPhasentrimmung6.Location = new System.Drawing.Point(8, 169);
+            this.LabelPhasentrimmung6.Name = "LabelPhasentrimmung6";
+            this.LabelPhasentrimmung6.Text = "Phasentrimmung 6";
+            // 
+            // LabelPhasentrimmung4
+            // 
+            this.LabelPhasentrimmung4.AutoSize = true;
+            this.LabelPhasentrimmung4.Location = new System.Drawing.Point(8, 191);
+            this.LabelPhasentrimmung4.Name = "LabelPhasentrimmung4";
+            this.LabelPhasentrimmung4.Text = "Phasentrimmung 4";
+            // 
+            // LabelPhasentrimmung3
+            // 
+            this.LabelPhasentrimmung3.AutoSize = true;
+            this.LabelPhasentrimmung3.Location = new System.Drawing.Point(8, 213);
+            this.LabelPhasentrimmung3.Name = "LabelPhasentrimmung3";
+            this.LabelPhasentrimmung3.Text = "Phasentrimmung 3";
+            // 
+            // LabelPhasentrimmung1
+            // 
+            this.LabelPhasentrimmung1.AutoSize = true;
+            this.LabelPhasentrimmung1.Location = new System.Drawing.Point(8, 235);
+            this.LabelPhasentrimmung1.Name = "LabelPhasentrimmung1";
+            this.LabelPhasentrimmung1.Text = "Phasentrimmung 1";
+            // 
+            // LabelPhasentrimmung2
+            // 
+            this.LabelPhasentrimmung2.AutoSize = true;
+            this.LabelPhasentrimmung2.Location = new System.Drawing.Point(8, 257);
+            this.LabelPhasentrimmung2.Name = "LabelPhasentrimmung2";
+            this.LabelPhasentrimmung2.Text = "Phasentrimmung 2";
+            // 
+            // LabelPhasentrimmungSchalter
+            // 
+            this.LabelPhasentrimmungSchalter.AutoSize = true;
+            this.LabelPhasentrimmungSchalter.Location = new System.Drawing.Point(8, 279);
+            this.LabelPhasentrimmungSchalter.Name = "LabelPhasentrimmungSchalter";
+            this.LabelPhasentrimmungSchalter.Text = "Phasentrimmung Schalter";
+            // 
+            // Label189
+            // 
+            this.Label189.AutoSize = true;
+            this.Label189.Location = new System.Drawing.Point(195, 22);
+            this.Label189.Name = "Label189";
+            this.Label189.Text = "1";
+            // 
+            // Label190
+            // 
+            this.Label190.AutoSize = true;
+            this.Label190.Location = new System.Drawing.Point(281, 22);
+            this.Label190.Name = "Label190";
+            this.Label190.Text = "2";
+            // 
+            // Label191
+            // 
+            this.Label191.AutoSize = true;
+            this.Label191.Location = new System.Drawing.Point(367, 22);
+            this.Label191.Name = "Label191";
+            this.Label191.Text = "3";
+            // 
+            // Label192
+            // 
+            this.Label192.AutoSize = true;
+            this.Label192.Location = new System.Drawing.Point(453, 22);
+            this.Label192.Name = "Label192";
+            this.Label192.Text = "4";
+            // 
+            // Label237
+            // 
+            this.Label237.AutoSize = true;
+            this.Label237.Location = new System.Drawing.Point(539, 22);
+            this.Label237.Name = "Label237";
+            this.Label237.Text = "5";
+            // 
+            // Label238
+            // 
+            this.Label238.AutoSize = true;
+            this.Label238.Location = new System.Drawing.Point(625, 22);
+            this.Label238.Name = "Label238";
+            this.Label238.Text = "6";
+            // 
+            // Label239
+            // 
+            this.Label239.AutoSize = true;
+            this.Label239.Location = new System.Drawing.Point(8, 298);
+            this.Label239.Name = "Label239";
+            this.Label239.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label240
+            // 
+            this.Label240.AutoSize = true;
+            this.Label240.Location = new System.Drawing.Point(8, 298);
+            this.Label240.Name = "Label240";
+            this.Label240.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label241
+            // 
+            this.Label241.AutoSize = true;
+            this.Label241.Location = new System.Drawing.Point(8, 298);
+            this.Label241.Name = "Label241";
+            this.Label241.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label242
+            // 
+            this.Label242.AutoSize = true;
+            this.Label242.Location = new System.Drawing.Point(8, 298);
+            this.Label242.Name = "Label242";
+            this.Label242.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label231
+            // 
+            this.Label231.AutoSize = true;
+            this.Label231.Location = new System.Drawing.Point(8, 298);
+            this.Label231.Name = "Label231";
+            this.Label231.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label232
+            // 
+            this.Label232.AutoSize = true;
+            this.Label232.Location = new System.Drawing.Point(8, 298);
+            this.Label232.Name = "Label232";
+            this.Label232.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label233
+            // 
+            this.Label233.AutoSize = true;
+            this.Label233.Location = new System.Drawing.Point(8, 298);
+            this.Label233.Name = "Label233";
+            this.Label233.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label234
+            // 
+            this.Label234.AutoSize = true;
+            this.Label234.Location = new System.Drawing.Point(8, 298);
+            this.Label234.Name = "Label234";
+            this.Label234.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label235
+            // 
+            this.Label235.AutoSize = true;
+            this.Label235.Location = new System.Drawing.Point(8, 298);
+            this.Label235.Name = "Label235";
+            this.Label235.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label236
+            // 
+            this.Label236.AutoSize = true;
+            this.Label236.Location = new System.Drawing.Point(8, 298);
+            this.Label236.Name = "Label236";
+            this.Label236.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label193
+            // 
+            this.Label193.AutoSize = true;
+            this.Label193.Location = new System.Drawing.Point(8, 298);
+            this.Label193.Name = "Label193";
+            this.Label193.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label194
+            // 
+            this.Label194.AutoSize = true;
+            this.Label194.Location = new System.Drawing.Point(8, 298);
+            this.Label194.Name = "Label194";
+            this.Label194.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label200
+            // 
+            this.Label200.AutoSize = true;
+            this.Label200.Location = new System.Drawing.Point(8, 298);
+            this.Label200.Name = "Label200";
+            this.Label200.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label201
+            // 
+            this.Label201.AutoSize = true;
+            this.Label201.Location = new System.Drawing.Point(8, 298);
+            this.Label201.Name = "Label201";
+            this.Label201.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label203
+            // 
+            this.Label203.AutoSize = true;
+            this.Label203.Location = new System.Drawing.Point(8, 298);
+            this.Label203.Name = "Label203";
+            this.Label203.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label212
+            // 
+            this.Label212.AutoSize = true;
+            this.Label212.Location = new System.Drawing.Point(8, 298);
+            this.Label212.Name = "Label212";
+            this.Label212.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label254
+            // 
+            this.Label254.AutoSize = true;
+            this.Label254.Location = new System.Drawing.Point(8, 298);
+            this.Label254.Name = "Label254";
+            this.Label254.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label257
+            // 
+            this.Label257.AutoSize = true;
+            this.Label257.Location = new System.Drawing.Point(8, 298);
+            this.Label257.Name = "Label257";
+            this.Label257.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label258
+            // 
+            this.Label258.AutoSize = true;
+            this.Label258.Location = new System.Drawing.Point(8, 298);
+            this.Label258.Name = "Label258";
+            this.Label258.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label259
+            // 
+            this.Label259.AutoSize = true;
+            this.Label259.Location = new System.Drawing.Point(8, 298);
+            this.Label259.Name = "Label259";
+            this.Label259.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label260
+            // 
+            this.Label260.AutoSize = true;
+            this.Label260.Location = new System.Drawing.Point(8, 298);
+            this.Label260.Name = "Label260";
+            this.Label260.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label261
+            // 
+            this.Label261.AutoSize = true;
+            this.Label261.Location = new System.Drawing.Point(8, 298);
+            this.Label261.Name = "Label261";
+            this.Label261.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label187
+            // 
+            this.Label187.AutoSize = true;
+            this.Label187.Location = new System.Drawing.Point(8, 298);
+            this.Label187.Name = "Label187";
+            this.Label187.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label195
+            // 
+            this.Label195.AutoSize = true;
+            this.Label195.Location = new System.Drawing.Point(8, 298);
+            this.Label195.Name = "Label195";
+            this.Label195.Size = new System.Drawing.Size(50, 13);
+            // 
+            // pPhasentrimmung2
+            // 
+            this.pPhasentrimmung2.Location = new System.Drawing.Point(683, 8);
+            this.pPhasentrimmung2.Name = "pPhasentrimmung2";
+            this.pPhasentrimmung2.Size = new System.Drawing.Size(16, 8);
+            // 
+            // pPhasentrimmung1
+            // 
+            this.pPhasentrimmung1.Location = new System.Drawing.Point(683, 8);
+            this.pPhasentrimmung1.Name = "pPhasentrimmung1";
+            this.pPhasentrimmung1.Size = new System.Drawing.Size(16, 8);
+            // 
+            // gbProgrammautomatik
+            // 
+            this.gbProgrammautomatik.Controls.Add(this.Label230);
+            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikQRP4);
+            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikQRP3);
+            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikQRP2);
+            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikQRP1);
+            this.gbProgrammautomatik.Controls.Add(this.Label214);
+            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikHRP4);
+            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikHRP3);
+            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikHRP2);
+            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikHRP1);
+            this.gbProgrammautomatik.Controls.Add(this.Label215);
+            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikSRP4);
+            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikSRP3);
+            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikSRP2);
+            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikSRP1);
+            this.gbProgrammautomatik.Controls.Add(this.Label221);
+            this.gbProgrammautomatik.Controls.Add(this.Label223);
+            this.gbProgrammautomatik.Controls.Add(this.Label243);
+            this.gbProgrammautomatik.Controls.Add(this.Label244);
+            this.gbProgrammautomatik.Controls.Add(this.Label245);
+            this.gbProgrammautomatik.Controls.Add(this.Label246);
+            this.gbProgrammautomatik.Controls.Add(this.Label249);
+            this.gbProgrammautomatik.Controls.Add(this.Label250);
+            this.gbProgrammautomatik.Controls.Add(this.Label251);
+            this.gbProgrammautomatik.Controls.Add(this.Label252);
+            this.gbProgrammautomatik.Controls.Add(this.Label253);
+            this.gbProgrammautomatik.Location = new System.Drawing.Point(911, 6);
+            this.gbProgrammautomatik.Name = "gbProgrammautomatik";
+            this.gbProgrammautomatik.Size = new System.Drawing.Size(407, 124);
+            this.gbProgrammautomatik.Text = "Programmautomatik";
+            // 
+            // Label230
+            // 
+            this.Label230.AutoSize = true;
+            this.Label230.Location = new System.Drawing.Point(8, 43);
+            this.Label230.Name = "Label230";
+            this.Label230.Text = "Programmautomatik Q R P";
+            // 
+            // nudProgAutomatikQRP4
+            // 
+            this.nudProgAutomatikQRP4.Location = new System.Drawing.Point(347, 40);
+            this.nudProgAutomatikQRP4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudProgAutomatikQRP4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudProgAutomatikQRP4.Name = "nudProgAutomatikQRP4";
+            this.nudProgAutomatikQRP4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudProgAutomatikQRP3
+            // 
+            this.nudProgAutomatikQRP3.Location = new System.Drawing.Point(291, 40);
+            this.nudProgAutomatikQRP3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudProgAutomatikQRP3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudProgAutomatikQRP3.Name = "nudProgAutomatikQRP3";
+            this.nudProgAutomatikQRP3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudProgAutomatikQRP2
+            // 
+            this.nudProgAutomatikQRP2.Location = new System.Drawing.Point(235, 40);
+            this.nudProgAutomatikQRP2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudProgAutomatikQRP2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudProgAutomatikQRP2.Name = "nudProgAutomatikQRP2";
+            this.nudProgAutomatikQRP2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudProgAutomatikQRP1
+            // 
+            this.nudProgAutomatikQRP1.Location = new System.Drawing.Point(179, 40);
+            this.nudProgAutomatikQRP1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudProgAutomatikQRP1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudProgAutomatikQRP1.Name = "nudProgAutomatikQRP1";
+            this.nudProgAutomatikQRP1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label214
+            // 
+            this.Label214.AutoSize = true;
+            this.Label214.Location = new System.Drawing.Point(8, 69);
+            this.Label214.Name = "Label214";
+            this.Label214.Text = "Programmautomatik H R P";
+            // 
+            // nudProgAutomatikHRP4
+            // 
+            this.nudProgAutomatikHRP4.Location = new System.Drawing.Point(347, 66);
+            this.nudProgAutomatikHRP4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudProgAutomatikHRP4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudProgAutomatikHRP4.Name = "nudProgAutomatikHRP4";
+            this.nudProgAutomatikHRP4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudProgAutomatikHRP3
+            // 
+            this.nudProgAutomatikHRP3.Location = new System.Drawing.Point(291, 66);
+            this.nudProgAutomatikHRP3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudProgAutomatikHRP3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudProgAutomatikHRP3.Name = "nudProgAutomatikHRP3";
+            this.nudProgAutomatikHRP3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudProgAutomatikHRP2
+            // 
+            this.nudProgAutomatikHRP2.Location = new System.Drawing.Point(235, 66);
+            this.nudProgAutomatikHRP2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudProgAutomatikHRP2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudProgAutomatikHRP2.Name = "nudProgAutomatikHRP2";
+            this.nudProgAutomatikHRP2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudProgAutomatikHRP1
+            // 
+            this.nudProgAutomatikHRP1.Location = new System.Drawing.Point(179, 66);
+            this.nudProgAutomatikHRP1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudProgAutomatikHRP1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudProgAutomatikHRP1.Name = "nudProgAutomatikHRP1";
+            this.nudProgAutomatikHRP1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label215
+            // 
+            this.Label215.AutoSize = true;
+            this.Label215.Location = new System.Drawing.Point(8, 95);
+            this.Label215.Name = "Label215";
+            this.Label215.Text = "Programmautomatik S R P";
+            // 
+            // nudProgAutomatikSRP4
+            // 
+            this.nudProgAutomatikSRP4.Location = new System.Drawing.Point(347, 92);
+            this.nudProgAutomatikSRP4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudProgAutomatikSRP4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudProgAutomatikSRP4.Name = "nudProgAutomatikSRP4";
+            this.nudProgAutomatikSRP4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudProgAutomatikSRP3
+            // 
+            this.nudProgAutomatikSRP3.Location = new System.Drawing.Point(291, 92);
+            this.nudProgAutomatikSRP3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudProgAutomatikSRP3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudProgAutomatikSRP3.Name = "nudProgAutomatikSRP3";
+            this.nudProgAutomatikSRP3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudProgAutomatikSRP2
+            // 
+            this.nudProgAutomatikSRP2.Location = new System.Drawing.Point(235, 92);
+            this.nudProgAutomatikSRP2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudProgAutomatikSRP2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudProgAutomatikSRP2.Name = "nudProgAutomatikSRP2";
+            this.nudProgAutomatikSRP2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudProgAutomatikSRP1
+            // 
+            this.nudProgAutomatikSRP1.Location = new System.Drawing.Point(179, 92);
+            this.nudProgAutomatikSRP1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudProgAutomatikSRP1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudProgAutomatikSRP1.Name = "nudProgAutomatikSRP1";
+            this.nudProgAutomatikSRP1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label221
+            // 
+            this.Label221.AutoSize = true;
+            this.Label221.Location = new System.Drawing.Point(181, 22);
+            this.Label221.Name = "Label221";
+            this.Label221.Text = "1";
+            // 
+            // Label223
+            // 
+            this.Label223.AutoSize = true;
+            this.Label223.Location = new System.Drawing.Point(237, 22);
+            this.Label223.Name = "Label223";
+            this.Label223.Text = "2";
+            // 
+            // Label243
+            // 
+            this.Label243.AutoSize = true;
+            this.Label243.Location = new System.Drawing.Point(293, 22);
+            this.Label243.Name = "Label243";
+            this.Label243.Text = "3";
+            // 
+            // Label244
+            // 
+            this.Label244.AutoSize = true;
+            this.Label244.Location = new System.Drawing.Point(349, 22);
+            this.Label244.Name = "Label244";
+            this.Label244.Text = "4";
+            // 
+            // Label245
+            // 
+            this.Label245.AutoSize = true;
+            this.Label245.Location = new System.Drawing.Point(8, 118);
+            this.Label245.Name = "Label245";
+            this.Label245.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label246
+            // 
+            this.Label246.AutoSize = true;
+            this.Label246.Location = new System.Drawing.Point(8, 118);
+            this.Label246.Name = "Label246";
+            this.Label246.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label249
+            // 
+            this.Label249.AutoSize = true;
+            this.Label249.Location = new System.Drawing.Point(8, 118);
+            this.Label249.Name = "Label249";
+            this.Label249.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label250
+            // 
+            this.Label250.AutoSize = true;
+            this.Label250.Location = new System.Drawing.Point(8, 118);
+            this.Label250.Name = "Label250";
+            this.Label250.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label251
+            // 
+            this.Label251.AutoSize = true;
+            this.Label251.Location = new System.Drawing.Point(8, 118);
+            this.Label251.Name = "Label251";
+            this.Label251.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label252
+            // 
+            this.Label252.AutoSize = true;
+            this.Label252.Location = new System.Drawing.Point(8, 118);
+            this.Label252.Name = "Label252";
+            this.Label252.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label253
+            // 
+            this.Label253.AutoSize = true;
+            this.Label253.Location = new System.Drawing.Point(8, 118);
+            this.Label253.Name = "Label253";
+            this.Label253.Size = new System.Drawing.Size(50, 13);
+            // 
+            // tabEinstellungen5
+            // 
+            this.tabEinstellungen5.Controls.Add(this.gbUhren);
+            this.tabEinstellungen5.Controls.Add(this.gbFlugphasenuhren);
+            this.tabEinstellungen5.AutoScroll = true;
+            this.tabEinstellungen5.Name = "tabEinstellungen5";
+            this.tabEinstellungen5.Text = "Uhren";
+            // 
+            // gbUhren
+            // 
+            this.gbUhren.Location = new System.Drawing.Point(6, 6);
+            this.gbUhren.Name = "gbUhren";
+            this.gbUhren.Size = new System.Drawing.Size(180, 60);
+            this.gbUhren.Text = "Uhren";
+            // 
+            // gbFlugphasenuhren
+            // 
+            this.gbFlugphasenuhren.Controls.Add(this.Label109);
+            this.gbFlugphasenuhren.Controls.Add(this.txtFlugphaseUhr2);
+            this.gbFlugphasenuhren.Controls.Add(this.txtFlugphaseUhr1);
+            this.gbFlugphasenuhren.Controls.Add(this.txtFlugphaseUhr6);
+            this.gbFlugphasenuhren.Controls.Add(this.txtFlugphaseUhr5);
+            this.gbFlugphasenuhren.Controls.Add(this.Label585);
+            this.gbFlugphasenuhren.Controls.Add(this.nudFlugphaseUhr6);
+            this.gbFlugphasenuhren.Controls.Add(this.nudFlugphaseUhr5);
+            this.gbFlugphasenuhren.Controls.Add(this.Label128);
+            this.gbFlugphasenuhren.Location = new System.Drawing.Point(192, 6);
+            this.gbFlugphasenuhren.Name = "gbFlugphasenuhren";
+            this.gbFlugphasenuhren.Size = new System.Drawing.Size(457, 98);
+            this.gbFlugphasenuhren.Text = "Flugphasenuhren";
+            // 
+            // Label109
+            // 
+            this.Label109.AutoSize = true;
+            this.Label109.Location = new System.Drawing.Point(8, 43);
+            this.Label109.Name = "Label109";
+            this.Label109.Text = "Flugphase Uhr";
+            // 
+            // txtFlugphaseUhr2
+            // 
+            this.txtFlugphaseUhr2.Location = new System.Drawing.Point(195, 40);
+            this.txtFlugphaseUhr2.Name = "txtFlugphaseUhr2";
+            this.txtFlugphaseUhr2.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtFlugphaseUhr1
+            // 
+            this.txtFlugphaseUhr1.Location = new System.Drawing.Point(109, 40);
+            this.txtFlugphaseUhr1.Name = "txtFlugphaseUhr1";
+            this.txtFlugphaseUhr1.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtFlugphaseUhr6
+            // 
+            this.txtFlugphaseUhr6.Location = new System.Drawing.Point(367, 40);
+            this.txtFlugphaseUhr6.Name = "txtFlugphaseUhr6";
+            this.txtFlugphaseUhr6.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtFlugphaseUhr5
+            // 
+            this.txtFlugphaseUhr5.Location = new System.Drawing.Point(281, 40);
+            this.txtFlugphaseUhr5.Name = "txtFlugphaseUhr5";
+            this.txtFlugphaseUhr5.Size = new System.Drawing.Size(80, 20);
+            // 
+            // Label585
+            // 
+            this.Label585.AutoSize = true;
+            this.Label585.Location = new System.Drawing.Point(8, 69);
+            this.Label585.Name = "Label585";
+            this.Label585.Text = "Flugphase Uhr";
+            // 
+            // nudFlugphaseUhr6
+            // 
+            this.nudFlugphaseUhr6.Location = new System.Drawing.Point(367, 66);
+            this.nudFlugphaseUhr6.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlugphaseUhr6.Name = "nudFlugphaseUhr6";
+            this.nudFlugphaseUhr6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlugphaseUhr5
+            // 
+            this.nudFlugphaseUhr5.Location = new System.Drawing.Point(281, 66);
+            this.nudFlugphaseUhr5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlugphaseUhr5.Name = "nudFlugphaseUhr5";
+            this.nudFlugphaseUhr5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label128
+            // 
+            this.Label128.AutoSize = true;
+            this.Label128.Location = new System.Drawing.Point(111, 22);
+            this.Label128.Name = "Label128";
+            this.Label128.Text = "1";
+            // 
+            // tabEinstellungen6
+            // 
+            this.tabEinstellungen6.Controls.Add(this.gbFesteMischer);
+            this.tabEinstellungen6.AutoScroll = true;
+            this.tabEinstellungen6.Name = "tabEinstellungen6";
+            this.tabEinstellungen6.Text = "Feste Mischer";
+            // 
+            // gbFesteMischer
+            // 
+            this.gbFesteMischer.Controls.Add(this.LabelEinheitTaumelscheibendreh1);
+            this.gbFesteMischer.Controls.Add(this.LabelEinheitTaumelscheibendreh2);
+            this.gbFesteMischer.Controls.Add(this.LabelEinheitTaumelscheibendreh3);
+            this.gbFesteMischer.Controls.Add(this.LabelEinheitTaumelscheibendreh4);
+            this.gbFesteMischer.Controls.Add(this.LabelEinheitTaumelscheibendreh5);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer1);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer10);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer11);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer12);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer2);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer3);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer4);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer5);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer6);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer7);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer8);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer9);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischerPhase1);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischerPhase2);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischerPhase3);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischerPhase4);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischerPhase5);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischerPhase6);
+            this.gbFesteMischer.Controls.Add(this.Label782);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_10);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_11);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_12);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_4);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_5);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_6);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_7);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_8);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_9);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_3);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_2);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_1);
+            this.gbFesteMischer.Controls.Add(this.Label783);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_10);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_11);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_12);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_4);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_5);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_6);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_7);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_8);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_9);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_3);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_2);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_1);
+            this.gbFesteMischer.Controls.Add(this.Label785);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_10);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_11);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_12);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_4);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_5);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_6);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_7);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_8);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_9);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_3);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_2);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_1);
+            this.gbFesteMischer.Controls.Add(this.Label757);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_10);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_11);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_12);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_4);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_5);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_6);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_7);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_8);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_9);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_3);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_2);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_1);
+            this.gbFesteMischer.Controls.Add(this.Label768);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_10);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_11);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_12);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_4);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_5);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_6);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_7);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_8);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_9);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_3);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_2);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_1);
+            this.gbFesteMischer.Controls.Add(this.Label781);
+            this.gbFesteMischer.Controls.Add(this.txtNamePhase4);
+            this.gbFesteMischer.Controls.Add(this.txtNamePhase3);
+            this.gbFesteMischer.Controls.Add(this.txtNamePhase2);
+            this.gbFesteMischer.Controls.Add(this.txtNamePhase1);
+            this.gbFesteMischer.Controls.Add(this.txtNamePhase6);
+            this.gbFesteMischer.Controls.Add(this.txtNamePhase5);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer1_3);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer1_2);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer1_1);
+            this.gbFesteMischer.Controls.Add(this.Label357);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_3);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_2);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_1);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_12);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_11);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_10);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_9);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_8);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_7);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_6);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_5);
+            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_4);
+            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischerSchalter);
+            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter12);
+            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter11);
+            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter10);
+            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter9);
+            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter8);
+            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter7);
+            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter6);
+            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter5);
+            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter4);
+            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter3);
+            this.gbFesteMischer.Controls.Add(this.LabelGaspositionAR);
+            this.gbFesteMischer.Controls.Add(this.Label370);
+            this.gbFesteMischer.Controls.Add(this.Label756);
+            this.gbFesteMischer.Controls.Add(this.Label213);
+            this.gbFesteMischer.Controls.Add(this.Label323);
+            this.gbFesteMischer.Controls.Add(this.Label344);
+            this.gbFesteMischer.Controls.Add(this.Label793);
+            this.gbFesteMischer.Controls.Add(this.Label794);
+            this.gbFesteMischer.Controls.Add(this.Label795);
+            this.gbFesteMischer.Controls.Add(this.Label796);
+            this.gbFesteMischer.Controls.Add(this.Label797);
+            this.gbFesteMischer.Controls.Add(this.Label798);
+            this.gbFesteMischer.Controls.Add(this.Label799);
+            this.gbFesteMischer.Controls.Add(this.Label800);
+            this.gbFesteMischer.Controls.Add(this.Label801);
+            this.gbFesteMischer.Controls.Add(this.Label802);
+            this.gbFesteMischer.Controls.Add(this.Label803);
+            this.gbFesteMischer.Controls.Add(this.Label804);
+            this.gbFesteMischer.Controls.Add(this.Label805);
+            this.gbFesteMischer.Controls.Add(this.Label178);
+            this.gbFesteMischer.Controls.Add(this.pFesteMischer1);
+            this.gbFesteMischer.Controls.Add(this.pFesteMischer2);
+            this.gbFesteMischer.Controls.Add(this.pFesteMischer3);
+            this.gbFesteMischer.Location = new System.Drawing.Point(6, 6);
+            this.gbFesteMischer.Name = "gbFesteMischer";
+            this.gbFesteMischer.Size = new System.Drawing.Size(1166, 364);
+            this.gbFesteMischer.Text = "Feste Mischer";
+            // 
+            // LabelEinheitTaumelscheibendreh1
+            // 
+            this.LabelEinheitTaumelscheibendreh1.AutoSize = true;
+            this.LabelEinheitTaumelscheibendreh1.Location = new System.Drawing.Point(130, 43);
+            this.LabelEinheitTaumelscheibendreh1.Name = "LabelEinheitTaumelscheibendreh1";
+            this.LabelEinheitTaumelscheibendreh1.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelEinheitTaumelscheibendreh2
+            // 
+            this.LabelEinheitTaumelscheibendreh2.AutoSize = true;
+            this.LabelEinheitTaumelscheibendreh2.Location = new System.Drawing.Point(216, 43);
+            this.LabelEinheitTaumelscheibendreh2.Name = "LabelEinheitTaumelscheibendreh2";
+            this.LabelEinheitTaumelscheibendreh2.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelEinheitTaumelscheibendreh3
+            // 
+            this.LabelEinheitTaumelscheibendreh3.AutoSize = true;
+            this.LabelEinheitTaumelscheibendreh3.Location = new System.Drawing.Point(302, 43);
+            this.LabelEinheitTaumelscheibendreh3.Name = "LabelEinheitTaumelscheibendreh3";
+            this.LabelEinheitTaumelscheibendreh3.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelEinheitTaumelscheibendreh4
+            // 
+            this.LabelEinheitTaumelscheibendreh4.AutoSize = true;
+            this.LabelEinheitTaumelscheibendreh4.Location = new System.Drawing.Point(388, 43);
+            this.LabelEinheitTaumelscheibendreh4.Name = "LabelEinheitTaumelscheibendreh4";
+            this.LabelEinheitTaumelscheibendreh4.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelEinheitTaumelscheibendreh5
+            // 
+            this.LabelEinheitTaumelscheibendreh5.AutoSize = true;
+            this.LabelEinheitTaumelscheibendreh5.Location = new System.Drawing.Point(474, 43);
+            this.LabelEinheitTaumelscheibendreh5.Name = "LabelEinheitTaumelscheibendreh5";
+            this.LabelEinheitTaumelscheibendreh5.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischer1
+            // 
+            this.LabelFlaechenMischer1.AutoSize = true;
+            this.LabelFlaechenMischer1.Location = new System.Drawing.Point(130, 65);
+            this.LabelFlaechenMischer1.Name = "LabelFlaechenMischer1";
+            this.LabelFlaechenMischer1.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischer10
+            // 
+            this.LabelFlaechenMischer10.AutoSize = true;
+            this.LabelFlaechenMischer10.Location = new System.Drawing.Point(904, 65);
+            this.LabelFlaechenMischer10.Name = "LabelFlaechenMischer10";
+            this.LabelFlaechenMischer10.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischer11
+            // 
+            this.LabelFlaechenMischer11.AutoSize = true;
+            this.LabelFlaechenMischer11.Location = new System.Drawing.Point(990, 65);
+            this.LabelFlaechenMischer11.Name = "LabelFlaechenMischer11";
+            this.LabelFlaechenMischer11.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischer12
+            // 
+            this.LabelFlaechenMischer12.AutoSize = true;
+            this.LabelFlaechenMischer12.Location = new System.Drawing.Point(1076, 65);
+            this.LabelFlaechenMischer12.Name = "LabelFlaechenMischer12";
+            this.LabelFlaechenMischer12.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischer2
+            // 
+            this.LabelFlaechenMischer2.AutoSize = true;
+            this.LabelFlaechenMischer2.Location = new System.Drawing.Point(216, 65);
+            this.LabelFlaechenMischer2.Name = "LabelFlaechenMischer2";
+            this.LabelFlaechenMischer2.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischer3
+            // 
+            this.LabelFlaechenMischer3.AutoSize = true;
+            this.LabelFlaechenMischer3.Location = new System.Drawing.Point(302, 65);
+            this.LabelFlaechenMischer3.Name = "LabelFlaechenMischer3";
+            this.LabelFlaechenMischer3.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischer4
+            // 
+            this.LabelFlaechenMischer4.AutoSize = true;
+            this.LabelFlaechenMischer4.Location = new System.Drawing.Point(388, 65);
+            this.LabelFlaechenMischer4.Name = "LabelFlaechenMischer4";
+            this.LabelFlaechenMischer4.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischer5
+            // 
+            this.LabelFlaechenMischer5.AutoSize = true;
+            this.LabelFlaechenMischer5.Location = new System.Drawing.Point(474, 65);
+            this.LabelFlaechenMischer5.Name = "LabelFlaechenMischer5";
+            this.LabelFlaechenMischer5.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischer6
+            // 
+            this.LabelFlaechenMischer6.AutoSize = true;
+            this.LabelFlaechenMischer6.Location = new System.Drawing.Point(560, 65);
+            this.LabelFlaechenMischer6.Name = "LabelFlaechenMischer6";
+            this.LabelFlaechenMischer6.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischer7
+            // 
+            this.LabelFlaechenMischer7.AutoSize = true;
+            this.LabelFlaechenMischer7.Location = new System.Drawing.Point(646, 65);
+            this.LabelFlaechenMischer7.Name = "LabelFlaechenMischer7";
+            this.LabelFlaechenMischer7.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischer8
+            // 
+            this.LabelFlaechenMischer8.AutoSize = true;
+            this.LabelFlaechenMischer8.Location = new System.Drawing.Point(732, 65);
+            this.LabelFlaechenMischer8.Name = "LabelFlaechenMischer8";
+            this.LabelFlaechenMischer8.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischer9
+            // 
+            this.LabelFlaechenMischer9.AutoSize = true;
+            this.LabelFlaechenMischer9.Location = new System.Drawing.Point(818, 65);
+            this.LabelFlaechenMischer9.Name = "LabelFlaechenMischer9";
+            this.LabelFlaechenMischer9.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischerPhase1
+            // 
+            this.LabelFlaechenMischerPhase1.AutoSize = true;
+            this.LabelFlaechenMischerPhase1.Location = new System.Drawing.Point(130, 87);
+            this.LabelFlaechenMischerPhase1.Name = "LabelFlaechenMischerPhase1";
+            this.LabelFlaechenMischerPhase1.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischerPhase2
+            // 
+            this.LabelFlaechenMischerPhase2.AutoSize = true;
+            this.LabelFlaechenMischerPhase2.Location = new System.Drawing.Point(216, 87);
+            this.LabelFlaechenMischerPhase2.Name = "LabelFlaechenMischerPhase2";
+            this.LabelFlaechenMischerPhase2.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischerPhase3
+            // 
+            this.LabelFlaechenMischerPhase3.AutoSize = true;
+            this.LabelFlaechenMischerPhase3.Location = new System.Drawing.Point(302, 87);
+            this.LabelFlaechenMischerPhase3.Name = "LabelFlaechenMischerPhase3";
+            this.LabelFlaechenMischerPhase3.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischerPhase4
+            // 
+            this.LabelFlaechenMischerPhase4.AutoSize = true;
+            this.LabelFlaechenMischerPhase4.Location = new System.Drawing.Point(388, 87);
+            this.LabelFlaechenMischerPhase4.Name = "LabelFlaechenMischerPhase4";
+            this.LabelFlaechenMischerPhase4.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischerPhase5
+            // 
+            this.LabelFlaechenMischerPhase5.AutoSize = true;
+            this.LabelFlaechenMischerPhase5.Location = new System.Drawing.Point(474, 87);
+            this.LabelFlaechenMischerPhase5.Name = "LabelFlaechenMischerPhase5";
+            this.LabelFlaechenMischerPhase5.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischerPhase6
+            // 
+            this.LabelFlaechenMischerPhase6.AutoSize = true;
+            this.LabelFlaechenMischerPhase6.Location = new System.Drawing.Point(560, 87);
+            this.LabelFlaechenMischerPhase6.Name = "LabelFlaechenMischerPhase6";
+            this.LabelFlaechenMischerPhase6.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label782
+            // 
+            this.Label782.AutoSize = true;
+            this.Label782.Location = new System.Drawing.Point(8, 109);
+            this.Label782.Name = "Label782";
+            this.Label782.Text = "Mischer 1";
+            // 
+            // nudFlaechenMischer1_10
+            // 
+            this.nudFlaechenMischer1_10.Location = new System.Drawing.Point(904, 106);
+            this.nudFlaechenMischer1_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_10.Name = "nudFlaechenMischer1_10";
+            this.nudFlaechenMischer1_10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer1_11
+            // 
+            this.nudFlaechenMischer1_11.Location = new System.Drawing.Point(990, 106);
+            this.nudFlaechenMischer1_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_11.Name = "nudFlaechenMischer1_11";
+            this.nudFlaechenMischer1_11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer1_12
+            // 
+            this.nudFlaechenMischer1_12.Location = new System.Drawing.Point(1076, 106);
+            this.nudFlaechenMischer1_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_12.Name = "nudFlaechenMischer1_12";
+            this.nudFlaechenMischer1_12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer1_4
+            // 
+            this.nudFlaechenMischer1_4.Location = new System.Drawing.Point(388, 106);
+            this.nudFlaechenMischer1_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_4.Name = "nudFlaechenMischer1_4";
+            this.nudFlaechenMischer1_4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer1_5
+            // 
+            this.nudFlaechenMischer1_5.Location = new System.Drawing.Point(474, 106);
+            this.nudFlaechenMischer1_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_5.Name = "nudFlaechenMischer1_5";
+            this.nudFlaechenMischer1_5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer1_6
+            // 
+            this.nudFlaechenMischer1_6.Location = new System.Drawing.Point(560, 106);
+            this.nudFlaechenMischer1_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_6.Name = "nudFlaechenMischer1_6";
+            this.nudFlaechenMischer1_6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer1_7
+            // 
+            this.nudFlaechenMischer1_7.Location = new System.Drawing.Point(646, 106);
+            this.nudFlaechenMischer1_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_7.Name = "nudFlaechenMischer1_7";
+            this.nudFlaechenMischer1_7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer1_8
+            // 
+            this.nudFlaechenMischer1_8.Location = new System.Drawing.Point(732, 106);
+            this.nudFlaechenMischer1_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_8.Name = "nudFlaechenMischer1_8";
+            this.nudFlaechenMischer1_8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer1_9
+            // 
+            this.nudFlaechenMischer1_9.Location = new System.Drawing.Point(818, 106);
+            this.nudFlaechenMischer1_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_9.Name = "nudFlaechenMischer1_9";
+            this.nudFlaechenMischer1_9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer1_3
+            // 
+            this.nudFlaechenMischer1_3.Location = new System.Drawing.Point(302, 106);
+            this.nudFlaechenMischer1_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_3.Name = "nudFlaechenMischer1_3";
+            this.nudFlaechenMischer1_3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer1_2
+            // 
+            this.nudFlaechenMischer1_2.Location = new System.Drawing.Point(216, 106);
+            this.nudFlaechenMischer1_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_2.Name = "nudFlaechenMischer1_2";
+            this.nudFlaechenMischer1_2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer1_1
+            // 
+            this.nudFlaechenMischer1_1.Location = new System.Drawing.Point(130, 106);
+            this.nudFlaechenMischer1_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_1.Name = "nudFlaechenMischer1_1";
+            this.nudFlaechenMischer1_1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label783
+            // 
+            this.Label783.AutoSize = true;
+            this.Label783.Location = new System.Drawing.Point(8, 135);
+            this.Label783.Name = "Label783";
+            this.Label783.Text = "Mischer 2";
+            // 
+            // nudFlaechenMischer2_10
+            // 
+            this.nudFlaechenMischer2_10.Location = new System.Drawing.Point(904, 132);
+            this.nudFlaechenMischer2_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_10.Name = "nudFlaechenMischer2_10";
+            this.nudFlaechenMischer2_10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_11
+            // 
+            this.nudFlaechenMischer2_11.Location = new System.Drawing.Point(990, 132);
+            this.nudFlaechenMischer2_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_11.Name = "nudFlaechenMischer2_11";
+            this.nudFlaechenMischer2_11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_12
+            // 
+            this.nudFlaechenMischer2_12.Location = new System.Drawing.Point(1076, 132);
+            this.nudFlaechenMischer2_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_12.Name = "nudFlaechenMischer2_12";
+            this.nudFlaechenMischer2_12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_4
+            // 
+            this.nudFlaechenMischer2_4.Location = new System.Drawing.Point(388, 132);
+            this.nudFlaechenMischer2_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_4.Name = "nudFlaechenMischer2_4";
+            this.nudFlaechenMischer2_4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_5
+            // 
+            this.nudFlaechenMischer2_5.Location = new System.Drawing.Point(474, 132);
+            this.nudFlaechenMischer2_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_5.Name = "nudFlaechenMischer2_5";
+            this.nudFlaechenMischer2_5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_6
+            // 
+            this.nudFlaechenMischer2_6.Location = new System.Drawing.Point(560, 132);
+            this.nudFlaechenMischer2_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_6.Name = "nudFlaechenMischer2_6";
+            this.nudFlaechenMischer2_6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_7
+            // 
+            this.nudFlaechenMischer2_7.Location = new System.Drawing.Point(646, 132);
+            this.nudFlaechenMischer2_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_7.Name = "nudFlaechenMischer2_7";
+            this.nudFlaechenMischer2_7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_8
+            // 
+            this.nudFlaechenMischer2_8.Location = new System.Drawing.Point(732, 132);
+            this.nudFlaechenMischer2_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_8.Name = "nudFlaechenMischer2_8";
+            this.nudFlaechenMischer2_8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_9
+            // 
+            this.nudFlaechenMischer2_9.Location = new System.Drawing.Point(818, 132);
+            this.nudFlaechenMischer2_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_9.Name = "nudFlaechenMischer2_9";
+            this.nudFlaechenMischer2_9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_3
+            // 
+            this.nudFlaechenMischer2_3.Location = new System.Drawing.Point(302, 132);
+            this.nudFlaechenMischer2_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_3.Name = "nudFlaechenMischer2_3";
+            this.nudFlaechenMischer2_3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_2
+            // 
+            this.nudFlaechenMischer2_2.Location = new System.Drawing.Point(216, 132);
+            this.nudFlaechenMischer2_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_2.Name = "nudFlaechenMischer2_2";
+            this.nudFlaechenMischer2_2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_1
+            // 
+            this.nudFlaechenMischer2_1.Location = new System.Drawing.Point(130, 132);
+            this.nudFlaechenMischer2_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_1.Name = "nudFlaechenMischer2_1";
+            this.nudFlaechenMischer2_1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label785
+            // 
+            this.Label785.AutoSize = true;
+            this.Label785.Location = new System.Drawing.Point(8, 161);
+            this.Label785.Name = "Label785";
+            this.Label785.Text = "Mischer 3";
+            // 
+            // nudFlaechenMischer3_10
+            // 
+            this.nudFlaechenMischer3_10.Location = new System.Drawing.Point(904, 158);
+            this.nudFlaechenMischer3_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_10.Name = "nudFlaechenMischer3_10";
+            this.nudFlaechenMischer3_10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_11
+            // 
+            this.nudFlaechenMischer3_11.Location = new System.Drawing.Point(990, 158);
+            this.nudFlaechenMischer3_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_11.Name = "nudFlaechenMischer3_11";
+            this.nudFlaechenMischer3_11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_12
+            // 
+            this.nudFlaechenMischer3_12.Location = new System.Drawing.Point(1076, 158);
+            this.nudFlaechenMischer3_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_12.Name = "nudFlaechenMischer3_12";
+            this.nudFlaechenMischer3_12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_4
+            // 
+            this.nudFlaechenMischer3_4.Location = new System.Drawing.Point(388, 158);
+            this.nudFlaechenMischer3_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_4.Name = "nudFlaechenMischer3_4";
+            this.nudFlaechenMischer3_4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_5
+            // 
+            this.nudFlaechenMischer3_5.Location = new System.Drawing.Point(474, 158);
+            this.nudFlaechenMischer3_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_5.Name = "nudFlaechenMischer3_5";
+            this.nudFlaechenMischer3_5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_6
+            // 
+            this.nudFlaechenMischer3_6.Location = new System.Drawing.Point(560, 158);
+            this.nudFlaechenMischer3_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_6.Name = "nudFlaechenMischer3_6";
+            this.nudFlaechenMischer3_6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_7
+            // 
+            this.nudFlaechenMischer3_7.Location = new System.Drawing.Point(646, 158);
+            this.nudFlaechenMischer3_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_7.Name = "nudFlaechenMischer3_7";
+            this.nudFlaechenMischer3_7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_8
+            // 
+            this.nudFlaechenMischer3_8.Location = new System.Drawing.Point(732, 158);
+            this.nudFlaechenMischer3_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_8.Name = "nudFlaechenMischer3_8";
+            this.nudFlaechenMischer3_8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_9
+            // 
+            this.nudFlaechenMischer3_9.Location = new System.Drawing.Point(818, 158);
+            this.nudFlaechenMischer3_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_9.Name = "nudFlaechenMischer3_9";
+            this.nudFlaechenMischer3_9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_3
+            // 
+            this.nudFlaechenMischer3_3.Location = new System.Drawing.Point(302, 158);
+            this.nudFlaechenMischer3_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_3.Name = "nudFlaechenMischer3_3";
+            this.nudFlaechenMischer3_3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_2
+            // 
+            this.nudFlaechenMischer3_2.Location = new System.Drawing.Point(216, 158);
+            this.nudFlaechenMischer3_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_2.Name = "nudFlaechenMischer3_2";
+            this.nudFlaechenMischer3_2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_1
+            // 
+            this.nudFlaechenMischer3_1.Location = new System.Drawing.Point(130, 158);
+            this.nudFlaechenMischer3_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_1.Name = "nudFlaechenMischer3_1";
+            this.nudFlaechenMischer3_1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label757
+            // 
+            this.Label757.AutoSize = true;
+            this.Label757.Location = new System.Drawing.Point(8, 187);
+            this.Label757.Name = "Label757";
+            this.Label757.Text = "Mischer 4";
+            // 
+            // nudFlaechenMischer4_10
+            // 
+            this.nudFlaechenMischer4_10.Location = new System.Drawing.Point(904, 184);
+            this.nudFlaechenMischer4_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_10.Name = "nudFlaechenMischer4_10";
+            this.nudFlaechenMischer4_10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_11
+            // 
+            this.nudFlaechenMischer4_11.Location = new System.Drawing.Point(990, 184);
+            this.nudFlaechenMischer4_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_11.Name = "nudFlaechenMischer4_11";
+            this.nudFlaechenMischer4_11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_12
+            // 
+            this.nudFlaechenMischer4_12.Location = new System.Drawing.Point(1076, 184);
+            this.nudFlaechenMischer4_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_12.Name = "nudFlaechenMischer4_12";
+            this.nudFlaechenMischer4_12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_4
+            // 
+            this.nudFlaechenMischer4_4.Location = new System.Drawing.Point(388, 184);
+            this.nudFlaechenMischer4_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_4.Name = "nudFlaechenMischer4_4";
+            this.nudFlaechenMischer4_4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_5
+            // 
+            this.nudFlaechenMischer4_5.Location = new System.Drawing.Point(474, 184);
+            this.nudFlaechenMischer4_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_5.Name = "nudFlaechenMischer4_5";
+            this.nudFlaechenMischer4_5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_6
+            // 
+            this.nudFlaechenMischer4_6.Location = new System.Drawing.Point(560, 184);
+            this.nudFlaechenMischer4_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_6.Name = "nudFlaechenMischer4_6";
+            this.nudFlaechenMischer4_6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_7
+            // 
+            this.nudFlaechenMischer4_7.Location = new System.Drawing.Point(646, 184);
+            this.nudFlaechenMischer4_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_7.Name = "nudFlaechenMischer4_7";
+            this.nudFlaechenMischer4_7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_8
+            // 
+            this.nudFlaechenMischer4_8.Location = new System.Drawing.Point(732, 184);
+            this.nudFlaechenMischer4_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_8.Name = "nudFlaechenMischer4_8";
+            this.nudFlaechenMischer4_8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_9
+            // 
+            this.nudFlaechenMischer4_9.Location = new System.Drawing.Point(818, 184);
+            this.nudFlaechenMischer4_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_9.Name = "nudFlaechenMischer4_9";
+            this.nudFlaechenMischer4_9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_3
+            // 
+            this.nudFlaechenMischer4_3.Location = new System.Drawing.Point(302, 184);
+            this.nudFlaechenMischer4_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_3.Name = "nudFlaechenMischer4_3";
+            this.nudFlaechenMischer4_3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_2
+            // 
+            this.nudFlaechenMischer4_2.Location = new System.Drawing.Point(216, 184);
+            this.nudFlaechenMischer4_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_2.Name = "nudFlaechenMischer4_2";
+            this.nudFlaechenMischer4_2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_1
+            // 
+            this.nudFlaechenMischer4_1.Location = new System.Drawing.Point(130, 184);
+            this.nudFlaechenMischer4_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_1.Name = "nudFlaechenMischer4_1";
+            this.nudFlaechenMischer4_1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label768
+            // 
+            this.Label768.AutoSize = true;
+            this.Label768.Location = new System.Drawing.Point(8, 213);
+            this.Label768.Name = "Label768";
+            this.Label768.Text = "Mischer 5";
+            // 
+            // nudFlaechenMischer5_10
+            // 
+            this.nudFlaechenMischer5_10.Location = new System.Drawing.Point(904, 210);
+            this.nudFlaechenMischer5_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_10.Name = "nudFlaechenMischer5_10";
+            this.nudFlaechenMischer5_10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_11
+            // 
+            this.nudFlaechenMischer5_11.Location = new System.Drawing.Point(990, 210);
+            this.nudFlaechenMischer5_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_11.Name = "nudFlaechenMischer5_11";
+            this.nudFlaechenMischer5_11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_12
+            // 
+            this.nudFlaechenMischer5_12.Location = new System.Drawing.Point(1076, 210);
+            this.nudFlaechenMischer5_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_12.Name = "nudFlaechenMischer5_12";
+            this.nudFlaechenMischer5_12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_4
+            // 
+            this.nudFlaechenMischer5_4.Location = new System.Drawing.Point(388, 210);
+            this.nudFlaechenMischer5_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_4.Name = "nudFlaechenMischer5_4";
+            this.nudFlaechenMischer5_4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_5
+            // 
+            this.nudFlaechenMischer5_5.Location = new System.Drawing.Point(474, 210);
+            this.nudFlaechenMischer5_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_5.Name = "nudFlaechenMischer5_5";
+            this.nudFlaechenMischer5_5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_6
+            // 
+            this.nudFlaechenMischer5_6.Location = new System.Drawing.Point(560, 210);
+            this.nudFlaechenMischer5_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_6.Name = "nudFlaechenMischer5_6";
+            this.nudFlaechenMischer5_6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_7
+            // 
+            this.nudFlaechenMischer5_7.Location = new System.Drawing.Point(646, 210);
+            this.nudFlaechenMischer5_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_7.Name = "nudFlaechenMischer5_7";
+            this.nudFlaechenMischer5_7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_8
+            // 
+            this.nudFlaechenMischer5_8.Location = new System.Drawing.Point(732, 210);
+            this.nudFlaechenMischer5_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_8.Name = "nudFlaechenMischer5_8";
+            this.nudFlaechenMischer5_8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_9
+            // 
+            this.nudFlaechenMischer5_9.Location = new System.Drawing.Point(818, 210);
+            this.nudFlaechenMischer5_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_9.Name = "nudFlaechenMischer5_9";
+            this.nudFlaechenMischer5_9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_3
+            // 
+            this.nudFlaechenMischer5_3.Location = new System.Drawing.Point(302, 210);
+            this.nudFlaechenMischer5_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_3.Name = "nudFlaechenMischer5_3";
+            this.nudFlaechenMischer5_3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_2
+            // 
+            this.nudFlaechenMischer5_2.Location = new System.Drawing.Point(216, 210);
+            this.nudFlaechenMischer5_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_2.Name = "nudFlaechenMischer5_2";
+            this.nudFlaechenMischer5_2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_1
+            // 
+            this.nudFlaechenMischer5_1.Location = new System.Drawing.Point(130, 210);
+            this.nudFlaechenMischer5_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_1.Name = "nudFlaechenMischer5_1";
+            this.nudFlaechenMischer5_1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label781
+            // 
+            this.Label781.AutoSize = true;
+            this.Label781.Location = new System.Drawing.Point(8, 239);
+            this.Label781.Name = "Label781";
+            this.Label781.Text = "Name Phase";
+            // 
+            // txtNamePhase4
+            // 
+            this.txtNamePhase4.Location = new System.Drawing.Point(388, 236);
+            this.txtNamePhase4.Name = "txtNamePhase4";
+            this.txtNamePhase4.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtNamePhase3
+            // 
+            this.txtNamePhase3.Location = new System.Drawing.Point(302, 236);
+            this.txtNamePhase3.Name = "txtNamePhase3";
+            this.txtNamePhase3.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtNamePhase2
+            // 
+            this.txtNamePhase2.Location = new System.Drawing.Point(216, 236);
+            this.txtNamePhase2.Name = "txtNamePhase2";
+            this.txtNamePhase2.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtNamePhase1
+            // 
+            this.txtNamePhase1.Location = new System.Drawing.Point(130, 236);
+            this.txtNamePhase1.Name = "txtNamePhase1";
+            this.txtNamePhase1.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtNamePhase6
+            // 
+            this.txtNamePhase6.Location = new System.Drawing.Point(560, 236);
+            this.txtNamePhase6.Name = "txtNamePhase6";
+            this.txtNamePhase6.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtNamePhase5
+            // 
+            this.txtNamePhase5.Location = new System.Drawing.Point(474, 236);
+            this.txtNamePhase5.Name = "txtNamePhase5";
+            this.txtNamePhase5.Size = new System.Drawing.Size(80, 20);
+            // 
+            // LabelFlaechenMischer1_3
+            // 
+            this.LabelFlaechenMischer1_3.AutoSize = true;
+            this.LabelFlaechenMischer1_3.Location = new System.Drawing.Point(302, 265);
+            this.LabelFlaechenMischer1_3.Name = "LabelFlaechenMischer1_3";
+            this.LabelFlaechenMischer1_3.Text = "3";
+            // 
+            // LabelFlaechenMischer1_2
+            // 
+            this.LabelFlaechenMischer1_2.AutoSize = true;
+            this.LabelFlaechenMischer1_2.Location = new System.Drawing.Point(216, 265);
+            this.LabelFlaechenMischer1_2.Name = "LabelFlaechenMischer1_2";
+            this.LabelFlaechenMischer1_2.Text = "2";
+            // 
+            // LabelFlaechenMischer1_1
+            // 
+            this.LabelFlaechenMischer1_1.AutoSize = true;
+            this.LabelFlaechenMischer1_1.Location = new System.Drawing.Point(130, 265);
+            this.LabelFlaechenMischer1_1.Name = "LabelFlaechenMischer1_1";
+            this.LabelFlaechenMischer1_1.Text = "1";
+            // 
+            // Label357
+            // 
+            this.Label357.AutoSize = true;
+            this.Label357.Location = new System.Drawing.Point(8, 287);
+            this.Label357.Name = "Label357";
+            this.Label357.Text = "Mischer 6";
+            // 
+            // nudFlaechenMischer6_3
+            // 
+            this.nudFlaechenMischer6_3.Location = new System.Drawing.Point(302, 284);
+            this.nudFlaechenMischer6_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_3.Name = "nudFlaechenMischer6_3";
+            this.nudFlaechenMischer6_3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_2
+            // 
+            this.nudFlaechenMischer6_2.Location = new System.Drawing.Point(216, 284);
+            this.nudFlaechenMischer6_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_2.Name = "nudFlaechenMischer6_2";
+            this.nudFlaechenMischer6_2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_1
+            // 
+            this.nudFlaechenMischer6_1.Location = new System.Drawing.Point(130, 284);
+            this.nudFlaechenMischer6_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_1.Name = "nudFlaechenMischer6_1";
+            this.nudFlaechenMischer6_1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_12
+            // 
+            this.nudFlaechenMischer6_12.Location = new System.Drawing.Point(1076, 284);
+            this.nudFlaechenMischer6_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_12.Name = "nudFlaechenMischer6_12";
+            this.nudFlaechenMischer6_12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_11
+            // 
+            this.nudFlaechenMischer6_11.Location = new System.Drawing.Point(990, 284);
+            this.nudFlaechenMischer6_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_11.Name = "nudFlaechenMischer6_11";
+            this.nudFlaechenMischer6_11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_10
+            // 
+            this.nudFlaechenMischer6_10.Location = new System.Drawing.Point(904, 284);
+            this.nudFlaechenMischer6_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_10.Name = "nudFlaechenMischer6_10";
+            this.nudFlaechenMischer6_10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_9
+            // 
+            this.nudFlaechenMischer6_9.Location = new System.Drawing.Point(818, 284);
+            this.nudFlaechenMischer6_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_9.Name = "nudFlaechenMischer6_9";
+            this.nudFlaechenMischer6_9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_8
+            // 
+            this.nudFlaechenMischer6_8.Location = new System.Drawing.Point(732, 284);
+            this.nudFlaechenMischer6_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_8.Name = "nudFlaechenMischer6_8";
+            this.nudFlaechenMischer6_8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_7
+            // 
+            this.nudFlaechenMischer6_7.Location = new System.Drawing.Point(646, 284);
+            this.nudFlaechenMischer6_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_7.Name = "nudFlaechenMischer6_7";
+            this.nudFlaechenMischer6_7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_6
+            // 
+            this.nudFlaechenMischer6_6.Location = new System.Drawing.Point(560, 284);
+            this.nudFlaechenMischer6_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_6.Name = "nudFlaechenMischer6_6";
+            this.nudFlaechenMischer6_6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_5
+            // 
+            this.nudFlaechenMischer6_5.Location = new System.Drawing.Point(474, 284);
+            this.nudFlaechenMischer6_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_5.Name = "nudFlaechenMischer6_5";
+            this.nudFlaechenMischer6_5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_4
+            // 
+            this.nudFlaechenMischer6_4.Location = new System.Drawing.Point(388, 284);
+            this.nudFlaechenMischer6_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_4.Name = "nudFlaechenMischer6_4";
+            this.nudFlaechenMischer6_4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelFlaechenMischerSchalter
+            // 
+            this.LabelFlaechenMischerSchalter.AutoSize = true;
+            this.LabelFlaechenMischerSchalter.Location = new System.Drawing.Point(8, 313);
+            this.LabelFlaechenMischerSchalter.Name = "LabelFlaechenMischerSchalter";
+            this.LabelFlaechenMischerSchalter.Text = "Mischer Schalter";
+            // 
+            // txtFlaechenMischerSchalter12
+            // 
+            this.txtFlaechenMischerSchalter12.Location = new System.Drawing.Point(1076, 310);
+            this.txtFlaechenMischerSchalter12.Name = "txtFlaechenMischerSchalter12";
+            this.txtFlaechenMischerSchalter12.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtFlaechenMischerSchalter11
+            // 
+            this.txtFlaechenMischerSchalter11.Location = new System.Drawing.Point(990, 310);
+            this.txtFlaechenMischerSchalter11.Name = "txtFlaechenMischerSchalter11";
+            this.txtFlaechenMischerSchalter11.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtFlaechenMischerSchalter10
+            // 
+            this.txtFlaechenMischerSchalter10.Location = new System.Drawing.Point(904, 310);
+            this.txtFlaechenMischerSchalter10.Name = "txtFlaechenMischerSchalter10";
+            this.txtFlaechenMischerSchalter10.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtFlaechenMischerSchalter9
+            // 
+            this.txtFlaechenMischerSchalter9.Location = new System.Drawing.Point(818, 310);
+            this.txtFlaechenMischerSchalter9.Name = "txtFlaechenMischerSchalter9";
+            this.txtFlaechenMischerSchalter9.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtFlaechenMischerSchalter8
+            // 
+            this.txtFlaechenMischerSchalter8.Location = new System.Drawing.Point(732, 310);
+            this.txtFlaechenMischerSchalter8.Name = "txtFlaechenMischerSchalter8";
+            this.txtFlaechenMischerSchalter8.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtFlaechenMischerSchalter7
+            // 
+            this.txtFlaechenMischerSchalter7.Location = new System.Drawing.Point(646, 310);
+            this.txtFlaechenMischerSchalter7.Name = "txtFlaechenMischerSchalter7";
+            this.txtFlaechenMischerSchalter7.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtFlaechenMischerSchalter6
+            // 
+            this.txtFlaechenMischerSchalter6.Location = new System.Drawing.Point(560, 310);
+            this.txtFlaechenMischerSchalter6.Name = "txtFlaechenMischerSchalter6";
+            this.txtFlaechenMischerSchalter6.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtFlaechenMischerSchalter5
+            // 
+            this.txtFlaechenMischerSchalter5.Location = new System.Drawing.Point(474, 310);
+            this.txtFlaechenMischerSchalter5.Name = "txtFlaechenMischerSchalter5";
+            this.txtFlaechenMischerSchalter5.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtFlaechenMischerSchalter4
+            // 
+            this.txtFlaechenMischerSchalter4.Location = new System.Drawing.Point(388, 310);
+            this.txtFlaechenMischerSchalter4.Name = "txtFlaechenMischerSchalter4";
+            this.txtFlaechenMischerSchalter4.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtFlaechenMischerSchalter3
+            // 
+            this.txtFlaechenMischerSchalter3.Location = new System.Drawing.Point(302, 310);
+            this.txtFlaechenMischerSchalter3.Name = "txtFlaechenMischerSchalter3";
+            this.txtFlaechenMischerSchalter3.Size = new System.Drawing.Size(80, 20);
+            // 
+            // LabelGaspositionAR
+            // 
+            this.LabelGaspositionAR.AutoSize = true;
+            this.LabelGaspositionAR.Location = new System.Drawing.Point(8, 339);
+            this.LabelGaspositionAR.Name = "LabelGaspositionAR";
+            this.LabelGaspositionAR.Text = "Gasposition A R";
+            // 
+            // Label370
+            // 
+            this.Label370.AutoSize = true;
+            this.Label370.Location = new System.Drawing.Point(132, 22);
+            this.Label370.Name = "Label370";
+            this.Label370.Text = "1";
+            // 
+            // Label756
+            // 
+            this.Label756.AutoSize = true;
+            this.Label756.Location = new System.Drawing.Point(218, 22);
+            this.Label756.Name = "Label756";
+            this.Label756.Text = "2";
+            // 
+            // Label213
+            // 
+            this.Label213.AutoSize = true;
+            this.Label213.Location = new System.Drawing.Point(304, 22);
+            this.Label213.Name = "Label213";
+            this.Label213.Text = "3";
+            // 
+            // Label323
+            // 
+            this.Label323.AutoSize = true;
+            this.Label323.Location = new System.Drawing.Point(390, 22);
+            this.Label323.Name = "Label323";
+            this.Label323.Text = "4";
+            // 
+            // Label344
+            // 
+            this.Label344.AutoSize = true;
+            this.Label344.Location = new System.Drawing.Point(476, 22);
+            this.Label344.Name = "Label344";
+            this.Label344.Text = "5";
+            // 
+            // Label793
+            // 
+            this.Label793.AutoSize = true;
+            this.Label793.Location = new System.Drawing.Point(562, 22);
+            this.Label793.Name = "Label793";
+            this.Label793.Text = "6";
+            // 
+            // Label794
+            // 
+            this.Label794.AutoSize = true;
+            this.Label794.Location = new System.Drawing.Point(648, 22);
+            this.Label794.Name = "Label794";
+            this.Label794.Text = "7";
+            // 
+            // Label795
+            // 
+            this.Label795.AutoSize = true;
+            this.Label795.Location = new System.Drawing.Point(734, 22);
+            this.Label795.Name = "Label795";
+            this.Label795.Text = "8";
+            // 
+            // Label796
+            // 
+            this.Label796.AutoSize = true;
+            this.Label796.Location = new System.Drawing.Point(820, 22);
+            this.Label796.Name = "Label796";
+            this.Label796.Text = "9";
+            // 
+            // Label797
+            // 
+            this.Label797.AutoSize = true;
+            this.Label797.Location = new System.Drawing.Point(906, 22);
+            this.Label797.Name = "Label797";
+            this.Label797.Text = "10";
+            // 
+            // Label798
+            // 
+            this.Label798.AutoSize = true;
+            this.Label798.Location = new System.Drawing.Point(992, 22);
+            this.Label798.Name = "Label798";
+            this.Label798.Text = "11";
+            // 
+            // Label799
+            // 
+            this.Label799.AutoSize = true;
+            this.Label799.Location = new System.Drawing.Point(1078, 22);
+            this.Label799.Name = "Label799";
+            this.Label799.Text = "12";
+            // 
+            // Label800
+            // 
+            this.Label800.AutoSize = true;
+            this.Label800.Location = new System.Drawing.Point(8, 358);
+            this.Label800.Name = "Label800";
+            this.Label800.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label801
+            // 
+            this.Label801.AutoSize = true;
+            this.Label801.Location = new System.Drawing.Point(8, 358);
+            this.Label801.Name = "Label801";
+            this.Label801.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label802
+            // 
+            this.Label802.AutoSize = true;
+            this.Label802.Location = new System.Drawing.Point(8, 358);
+            this.Label802.Name = "Label802";
+            this.Label802.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label803
+            // 
+            this.Label803.AutoSize = true;
+            this.Label803.Location = new System.Drawing.Point(8, 358);
+            this.Label803.Name = "Label803";
+            this.Label803.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label804
+            // 
+            this.Label804.AutoSize = true;
+            this.Label804.Location = new System.Drawing.Point(8, 358);
+            this.Label804.Name = "Label804";
+            this.Label804.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label805
+            // 
+            this.Label805.AutoSize = true;
+            this.Label805.Location = new System.Drawing.Point(8, 358);
+            this.Label805.Name = "Label805";
+            this.Label805.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label178
+            // 
+            this.Label178.AutoSize = true;
+            this.Label178.Location = new System.Drawing.Point(8, 358);
+            this.Label178.Name = "Label178";
+            this.Label178.Size = new System.Drawing.Size(50, 13);
+            // 
+            // pFesteMischer1
+            // 
+            this.pFesteMischer1.Location = new System.Drawing.Point(1136, 8);
+            this.pFesteMischer1.Name = "pFesteMischer1";
+            this.pFesteMischer1.Size = new System.Drawing.Size(16, 8);
+            // 
+            // pFesteMischer2
+            // 
+            this.pFesteMischer2.Location = new System.Drawing.Point(1136, 8);
+            this.pFesteMischer2.Name = "pFesteMischer2";
+            this.pFesteMischer2.Size = new System.Drawing.Size(16, 8);
+            // 
+            // pFesteMischer3
+            // 
+            this.pFesteMischer3.Location = new System.Drawing.Point(1136, 8);
+            this.pFesteMischer3.Name = "pFesteMischer3";
+            this.pFesteMischer3.Size = new System.Drawing.Size(16, 8);
+            // 
+            // tabEinstellungen7
+            // 
+            this.tabEinstellungen7.Controls.Add(this.gbFreieMischer);
+            this.tabEinstellungen7.AutoScroll = true;
+            this.tabEinstellungen7.Name = "tabEinstellungen7";
+            this.tabEinstellungen7.Text = "Freie Mischer";
+            // 
+            // gbFreieMischer
+            // 
+            this.gbFreieMischer.Controls.Add(this.Label584);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9P6);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9PH);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9P3);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9P2);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9P5);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9P1);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9P4);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9PL);
+            this.gbFreieMischer.Controls.Add(this.Label328);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10P6);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10PH);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10P3);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10P2);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10P5);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10P1);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10P4);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10PL);
+            this.gbFreieMischer.Controls.Add(this.Label606);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10P6);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10PH);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10P3);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10P2);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10P5);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10P1);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10P4);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10PL);
+            this.gbFreieMischer.Controls.Add(this.Label602);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12P6);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12PH);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12P3);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12P2);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12P5);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12P1);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12P4);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12PL);
+            this.gbFreieMischer.Controls.Add(this.Label598);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12P6);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12PH);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12P3);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12P2);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12P5);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12P1);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12P4);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12PL);
+            this.gbFreieMischer.Controls.Add(this.Label590);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11P6);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11PH);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11P3);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11P2);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11P5);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11P1);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11P4);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11PL);
+            this.gbFreieMischer.Controls.Add(this.Label586);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11P6);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11PH);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11P3);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11P2);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11P5);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11P1);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11P4);
+            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11PL);
+            this.gbFreieMischer.Controls.Add(this.Label400);
+            this.gbFreieMischer.Controls.Add(this.Label399);
+            this.gbFreieMischer.Controls.Add(this.Label366);
+            this.gbFreieMischer.Controls.Add(this.Label365);
+            this.gbFreieMischer.Controls.Add(this.Label364);
+            this.gbFreieMischer.Controls.Add(this.Label354);
+            this.gbFreieMischer.Controls.Add(this.Label353);
+            this.gbFreieMischer.Controls.Add(this.Label614);
+            this.gbFreieMischer.Controls.Add(this.Label610);
+            this.gbFreieMischer.Controls.Add(this.Label621);
+            this.gbFreieMischer.Controls.Add(this.Label620);
+            this.gbFreieMischer.Controls.Add(this.Label289);
+            this.gbFreieMischer.Controls.Add(this.Label295);
+            this.gbFreieMischer.Controls.Add(this.Label311);
+            this.gbFreieMischer.Controls.Add(this.Label615);
+            this.gbFreieMischer.Controls.Add(this.Label616);
+            this.gbFreieMischer.Controls.Add(this.Label617);
+            this.gbFreieMischer.Controls.Add(this.Label618);
+            this.gbFreieMischer.Controls.Add(this.Label619);
+            this.gbFreieMischer.Controls.Add(this.Label305);
+            this.gbFreieMischer.Controls.Add(this.Label427);
+            this.gbFreieMischer.Controls.Add(this.Label589);
+            this.gbFreieMischer.Controls.Add(this.Label593);
+            this.gbFreieMischer.Controls.Add(this.Label601);
+            this.gbFreieMischer.Controls.Add(this.Label605);
+            this.gbFreieMischer.Controls.Add(this.Label609);
+            this.gbFreieMischer.Controls.Add(this.Label613);
+            this.gbFreieMischer.Controls.Add(this.Label622);
+            this.gbFreieMischer.Controls.Add(this.Label623);
+            this.gbFreieMischer.Controls.Add(this.Label624);
+            this.gbFreieMischer.Controls.Add(this.Label625);
+            this.gbFreieMischer.Controls.Add(this.Label626);
+            this.gbFreieMischer.Controls.Add(this.Label627);
+            this.gbFreieMischer.Controls.Add(this.Label628);
+            this.gbFreieMischer.Controls.Add(this.Label629);
+            this.gbFreieMischer.Controls.Add(this.Label630);
+            this.gbFreieMischer.Controls.Add(this.Label631);
+            this.gbFreieMischer.Controls.Add(this.Label327);
+            this.gbFreieMischer.Controls.Add(this.Label401);
+            this.gbFreieMischer.Controls.Add(this.Label587);
+            this.gbFreieMischer.Controls.Add(this.Label591);
+            this.gbFreieMischer.Controls.Add(this.Label599);
+            this.gbFreieMischer.Controls.Add(this.Label603);
+            this.gbFreieMischer.Controls.Add(this.Label607);
+            this.gbFreieMischer.Controls.Add(this.Label611);
+            this.gbFreieMischer.Controls.Add(this.Label642);
+            this.gbFreieMischer.Controls.Add(this.Label643);
+            this.gbFreieMischer.Controls.Add(this.Label644);
+            this.gbFreieMischer.Controls.Add(this.Label645);
+            this.gbFreieMischer.Controls.Add(this.Label646);
+            this.gbFreieMischer.Controls.Add(this.Label647);
+            this.gbFreieMischer.Controls.Add(this.Label648);
+            this.gbFreieMischer.Controls.Add(this.Label649);
+            this.gbFreieMischer.Controls.Add(this.Label650);
+            this.gbFreieMischer.Controls.Add(this.Label651);
+            this.gbFreieMischer.Controls.Add(this.Label326);
+            this.gbFreieMischer.Controls.Add(this.Label426);
+            this.gbFreieMischer.Controls.Add(this.Label588);
+            this.gbFreieMischer.Controls.Add(this.Label592);
+            this.gbFreieMischer.Controls.Add(this.Label600);
+            this.gbFreieMischer.Controls.Add(this.Label604);
+            this.gbFreieMischer.Controls.Add(this.Label608);
+            this.gbFreieMischer.Controls.Add(this.Label612);
+            this.gbFreieMischer.Controls.Add(this.Label632);
+            this.gbFreieMischer.Controls.Add(this.Label633);
+            this.gbFreieMischer.Controls.Add(this.Label634);
+            this.gbFreieMischer.Controls.Add(this.Label635);
+            this.gbFreieMischer.Controls.Add(this.Label636);
+            this.gbFreieMischer.Controls.Add(this.Label637);
+            this.gbFreieMischer.Controls.Add(this.Label638);
+            this.gbFreieMischer.Controls.Add(this.Label639);
+            this.gbFreieMischer.Controls.Add(this.Label640);
+            this.gbFreieMischer.Controls.Add(this.Label641);
+            this.gbFreieMischer.Location = new System.Drawing.Point(6, 6);
+            this.gbFreieMischer.Name = "gbFreieMischer";
+            this.gbFreieMischer.Size = new System.Drawing.Size(596, 228);
+            this.gbFreieMischer.Text = "Freie Mischer";
+            // 
+            // Label584
+            // 
+            this.Label584.AutoSize = true;
+            this.Label584.Location = new System.Drawing.Point(8, 43);
+            this.Label584.Name = "Label584";
+            this.Label584.Text = "Kurvenmischer A 9";
+            // 
+            // nudKurvenMixA9P6
+            // 
+            this.nudKurvenMixA9P6.Location = new System.Drawing.Point(480, 40);
+            this.nudKurvenMixA9P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA9P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA9P6.Name = "nudKurvenMixA9P6";
+            this.nudKurvenMixA9P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA9PH
+            // 
+            this.nudKurvenMixA9PH.Location = new System.Drawing.Point(536, 40);
+            this.nudKurvenMixA9PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA9PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA9PH.Name = "nudKurvenMixA9PH";
+            this.nudKurvenMixA9PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA9P3
+            // 
+            this.nudKurvenMixA9P3.Location = new System.Drawing.Point(312, 40);
+            this.nudKurvenMixA9P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA9P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA9P3.Name = "nudKurvenMixA9P3";
+            this.nudKurvenMixA9P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA9P2
+            // 
+            this.nudKurvenMixA9P2.Location = new System.Drawing.Point(256, 40);
+            this.nudKurvenMixA9P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA9P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA9P2.Name = "nudKurvenMixA9P2";
+            this.nudKurvenMixA9P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA9P5
+            // 
+            this.nudKurvenMixA9P5.Location = new System.Drawing.Point(424, 40);
+            this.nudKurvenMixA9P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA9P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA9P5.Name = "nudKurvenMixA9P5";
+            this.nudKurvenMixA9P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA9P1
+            // 
+            this.nudKurvenMixA9P1.Location = new System.Drawing.Point(200, 40);
+            this.nudKurvenMixA9P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA9P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA9P1.Name = "nudKurvenMixA9P1";
+            this.nudKurvenMixA9P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA9P4
+            // 
+            this.nudKurvenMixA9P4.Location = new System.Drawing.Point(368, 40);
+            this.nudKurvenMixA9P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA9P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA9P4.Name = "nudKurvenMixA9P4";
+            this.nudKurvenMixA9P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA9PL
+            // 
+            this.nudKurvenMixA9PL.Location = new System.Drawing.Point(144, 40);
+            this.nudKurvenMixA9PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA9PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA9PL.Name = "nudKurvenMixA9PL";
+            this.nudKurvenMixA9PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label328
+            // 
+            this.Label328.AutoSize = true;
+            this.Label328.Location = new System.Drawing.Point(8, 69);
+            this.Label328.Name = "Label328";
+            this.Label328.Text = "Kurvenmischer A 10";
+            // 
+            // nudKurvenMixA10P6
+            // 
+            this.nudKurvenMixA10P6.Location = new System.Drawing.Point(480, 66);
+            this.nudKurvenMixA10P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA10P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA10P6.Name = "nudKurvenMixA10P6";
+            this.nudKurvenMixA10P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA10PH
+            // 
+            this.nudKurvenMixA10PH.Location = new System.Drawing.Point(536, 66);
+            this.nudKurvenMixA10PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA10PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA10PH.Name = "nudKurvenMixA10PH";
+            this.nudKurvenMixA10PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA10P3
+            // 
+            this.nudKurvenMixA10P3.Location = new System.Drawing.Point(312, 66);
+            this.nudKurvenMixA10P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA10P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA10P3.Name = "nudKurvenMixA10P3";
+            this.nudKurvenMixA10P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA10P2
+            // 
+            this.nudKurvenMixA10P2.Location = new System.Drawing.Point(256, 66);
+            this.nudKurvenMixA10P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA10P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA10P2.Name = "nudKurvenMixA10P2";
+            this.nudKurvenMixA10P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA10P5
+            // 
+            this.nudKurvenMixA10P5.Location = new System.Drawing.Point(424, 66);
+            this.nudKurvenMixA10P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA10P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA10P5.Name = "nudKurvenMixA10P5";
+            this.nudKurvenMixA10P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA10P1
+            // 
+            this.nudKurvenMixA10P1.Location = new System.Drawing.Point(200, 66);
+            this.nudKurvenMixA10P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA10P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA10P1.Name = "nudKurvenMixA10P1";
+            this.nudKurvenMixA10P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA10P4
+            // 
+            this.nudKurvenMixA10P4.Location = new System.Drawing.Point(368, 66);
+            this.nudKurvenMixA10P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA10P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA10P4.Name = "nudKurvenMixA10P4";
+            this.nudKurvenMixA10P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA10PL
+            // 
+            this.nudKurvenMixA10PL.Location = new System.Drawing.Point(144, 66);
+            this.nudKurvenMixA10PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA10PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA10PL.Name = "nudKurvenMixA10PL";
+            this.nudKurvenMixA10PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label606
+            // 
+            this.Label606.AutoSize = true;
+            this.Label606.Location = new System.Drawing.Point(8, 95);
+            this.Label606.Name = "Label606";
+            this.Label606.Text = "Kurvenmischer E 10";
+            // 
+            // nudKurvenMixE10P6
+            // 
+            this.nudKurvenMixE10P6.Location = new System.Drawing.Point(480, 92);
+            this.nudKurvenMixE10P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE10P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE10P6.Name = "nudKurvenMixE10P6";
+            this.nudKurvenMixE10P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE10PH
+            // 
+            this.nudKurvenMixE10PH.Location = new System.Drawing.Point(536, 92);
+            this.nudKurvenMixE10PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE10PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE10PH.Name = "nudKurvenMixE10PH";
+            this.nudKurvenMixE10PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE10P3
+            // 
+            this.nudKurvenMixE10P3.Location = new System.Drawing.Point(312, 92);
+            this.nudKurvenMixE10P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE10P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE10P3.Name = "nudKurvenMixE10P3";
+            this.nudKurvenMixE10P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE10P2
+            // 
+            this.nudKurvenMixE10P2.Location = new System.Drawing.Point(256, 92);
+            this.nudKurvenMixE10P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE10P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE10P2.Name = "nudKurvenMixE10P2";
+            this.nudKurvenMixE10P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE10P5
+            // 
+            this.nudKurvenMixE10P5.Location = new System.Drawing.Point(424, 92);
+            this.nudKurvenMixE10P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE10P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE10P5.Name = "nudKurvenMixE10P5";
+            this.nudKurvenMixE10P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE10P1
+            // 
+            this.nudKurvenMixE10P1.Location = new System.Drawing.Point(200, 92);
+            this.nudKurvenMixE10P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE10P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE10P1.Name = "nudKurvenMixE10P1";
+            this.nudKurvenMixE10P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE10P4
+            // 
+            this.nudKurvenMixE10P4.Location = new System.Drawing.Point(368, 92);
+            this.nudKurvenMixE10P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE10P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE10P4.Name = "nudKurvenMixE10P4";
+            this.nudKurvenMixE10P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE10PL
+            // 
+            this.nudKurvenMixE10PL.Location = new System.Drawing.Point(144, 92);
+            this.nudKurvenMixE10PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE10PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE10PL.Name = "nudKurvenMixE10PL";
+            this.nudKurvenMixE10PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label602
+            // 
+            this.Label602.AutoSize = true;
+            this.Label602.Location = new System.Drawing.Point(8, 121);
+            this.Label602.Name = "Label602";
+            this.Label602.Text = "Kurvenmischer A 12";
+            // 
+            // nudKurvenMixA12P6
+            // 
+            this.nudKurvenMixA12P6.Location = new System.Drawing.Point(480, 118);
+            this.nudKurvenMixA12P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12P6.Name = "nudKurvenMixA12P6";
+            this.nudKurvenMixA12P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA12PH
+            // 
+            this.nudKurvenMixA12PH.Location = new System.Drawing.Point(536, 118);
+            this.nudKurvenMixA12PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12PH.Name = "nudKurvenMixA12PH";
+            this.nudKurvenMixA12PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA12P3
+            // 
+            this.nudKurvenMixA12P3.Location = new System.Drawing.Point(312, 118);
+            this.nudKurvenMixA12P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12P3.Name = "nudKurvenMixA12P3";
+            this.nudKurvenMixA12P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA12P2
+            // 
+            this.nudKurvenMixA12P2.Location = new System.Drawing.Point(256, 118);
+            this.nudKurvenMixA12P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12P2.Name = "nudKurvenMixA12P2";
+            this.nudKurvenMixA12P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA12P5
+            // 
+            this.nudKurvenMixA12P5.Location = new System.Drawing.Point(424, 118);
+            this.nudKurvenMixA12P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12P5.Name = "nudKurvenMixA12P5";
+            this.nudKurvenMixA12P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA12P1
+            // 
+            this.nudKurvenMixA12P1.Location = new System.Drawing.Point(200, 118);
+            this.nudKurvenMixA12P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12P1.Name = "nudKurvenMixA12P1";
+            this.nudKurvenMixA12P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA12P4
+            // 
+            this.nudKurvenMixA12P4.Location = new System.Drawing.Point(368, 118);
+            this.nudKurvenMixA12P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12P4.Name = "nudKurvenMixA12P4";
+            this.nudKurvenMixA12P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA12PL
+            // 
+            this.nudKurvenMixA12PL.Location = new System.Drawing.Point(144, 118);
+            this.nudKurvenMixA12PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12PL.Name = "nudKurvenMixA12PL";
+            this.nudKurvenMixA12PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label598
+            // 
+            this.Label598.AutoSize = true;
+            this.Label598.Location = new System.Drawing.Point(8, 147);
+            this.Label598.Name = "Label598";
+            this.Label598.Text = "Kurvenmischer E 12";
+            // 
+            // nudKurvenMixE12P6
+            // 
+            this.nudKurvenMixE12P6.Location = new System.Drawing.Point(480, 144);
+            this.nudKurvenMixE12P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12P6.Name = "nudKurvenMixE12P6";
+            this.nudKurvenMixE12P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE12PH
+            // 
+            this.nudKurvenMixE12PH.Location = new System.Drawing.Point(536, 144);
+            this.nudKurvenMixE12PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12PH.Name = "nudKurvenMixE12PH";
+            this.nudKurvenMixE12PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE12P3
+            // 
+            this.nudKurvenMixE12P3.Location = new System.Drawing.Point(312, 144);
+            this.nudKurvenMixE12P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12P3.Name = "nudKurvenMixE12P3";
+            this.nudKurvenMixE12P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE12P2
+            // 
+            this.nudKurvenMixE12P2.Location = new System.Drawing.Point(256, 144);
+            this.nudKurvenMixE12P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12P2.Name = "nudKurvenMixE12P2";
+            this.nudKurvenMixE12P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE12P5
+            // 
+            this.nudKurvenMixE12P5.Location = new System.Drawing.Point(424, 144);
+            this.nudKurvenMixE12P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12P5.Name = "nudKurvenMixE12P5";
+            this.nudKurvenMixE12P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE12P1
+            // 
+            this.nudKurvenMixE12P1.Location = new System.Drawing.Point(200, 144);
+            this.nudKurvenMixE12P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12P1.Name = "nudKurvenMixE12P1";
+            this.nudKurvenMixE12P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE12P4
+            // 
+            this.nudKurvenMixE12P4.Location = new System.Drawing.Point(368, 144);
+            this.nudKurvenMixE12P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12P4.Name = "nudKurvenMixE12P4";
+            this.nudKurvenMixE12P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE12PL
+            // 
+            this.nudKurvenMixE12PL.Location = new System.Drawing.Point(144, 144);
+            this.nudKurvenMixE12PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12PL.Name = "nudKurvenMixE12PL";
+            this.nudKurvenMixE12PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label590
+            // 
+            this.Label590.AutoSize = true;
+            this.Label590.Location = new System.Drawing.Point(8, 173);
+            this.Label590.Name = "Label590";
+            this.Label590.Text = "Kurvenmischer A 11";
+            // 
+            // nudKurvenMixA11P6
+            // 
+            this.nudKurvenMixA11P6.Location = new System.Drawing.Point(480, 170);
+            this.nudKurvenMixA11P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA11P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA11P6.Name = "nudKurvenMixA11P6";
+            this.nudKurvenMixA11P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA11PH
+            // 
+            this.nudKurvenMixA11PH.Location = new System.Drawing.Point(536, 170);
+            this.nudKurvenMixA11PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA11PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA11PH.Name = "nudKurvenMixA11PH";
+            this.nudKurvenMixA11PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA11P3
+            // 
+            this.nudKurvenMixA11P3.Location = new System.Drawing.Point(312, 170);
+            this.nudKurvenMixA11P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA11P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA11P3.Name = "nudKurvenMixA11P3";
+            this.nudKurvenMixA11P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA11P2
+            // 
+            this.nudKurvenMixA11P2.Location = new System.Drawing.Point(256, 170);
+            this.nudKurvenMixA11P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA11P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA11P2.Name = "nudKurvenMixA11P2";
+            this.nudKurvenMixA11P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA11P5
+            // 
+            this.nudKurvenMixA11P5.Location = new System.Drawing.Point(424, 170);
+            this.nudKurvenMixA11P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA11P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA11P5.Name = "nudKurvenMixA11P5";
+            this.nudKurvenMixA11P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA11P1
+            // 
+            this.nudKurvenMixA11P1.Location = new System.Drawing.Point(200, 170);
+            this.nudKurvenMixA11P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA11P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA11P1.Name = "nudKurvenMixA11P1";
+            this.nudKurvenMixA11P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA11P4
+            // 
+            this.nudKurvenMixA11P4.Location = new System.Drawing.Point(368, 170);
+            this.nudKurvenMixA11P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA11P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA11P4.Name = "nudKurvenMixA11P4";
+            this.nudKurvenMixA11P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA11PL
+            // 
+            this.nudKurvenMixA11PL.Location = new System.Drawing.Point(144, 170);
+            this.nudKurvenMixA11PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA11PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA11PL.Name = "nudKurvenMixA11PL";
+            this.nudKurvenMixA11PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label586
+            // 
+            this.Label586.AutoSize = true;
+            this.Label586.Location = new System.Drawing.Point(8, 199);
+            this.Label586.Name = "Label586";
+            this.Label586.Text = "Kurvenmischer E 11";
+            // 
+            // nudKurvenMixE11P6
+            // 
+            this.nudKurvenMixE11P6.Location = new System.Drawing.Point(480, 196);
+            this.nudKurvenMixE11P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE11P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE11P6.Name = "nudKurvenMixE11P6";
+            this.nudKurvenMixE11P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE11PH
+            // 
+            this.nudKurvenMixE11PH.Location = new System.Drawing.Point(536, 196);
+            this.nudKurvenMixE11PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE11PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE11PH.Name = "nudKurvenMixE11PH";
+            this.nudKurvenMixE11PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE11P3
+            // 
+            this.nudKurvenMixE11P3.Location = new System.Drawing.Point(312, 196);
+            this.nudKurvenMixE11P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE11P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE11P3.Name = "nudKurvenMixE11P3";
+            this.nudKurvenMixE11P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE11P2
+            // 
+            this.nudKurvenMixE11P2.Location = new System.Drawing.Point(256, 196);
+            this.nudKurvenMixE11P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE11P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE11P2.Name = "nudKurvenMixE11P2";
+            this.nudKurvenMixE11P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE11P5
+            // 
+            this.nudKurvenMixE11P5.Location = new System.Drawing.Point(424, 196);
+            this.nudKurvenMixE11P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE11P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE11P5.Name = "nudKurvenMixE11P5";
+            this.nudKurvenMixE11P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE11P1
+            // 
+            this.nudKurvenMixE11P1.Location = new System.Drawing.Point(200, 196);
+            this.nudKurvenMixE11P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE11P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE11P1.Name = "nudKurvenMixE11P1";
+            this.nudKurvenMixE11P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE11P4
+            // 
+            this.nudKurvenMixE11P4.Location = new System.Drawing.Point(368, 196);
+            this.nudKurvenMixE11P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE11P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE11P4.Name = "nudKurvenMixE11P4";
+            this.nudKurvenMixE11P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE11PL
+            // 
+            this.nudKurvenMixE11PL.Location = new System.Drawing.Point(144, 196);
+            this.nudKurvenMixE11PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE11PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE11PL.Name = "nudKurvenMixE11PL";
+            this.nudKurvenMixE11PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label400
+            // 
+            this.Label400.AutoSize = true;
+            this.Label400.Location = new System.Drawing.Point(146, 22);
+            this.Label400.Name = "Label400";
+            this.Label400.Text = "L";
+            // 
+            // Label399
+            // 
+            this.Label399.AutoSize = true;
+            this.Label399.Location = new System.Drawing.Point(202, 22);
+            this.Label399.Name = "Label399";
+            this.Label399.Text = "1";
+            // 
+            // Label366
+            // 
+            this.Label366.AutoSize = true;
+            this.Label366.Location = new System.Drawing.Point(258, 22);
+            this.Label366.Name = "Label366";
+            this.Label366.Text = "2";
+            // 
+            // Label365
+            // 
+            this.Label365.AutoSize = true;
+            this.Label365.Location = new System.Drawing.Point(314, 22);
+            this.Label365.Name = "Label365";
+            this.Label365.Text = "3";
+            // 
+            // Label364
+            // 
+            this.Label364.AutoSize = true;
+            this.Label364.Location = new System.Drawing.Point(370, 22);
+            this.Label364.Name = "Label364";
+            this.Label364.Text = "4";
+            // 
+            // Label354
+            // 
+            this.Label354.AutoSize = true;
+            this.Label354.Location = new System.Drawing.Point(426, 22);
+            this.Label354.Name = "Label354";
+            this.Label354.Text = "5";
+            // 
+            // Label353
+            // 
+            this.Label353.AutoSize = true;
+            this.Label353.Location = new System.Drawing.Point(482, 22);
+            this.Label353.Name = "Label353";
+            this.Label353.Text = "6";
+            // 
+            // Label614
+            // 
+            this.Label614.AutoSize = true;
+            this.Label614.Location = new System.Drawing.Point(538, 22);
+            this.Label614.Name = "Label614";
+            this.Label614.Text = "H";
+            // 
+            // Label610
+            // 
+            this.Label610.AutoSize = true;
+            this.Label610.Location = new System.Drawing.Point(8, 222);
+            this.Label610.Name = "Label610";
+            this.Label610.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label621
+            // 
+            this.Label621.AutoSize = true;
+            this.Label621.Location = new System.Drawing.Point(8, 222);
+            this.Label621.Name = "Label621";
+            this.Label621.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label620
+            // 
+            this.Label620.AutoSize = true;
+            this.Label620.Location = new System.Drawing.Point(8, 222);
+            this.Label620.Name = "Label620";
+            this.Label620.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label289
+            // 
+            this.Label289.AutoSize = true;
+            this.Label289.Location = new System.Drawing.Point(8, 222);
+            this.Label289.Name = "Label289";
+            this.Label289.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label295
+            // 
+            this.Label295.AutoSize = true;
+            this.Label295.Location = new System.Drawing.Point(8, 222);
+            this.Label295.Name = "Label295";
+            this.Label295.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label311
+            // 
+            this.Label311.AutoSize = true;
+            this.Label311.Location = new System.Drawing.Point(8, 222);
+            this.Label311.Name = "Label311";
+            this.Label311.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label615
+            // 
+            this.Label615.AutoSize = true;
+            this.Label615.Location = new System.Drawing.Point(8, 222);
+            this.Label615.Name = "Label615";
+            this.Label615.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label616
+            // 
+            this.Label616.AutoSize = true;
+            this.Label616.Location = new System.Drawing.Point(8, 222);
+            this.Label616.Name = "Label616";
+            this.Label616.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label617
+            // 
+            this.Label617.AutoSize = true;
+            this.Label617.Location = new System.Drawing.Point(8, 222);
+            this.Label617.Name = "Label617";
+            this.Label617.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label618
+            // 
+            this.Label618.AutoSize = true;
+            this.Label618.Location = new System.Drawing.Point(8, 222);
+            this.Label618.Name = "Label618";
+            this.Label618.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label619
+            // 
+            this.Label619.AutoSize = true;
+            this.Label619.Location = new System.Drawing.Point(8, 222);
+            this.Label619.Name = "Label619";
+            this.Label619.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label305
+            // 
+            this.Label305.AutoSize = true;
+            this.Label305.Location = new System.Drawing.Point(8, 222);
+            this.Label305.Name = "Label305";
+            this.Label305.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label427
+            // 
+            this.Label427.AutoSize = true;
+            this.Label427.Location = new System.Drawing.Point(8, 222);
+            this.Label427.Name = "Label427";
+            this.Label427.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label589
+            // 
+            this.Label589.AutoSize = true;
+            this.Label589.Location = new System.Drawing.Point(8, 222);
+            this.Label589.Name = "Label589";
+            this.Label589.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label593
+            // 
+            this.Label593.AutoSize = true;
+            this.Label593.Location = new System.Drawing.Point(8, 222);
+            this.Label593.Name = "Label593";
+            this.Label593.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label601
+            // 
+            this.Label601.AutoSize = true;
+            this.Label601.Location = new System.Drawing.Point(8, 222);
+            this.Label601.Name = "Label601";
+            this.Label601.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label605
+            // 
+            this.Label605.AutoSize = true;
+            this.Label605.Location = new System.Drawing.Point(8, 222);
+            this.Label605.Name = "Label605";
+            this.Label605.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label609
+            // 
+            this.Label609.AutoSize = true;
+            this.Label609.Location = new System.Drawing.Point(8, 222);
+            this.Label609.Name = "Label609";
+            this.Label609.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label613
+            // 
+            this.Label613.AutoSize = true;
+            this.Label613.Location = new System.Drawing.Point(8, 222);
+            this.Label613.Name = "Label613";
+            this.Label613.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label622
+            // 
+            this.Label622.AutoSize = true;
+            this.Label622.Location = new System.Drawing.Point(8, 222);
+            this.Label622.Name = "Label622";
+            this.Label622.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label623
+            // 
+            this.Label623.AutoSize = true;
+            this.Label623.Location = new System.Drawing.Point(8, 222);
+            this.Label623.Name = "Label623";
+            this.Label623.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label624
+            // 
+            this.Label624.AutoSize = true;
+            this.Label624.Location = new System.Drawing.Point(8, 222);
+            this.Label624.Name = "Label624";
+            this.Label624.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label625
+            // 
+            this.Label625.AutoSize = true;
+            this.Label625.Location = new System.Drawing.Point(8, 222);
+            this.Label625.Name = "Label625";
+            this.Label625.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label626
+            // 
+            this.Label626.AutoSize = true;
+            this.Label626.Location = new System.Drawing.Point(8, 222);
+            this.Label626.Name = "Label626";
+            this.Label626.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label627
+            // 
+            this.Label627.AutoSize = true;
+            this.Label627.Location = new System.Drawing.Point(8, 222);
+            this.Label627.Name = "Label627";
+            this.Label627.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label628
+            // 
+            this.Label628.AutoSize = true;
+            this.Label628.Location = new System.Drawing.Point(8, 222);
+            this.Label628.Name = "Label628";
+            this.Label628.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label629
+            // 
+            this.Label629.AutoSize = true;
+            this.Label629.Location = new System.Drawing.Point(8, 222);
+            this.Label629.Name = "Label629";
+            this.Label629.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label630
+            // 
+            this.Label630.AutoSize = true;
+            this.Label630.Location = new System.Drawing.Point(8, 222);
+            this.Label630.Name = "Label630";
+            this.Label630.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label631
+            // 
+            this.Label631.AutoSize = true;
+            this.Label631.Location = new System.Drawing.Point(8, 222);
+            this.Label631.Name = "Label631";
+            this.Label631.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label327
+            // 
+            this.Label327.AutoSize = true;
+            this.Label327.Location = new System.Drawing.Point(8, 222);
+            this.Label327.Name = "Label327";
+            this.Label327.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label401
+            // 
+            this.Label401.AutoSize = true;
+            this.Label401.Location = new System.Drawing.Point(8, 222);
+            this.Label401.Name = "Label401";
+            this.Label401.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label587
+            // 
+            this.Label587.AutoSize = true;
+            this.Label587.Location = new System.Drawing.Point(8, 222);
+            this.Label587.Name = "Label587";
+            this.Label587.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label591
+            // 
+            this.Label591.AutoSize = true;
+            this.Label591.Location = new System.Drawing.Point(8, 222);
+            this.Label591.Name = "Label591";
+            this.Label591.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label599
+            // 
+            this.Label599.AutoSize = true;
+            this.Label599.Location = new System.Drawing.Point(8, 222);
+            this.Label599.Name = "Label599";
+            this.Label599.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label603
+            // 
+            this.Label603.AutoSize = true;
+            this.Label603.Location = new System.Drawing.Point(8, 222);
+            this.Label603.Name = "Label603";
+            this.Label603.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label607
+            // 
+            this.Label607.AutoSize = true;
+            this.Label607.Location = new System.Drawing.Point(8, 222);
+            this.Label607.Name = "Label607";
+            this.Label607.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label611
+            // 
+            this.Label611.AutoSize = true;
+            this.Label611.Location = new System.Drawing.Point(8, 222);
+            this.Label611.Name = "Label611";
+            this.Label611.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label642
+            // 
+            this.Label642.AutoSize = true;
+            this.Label642.Location = new System.Drawing.Point(8, 222);
+            this.Label642.Name = "Label642";
+            this.Label642.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label643
+            // 
+            this.Label643.AutoSize = true;
+            this.Label643.Location = new System.Drawing.Point(8, 222);
+            this.Label643.Name = "Label643";
+            this.Label643.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label644
+            // 
+            this.Label644.AutoSize = true;
+            this.Label644.Location = new System.Drawing.Point(8, 222);
+            this.Label644.Name = "Label644";
+            this.Label644.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label645
+            // 
+            this.Label645.AutoSize = true;
+            this.Label645.Location = new System.Drawing.Point(8, 222);
+            this.Label645.Name = "Label645";
+            this.Label645.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label646
+            // 
+            this.Label646.AutoSize = true;
+            this.Label646.Location = new System.Drawing.Point(8, 222);
+            this.Label646.Name = "Label646";
+            this.Label646.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label647
+            // 
+            this.Label647.AutoSize = true;
+            this.Label647.Location = new System.Drawing.Point(8, 222);
+            this.Label647.Name = "Label647";
+            this.Label647.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label648
+            // 
+            this.Label648.AutoSize = true;
+            this.Label648.Location = new System.Drawing.Point(8, 222);
+            this.Label648.Name = "Label648";
+            this.Label648.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label649
+            // 
+            this.Label649.AutoSize = true;
+            this.Label649.Location = new System.Drawing.Point(8, 222);
+            this.Label649.Name = "Label649";
+            this.Label649.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label650
+            // 
+            this.Label650.AutoSize = true;
+            this.Label650.Location = new System.Drawing.Point(8, 222);
+            this.Label650.Name = "Label650";
+            this.Label650.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label651
+            // 
+            this.Label651.AutoSize = true;
+            this.Label651.Location = new System.Drawing.Point(8, 222);
+            this.Label651.Name = "Label651";
+            this.Label651.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label326
+            // 
+            this.Label326.AutoSize = true;
+            this.Label326.Location = new System.Drawing.Point(8, 222);
+            this.Label326.Name = "Label326";
+            this.Label326.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label426
+            // 
+            this.Label426.AutoSize = true;
+            this.Label426.Location = new System.Drawing.Point(8, 222);
+            this.Label426.Name = "Label426";
+            this.Label426.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label588
+            // 
+            this.Label588.AutoSize = true;
+            this.Label588.Location = new System.Drawing.Point(8, 222);
+            this.Label588.Name = "Label588";
+            this.Label588.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label592
+            // 
+            this.Label592.AutoSize = true;
+            this.Label592.Location = new System.Drawing.Point(8, 222);
+            this.Label592.Name = "Label592";
+            this.Label592.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label600
+            // 
+            this.Label600.AutoSize = true;
+            this.Label600.Location = new System.Drawing.Point(8, 222);
+            this.Label600.Name = "Label600";
+            this.Label600.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label604
+            // 
+            this.Label604.AutoSize = true;
+            this.Label604.Location = new System.Drawing.Point(8, 222);
+            this.Label604.Name = "Label604";
+            this.Label604.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label608
+            // 
+            this.Label608.AutoSize = true;
+            this.Label608.Location = new System.Drawing.Point(8, 222);
+            this.Label608.Name = "Label608";
+            this.Label608.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label612
+            // 
+            this.Label612.AutoSize = true;
+            this.Label612.Location = new System.Drawing.Point(8, 222);
+            this.Label612.Name = "Label612";
+            this.Label612.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label632
+            // 
+            this.Label632.AutoSize = true;
+            this.Label632.Location = new System.Drawing.Point(8, 222);
+            this.Label632.Name = "Label632";
+            this.Label632.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label633
+            // 
+            this.Label633.AutoSize = true;
+            this.Label633.Location = new System.Drawing.Point(8, 222);
+            this.Label633.Name = "Label633";
+            this.Label633.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label634
+            // 
+            this.Label634.AutoSize = true;
+            this.Label634.Location = new System.Drawing.Point(8, 222);
+            this.Label634.Name = "Label634";
+            this.Label634.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label635
+            // 
+            this.Label635.AutoSize = true;
+            this.Label635.Location = new System.Drawing.Point(8, 222);
+            this.Label635.Name = "Label635";
+            this.Label635.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label636
+            // 
+            this.Label636.AutoSize = true;
+            this.Label636.Location = new System.Drawing.Point(8, 222);
+            this.Label636.Name = "Label636";
+            this.Label636.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label637
+            // 
+            this.Label637.AutoSize = true;
+            this.Label637.Location = new System.Drawing.Point(8, 222);
+            this.Label637.Name = "Label637";
+            this.Label637.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label638
+            // 
+            this.Label638.AutoSize = true;
+            this.Label638.Location = new System.Drawing.Point(8, 222);
+            this.Label638.Name = "Label638";
+            this.Label638.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label639
+            // 
+            this.Label639.AutoSize = true;
+            this.Label639.Location = new System.Drawing.Point(8, 222);
+            this.Label639.Name = "Label639";
+            this.Label639.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label640
+            // 
+            this.Label640.AutoSize = true;
+            this.Label640.Location = new System.Drawing.Point(8, 222);
+            this.Label640.Name = "Label640";
+            this.Label640.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label641
+            // 
+            this.Label641.AutoSize = true;
+            this.Label641.Location = new System.Drawing.Point(8, 222);
+            this.Label641.Name = "Label641";
+            this.Label641.Size = new System.Drawing.Size(50, 13);
+            // 
+            // tabEinstellungen8
+            // 
+            this.tabEinstellungen8.Controls.Add(this.gbAktivInPhase);
+            this.tabEinstellungen8.Controls.Add(this.gbNurKanalMix);
+            this.tabEinstellungen8.Controls.Add(this.gbKreuzmischer);
+            this.tabEinstellungen8.Controls.Add(this.gbTSMischer);
+            this.tabEinstellungen8.AutoScroll = true;
+            this.tabEinstellungen8.Name = "tabEinstellungen8";
+            this.tabEinstellungen8.Text = "Mischer";
+            // 
+            // gbAktivInPhase
+            // 
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_1);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_10);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_11);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_12);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_2);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_3);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_4);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_5);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_6);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_7);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_8);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_9);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_1);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_10);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_11);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_12);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_2);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_3);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_4);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_5);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_6);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_7);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_8);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_9);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_1);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_10);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_11);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_12);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_2);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_3);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_4);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_5);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_6);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_7);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_8);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_9);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_10);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_11);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_12);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_2);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_3);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_4);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_5);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_6);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_7);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_8);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_9);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_1);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach01);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach010);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach011);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach012);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach02);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach03);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach04);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach05);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach06);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach07);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach08);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach09);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon01);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon010);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon011);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon012);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon02);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon03);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon04);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon05);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon06);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon07);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon08);
+            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon09);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_12);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_11);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_10);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_9);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_8);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_7);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_6);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_5);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_4);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_3);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_2);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_1);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_12);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_11);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_10);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_9);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_8);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_7);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_6);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_5);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_4);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_3);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_2);
+            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_1);
+            this.gbAktivInPhase.Controls.Add(this.LabelNamePhase6);
+            this.gbAktivInPhase.Controls.Add(this.LabelNamePhase5);
+            this.gbAktivInPhase.Controls.Add(this.LabelNamePhase4);
+            this.gbAktivInPhase.Controls.Add(this.LabelNamePhase3);
+            this.gbAktivInPhase.Controls.Add(this.LabelNamePhase2);
+            this.gbAktivInPhase.Controls.Add(this.LabelNamePhase1);
+            this.gbAktivInPhase.Location = new System.Drawing.Point(6, 6);
+            this.gbAktivInPhase.Name = "gbAktivInPhase";
+            this.gbAktivInPhase.Size = new System.Drawing.Size(1044, 232);
+            this.gbAktivInPhase.Text = "Aktiv in Phase";
+            // 
+            // cbAktivInPhase1_1
+            // 
+            this.cbAktivInPhase1_1.Location = new System.Drawing.Point(40, 20);
+            this.cbAktivInPhase1_1.Name = "cbAktivInPhase1_1";
+            this.cbAktivInPhase1_1.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase1_10
+            // 
+            this.cbAktivInPhase1_10.Location = new System.Drawing.Point(814, 20);
+            this.cbAktivInPhase1_10.Name = "cbAktivInPhase1_10";
+            this.cbAktivInPhase1_10.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase1_11
+            // 
+            this.cbAktivInPhase1_11.Location = new System.Drawing.Point(900, 20);
+            this.cbAktivInPhase1_11.Name = "cbAktivInPhase1_11";
+            this.cbAktivInPhase1_11.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase1_12
+            // 
+            this.cbAktivInPhase1_12.Location = new System.Drawing.Point(986, 20);
+            this.cbAktivInPhase1_12.Name = "cbAktivInPhase1_12";
+            this.cbAktivInPhase1_12.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase1_2
+            // 
+            this.cbAktivInPhase1_2.Location = new System.Drawing.Point(126, 20);
+            this.cbAktivInPhase1_2.Name = "cbAktivInPhase1_2";
+            this.cbAktivInPhase1_2.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase1_3
+            // 
+            this.cbAktivInPhase1_3.Location = new System.Drawing.Point(212, 20);
+            this.cbAktivInPhase1_3.Name = "cbAktivInPhase1_3";
+            this.cbAktivInPhase1_3.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase1_4
+            // 
+            this.cbAktivInPhase1_4.Location = new System.Drawing.Point(298, 20);
+            this.cbAktivInPhase1_4.Name = "cbAktivInPhase1_4";
+            this.cbAktivInPhase1_4.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase1_5
+            // 
+            this.cbAktivInPhase1_5.Location = new System.Drawing.Point(384, 20);
+            this.cbAktivInPhase1_5.Name = "cbAktivInPhase1_5";
+            this.cbAktivInPhase1_5.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase1_6
+            // 
+            this.cbAktivInPhase1_6.Location = new System.Drawing.Point(470, 20);
+            this.cbAktivInPhase1_6.Name = "cbAktivInPhase1_6";
+            this.cbAktivInPhase1_6.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase1_7
+            // 
+            this.cbAktivInPhase1_7.Location = new System.Drawing.Point(556, 20);
+            this.cbAktivInPhase1_7.Name = "cbAktivInPhase1_7";
+            this.cbAktivInPhase1_7.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase1_8
+            // 
+            this.cbAktivInPhase1_8.Location = new System.Drawing.Point(642, 20);
+            this.cbAktivInPhase1_8.Name = "cbAktivInPhase1_8";
+            this.cbAktivInPhase1_8.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase1_9
+            // 
+            this.cbAktivInPhase1_9.Location = new System.Drawing.Point(728, 20);
+            this.cbAktivInPhase1_9.Name = "cbAktivInPhase1_9";
+            this.cbAktivInPhase1_9.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase2_1
+            // 
+            this.cbAktivInPhase2_1.Location = new System.Drawing.Point(40, 42);
+            this.cbAktivInPhase2_1.Name = "cbAktivInPhase2_1";
+            this.cbAktivInPhase2_1.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase2_10
+            // 
+            this.cbAktivInPhase2_10.Location = new System.Drawing.Point(814, 42);
+            this.cbAktivInPhase2_10.Name = "cbAktivInPhase2_10";
+            this.cbAktivInPhase2_10.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase2_11
+            // 
+            this.cbAktivInPhase2_11.Location = new System.Drawing.Point(900, 42);
+            this.cbAktivInPhase2_11.Name = "cbAktivInPhase2_11";
+            this.cbAktivInPhase2_11.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase2_12
+            // 
+            this.cbAktivInPhase2_12.Location = new System.Drawing.Point(986, 42);
+            this.cbAktivInPhase2_12.Name = "cbAktivInPhase2_12";
+            this.cbAktivInPhase2_12.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase2_2
+            // 
+            this.cbAktivInPhase2_2.Location = new System.Drawing.Point(126, 42);
+            this.cbAktivInPhase2_2.Name = "cbAktivInPhase2_2";
+            this.cbAktivInPhase2_2.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase2_3
+            // 
+            this.cbAktivInPhase2_3.Location = new System.Drawing.Point(212, 42);
+            this.cbAktivInPhase2_3.Name = "cbAktivInPhase2_3";
+            this.cbAktivInPhase2_3.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase2_4
+            // 
+            this.cbAktivInPhase2_4.Location = new System.Drawing.Point(298, 42);
+            this.cbAktivInPhase2_4.Name = "cbAktivInPhase2_4";
+            this.cbAktivInPhase2_4.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase2_5
+            // 
+            this.cbAktivInPhase2_5.Location = new System.Drawing.Point(384, 42);
+            this.cbAktivInPhase2_5.Name = "cbAktivInPhase2_5";
+            this.cbAktivInPhase2_5.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase2_6
+            // 
+            this.cbAktivInPhase2_6.Location = new System.Drawing.Point(470, 42);
+            this.cbAktivInPhase2_6.Name = "cbAktivInPhase2_6";
+            this.cbAktivInPhase2_6.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase2_7
+            // 
+            this.cbAktivInPhase2_7.Location = new System.Drawing.Point(556, 42);
+            this.cbAktivInPhase2_7.Name = "cbAktivInPhase2_7";
+            this.cbAktivInPhase2_7.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase2_8
+            // 
+            this.cbAktivInPhase2_8.Location = new System.Drawing.Point(642, 42);
+            this.cbAktivInPhase2_8.Name = "cbAktivInPhase2_8";
+            this.cbAktivInPhase2_8.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase2_9
+            // 
+            this.cbAktivInPhase2_9.Location = new System.Drawing.Point(728, 42);
+            this.cbAktivInPhase2_9.Name = "cbAktivInPhase2_9";
+            this.cbAktivInPhase2_9.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase3_1
+            // 
+            this.cbAktivInPhase3_1.Location = new System.Drawing.Point(40, 64);
+            this.cbAktivInPhase3_1.Name = "cbAktivInPhase3_1";
+            this.cbAktivInPhase3_1.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase3_10
+            // 
+            this.cbAktivInPhase3_10.Location = new System.Drawing.Point(814, 64);
+            this.cbAktivInPhase3_10.Name = "cbAktivInPhase3_10";
+            this.cbAktivInPhase3_10.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase3_11
+            // 
+            this.cbAktivInPhase3_11.Location = new System.Drawing.Point(900, 64);
+            this.cbAktivInPhase3_11.Name = "cbAktivInPhase3_11";
+            this.cbAktivInPhase3_11.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase3_12
+            // 
+            this.cbAktivInPhase3_12.Location = new System.Drawing.Point(986, 64);
+            this.cbAktivInPhase3_12.Name = "cbAktivInPhase3_12";
+            this.cbAktivInPhase3_12.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase3_2
+            // 
+            this.cbAktivInPhase3_2.Location = new System.Drawing.Point(126, 64);
+            this.cbAktivInPhase3_2.Name = "cbAktivInPhase3_2";
+            this.cbAktivInPhase3_2.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase3_3
+            // 
+            this.cbAktivInPhase3_3.Location = new System.Drawing.Point(212, 64);
+            this.cbAktivInPhase3_3.Name = "cbAktivInPhase3_3";
+            this.cbAktivInPhase3_3.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase3_4
+            // 
+            this.cbAktivInPhase3_4.Location = new System.Drawing.Point(298, 64);
+            this.cbAktivInPhase3_4.Name = "cbAktivInPhase3_4";
+            this.cbAktivInPhase3_4.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase3_5
+            // 
+            this.cbAktivInPhase3_5.Location = new System.Drawing.Point(384, 64);
+            this.cbAktivInPhase3_5.Name = "cbAktivInPhase3_5";
+            this.cbAktivInPhase3_5.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase3_6
+            // 
+            this.cbAktivInPhase3_6.Location = new System.Drawing.Point(470, 64);
+            this.cbAktivInPhase3_6.Name = "cbAktivInPhase3_6";
+            this.cbAktivInPhase3_6.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase3_7
+            // 
+            this.cbAktivInPhase3_7.Location = new System.Drawing.Point(556, 64);
+            this.cbAktivInPhase3_7.Name = "cbAktivInPhase3_7";
+            this.cbAktivInPhase3_7.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase3_8
+            // 
+            this.cbAktivInPhase3_8.Location = new System.Drawing.Point(642, 64);
+            this.cbAktivInPhase3_8.Name = "cbAktivInPhase3_8";
+            this.cbAktivInPhase3_8.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase3_9
+            // 
+            this.cbAktivInPhase3_9.Location = new System.Drawing.Point(728, 64);
+            this.cbAktivInPhase3_9.Name = "cbAktivInPhase3_9";
+            this.cbAktivInPhase3_9.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase6_10
+            // 
+            this.cbAktivInPhase6_10.Location = new System.Drawing.Point(814, 86);
+            this.cbAktivInPhase6_10.Name = "cbAktivInPhase6_10";
+            this.cbAktivInPhase6_10.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase6_11
+            // 
+            this.cbAktivInPhase6_11.Location = new System.Drawing.Point(900, 86);
+            this.cbAktivInPhase6_11.Name = "cbAktivInPhase6_11";
+            this.cbAktivInPhase6_11.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase6_12
+            // 
+            this.cbAktivInPhase6_12.Location = new System.Drawing.Point(986, 86);
+            this.cbAktivInPhase6_12.Name = "cbAktivInPhase6_12";
+            this.cbAktivInPhase6_12.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase6_2
+            // 
+            this.cbAktivInPhase6_2.Location = new System.Drawing.Point(126, 86);
+            this.cbAktivInPhase6_2.Name = "cbAktivInPhase6_2";
+            this.cbAktivInPhase6_2.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase6_3
+            // 
+            this.cbAktivInPhase6_3.Location = new System.Drawing.Point(212, 86);
+            this.cbAktivInPhase6_3.Name = "cbAktivInPhase6_3";
+            this.cbAktivInPhase6_3.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase6_4
+            // 
+            this.cbAktivInPhase6_4.Location = new System.Drawing.Point(298, 86);
+            this.cbAktivInPhase6_4.Name = "cbAktivInPhase6_4";
+            this.cbAktivInPhase6_4.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase6_5
+            // 
+            this.cbAktivInPhase6_5.Location = new System.Drawing.Point(384, 86);
+            this.cbAktivInPhase6_5.Name = "cbAktivInPhase6_5";
+            this.cbAktivInPhase6_5.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase6_6
+            // 
+            this.cbAktivInPhase6_6.Location = new System.Drawing.Point(470, 86);
+            this.cbAktivInPhase6_6.Name = "cbAktivInPhase6_6";
+            this.cbAktivInPhase6_6.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase6_7
+            // 
+            this.cbAktivInPhase6_7.Location = new System.Drawing.Point(556, 86);
+            this.cbAktivInPhase6_7.Name = "cbAktivInPhase6_7";
+            this.cbAktivInPhase6_7.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase6_8
+            // 
+            this.cbAktivInPhase6_8.Location = new System.Drawing.Point(642, 86);
+            this.cbAktivInPhase6_8.Name = "cbAktivInPhase6_8";
+            this.cbAktivInPhase6_8.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase6_9
+            // 
+            this.cbAktivInPhase6_9.Location = new System.Drawing.Point(728, 86);
+            this.cbAktivInPhase6_9.Name = "cbAktivInPhase6_9";
+            this.cbAktivInPhase6_9.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase6_1
+            // 
+            this.cbAktivInPhase6_1.Location = new System.Drawing.Point(40, 86);
+            this.cbAktivInPhase6_1.Name = "cbAktivInPhase6_1";
+            this.cbAktivInPhase6_1.Size = new System.Drawing.Size(15, 14);
+            // 
+            // txtLinearMixNach01
+            // 
+            this.txtLinearMixNach01.Location = new System.Drawing.Point(8, 108);
+            this.txtLinearMixNach01.Name = "txtLinearMixNach01";
+            this.txtLinearMixNach01.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixNach010
+            // 
+            this.txtLinearMixNach010.Location = new System.Drawing.Point(782, 108);
+            this.txtLinearMixNach010.Name = "txtLinearMixNach010";
+            this.txtLinearMixNach010.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixNach011
+            // 
+            this.txtLinearMixNach011.Location = new System.Drawing.Point(868, 108);
+            this.txtLinearMixNach011.Name = "txtLinearMixNach011";
+            this.txtLinearMixNach011.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixNach012
+            // 
+            this.txtLinearMixNach012.Location = new System.Drawing.Point(954, 108);
+            this.txtLinearMixNach012.Name = "txtLinearMixNach012";
+            this.txtLinearMixNach012.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixNach02
+            // 
+            this.txtLinearMixNach02.Location = new System.Drawing.Point(94, 108);
+            this.txtLinearMixNach02.Name = "txtLinearMixNach02";
+            this.txtLinearMixNach02.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixNach03
+            // 
+            this.txtLinearMixNach03.Location = new System.Drawing.Point(180, 108);
+            this.txtLinearMixNach03.Name = "txtLinearMixNach03";
+            this.txtLinearMixNach03.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixNach04
+            // 
+            this.txtLinearMixNach04.Location = new System.Drawing.Point(266, 108);
+            this.txtLinearMixNach04.Name = "txtLinearMixNach04";
+            this.txtLinearMixNach04.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixNach05
+            // 
+            this.txtLinearMixNach05.Location = new System.Drawing.Point(352, 108);
+            this.txtLinearMixNach05.Name = "txtLinearMixNach05";
+            this.txtLinearMixNach05.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixNach06
+            // 
+            this.txtLinearMixNach06.Location = new System.Drawing.Point(438, 108);
+            this.txtLinearMixNach06.Name = "txtLinearMixNach06";
+            this.txtLinearMixNach06.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixNach07
+            // 
+            this.txtLinearMixNach07.Location = new System.Drawing.Point(524, 108);
+            this.txtLinearMixNach07.Name = "txtLinearMixNach07";
+            this.txtLinearMixNach07.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixNach08
+            // 
+            this.txtLinearMixNach08.Location = new System.Drawing.Point(610, 108);
+            this.txtLinearMixNach08.Name = "txtLinearMixNach08";
+            this.txtLinearMixNach08.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixNach09
+            // 
+            this.txtLinearMixNach09.Location = new System.Drawing.Point(696, 108);
+            this.txtLinearMixNach09.Name = "txtLinearMixNach09";
+            this.txtLinearMixNach09.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixVon01
+            // 
+            this.txtLinearMixVon01.Location = new System.Drawing.Point(8, 134);
+            this.txtLinearMixVon01.Name = "txtLinearMixVon01";
+            this.txtLinearMixVon01.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixVon010
+            // 
+            this.txtLinearMixVon010.Location = new System.Drawing.Point(782, 134);
+            this.txtLinearMixVon010.Name = "txtLinearMixVon010";
+            this.txtLinearMixVon010.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixVon011
+            // 
+            this.txtLinearMixVon011.Location = new System.Drawing.Point(868, 134);
+            this.txtLinearMixVon011.Name = "txtLinearMixVon011";
+            this.txtLinearMixVon011.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixVon012
+            // 
+            this.txtLinearMixVon012.Location = new System.Drawing.Point(954, 134);
+            this.txtLinearMixVon012.Name = "txtLinearMixVon012";
+            this.txtLinearMixVon012.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixVon02
+            // 
+            this.txtLinearMixVon02.Location = new System.Drawing.Point(94, 134);
+            this.txtLinearMixVon02.Name = "txtLinearMixVon02";
+            this.txtLinearMixVon02.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixVon03
+            // 
+            this.txtLinearMixVon03.Location = new System.Drawing.Point(180, 134);
+            this.txtLinearMixVon03.Name = "txtLinearMixVon03";
+            this.txtLinearMixVon03.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixVon04
+            // 
+            this.txtLinearMixVon04.Location = new System.Drawing.Point(266, 134);
+            this.txtLinearMixVon04.Name = "txtLinearMixVon04";
+            this.txtLinearMixVon04.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixVon05
+            // 
+            this.txtLinearMixVon05.Location = new System.Drawing.Point(352, 134);
+            this.txtLinearMixVon05.Name = "txtLinearMixVon05";
+            this.txtLinearMixVon05.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixVon06
+            // 
+            this.txtLinearMixVon06.Location = new System.Drawing.Point(438, 134);
+            this.txtLinearMixVon06.Name = "txtLinearMixVon06";
+            this.txtLinearMixVon06.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixVon07
+            // 
+            this.txtLinearMixVon07.Location = new System.Drawing.Point(524, 134);
+            this.txtLinearMixVon07.Name = "txtLinearMixVon07";
+            this.txtLinearMixVon07.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixVon08
+            // 
+            this.txtLinearMixVon08.Location = new System.Drawing.Point(610, 134);
+            this.txtLinearMixVon08.Name = "txtLinearMixVon08";
+            this.txtLinearMixVon08.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtLinearMixVon09
+            // 
+            this.txtLinearMixVon09.Location = new System.Drawing.Point(696, 134);
+            this.txtLinearMixVon09.Name = "txtLinearMixVon09";
+            this.txtLinearMixVon09.Size = new System.Drawing.Size(80, 20);
+            // 
+            // cbAktivInPhase5_12
+            // 
+            this.cbAktivInPhase5_12.Location = new System.Drawing.Point(986, 160);
+            this.cbAktivInPhase5_12.Name = "cbAktivInPhase5_12";
+            this.cbAktivInPhase5_12.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_11
+            // 
+            this.cbAktivInPhase5_11.Location = new System.Drawing.Point(900, 160);
+            this.cbAktivInPhase5_11.Name = "cbAktivInPhase5_11";
+            this.cbAktivInPhase5_11.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_10
+            // 
+            this.cbAktivInPhase5_10.Location = new System.Drawing.Point(814, 160);
+            this.cbAktivInPhase5_10.Name = "cbAktivInPhase5_10";
+            this.cbAktivInPhase5_10.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_9
+            // 
+            this.cbAktivInPhase5_9.Location = new System.Drawing.Point(728, 160);
+            this.cbAktivInPhase5_9.Name = "cbAktivInPhase5_9";
+            this.cbAktivInPhase5_9.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_8
+            // 
+            this.cbAktivInPhase5_8.Location = new System.Drawing.Point(642, 160);
+            this.cbAktivInPhase5_8.Name = "cbAktivInPhase5_8";
+            this.cbAktivInPhase5_8.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_7
+            // 
+            this.cbAktivInPhase5_7.Location = new System.Drawing.Point(556, 160);
+            this.cbAktivInPhase5_7.Name = "cbAktivInPhase5_7";
+            this.cbAktivInPhase5_7.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_6
+            // 
+            this.cbAktivInPhase5_6.Location = new System.Drawing.Point(470, 160);
+            this.cbAktivInPhase5_6.Name = "cbAktivInPhase5_6";
+            this.cbAktivInPhase5_6.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_5
+            // 
+            this.cbAktivInPhase5_5.Location = new System.Drawing.Point(384, 160);
+            this.cbAktivInPhase5_5.Name = "cbAktivInPhase5_5";
+            this.cbAktivInPhase5_5.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_4
+            // 
+            this.cbAktivInPhase5_4.Location = new System.Drawing.Point(298, 160);
+            this.cbAktivInPhase5_4.Name = "cbAktivInPhase5_4";
+            this.cbAktivInPhase5_4.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_3
+            // 
+            this.cbAktivInPhase5_3.Location = new System.Drawing.Point(212, 160);
+            this.cbAktivInPhase5_3.Name = "cbAktivInPhase5_3";
+            this.cbAktivInPhase5_3.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_2
+            // 
+            this.cbAktivInPhase5_2.Location = new System.Drawing.Point(126, 160);
+            this.cbAktivInPhase5_2.Name = "cbAktivInPhase5_2";
+            this.cbAktivInPhase5_2.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_1
+            // 
+            this.cbAktivInPhase5_1.Location = new System.Drawing.Point(40, 160);
+            this.cbAktivInPhase5_1.Name = "cbAktivInPhase5_1";
+            this.cbAktivInPhase5_1.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_12
+            // 
+            this.cbAktivInPhase4_12.Location = new System.Drawing.Point(986, 182);
+            this.cbAktivInPhase4_12.Name = "cbAktivInPhase4_12";
+            this.cbAktivInPhase4_12.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_11
+            // 
+            this.cbAktivInPhase4_11.Location = new System.Drawing.Point(900, 182);
+            this.cbAktivInPhase4_11.Name = "cbAktivInPhase4_11";
+            this.cbAktivInPhase4_11.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_10
+            // 
+            this.cbAktivInPhase4_10.Location = new System.Drawing.Point(814, 182);
+            this.cbAktivInPhase4_10.Name = "cbAktivInPhase4_10";
+            this.cbAktivInPhase4_10.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_9
+            // 
+            this.cbAktivInPhase4_9.Location = new System.Drawing.Point(728, 182);
+            this.cbAktivInPhase4_9.Name = "cbAktivInPhase4_9";
+            this.cbAktivInPhase4_9.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_8
+            // 
+            this.cbAktivInPhase4_8.Location = new System.Drawing.Point(642, 182);
+            this.cbAktivInPhase4_8.Name = "cbAktivInPhase4_8";
+            this.cbAktivInPhase4_8.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_7
+            // 
+            this.cbAktivInPhase4_7.Location = new System.Drawing.Point(556, 182);
+            this.cbAktivInPhase4_7.Name = "cbAktivInPhase4_7";
+            this.cbAktivInPhase4_7.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_6
+            // 
+            this.cbAktivInPhase4_6.Location = new System.Drawing.Point(470, 182);
+            this.cbAktivInPhase4_6.Name = "cbAktivInPhase4_6";
+            this.cbAktivInPhase4_6.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_5
+            // 
+            this.cbAktivInPhase4_5.Location = new System.Drawing.Point(384, 182);
+            this.cbAktivInPhase4_5.Name = "cbAktivInPhase4_5";
+            this.cbAktivInPhase4_5.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_4
+            // 
+            this.cbAktivInPhase4_4.Location = new System.Drawing.Point(298, 182);
+            this.cbAktivInPhase4_4.Name = "cbAktivInPhase4_4";
+            this.cbAktivInPhase4_4.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_3
+            // 
+            this.cbAktivInPhase4_3.Location = new System.Drawing.Point(212, 182);
+            this.cbAktivInPhase4_3.Name = "cbAktivInPhase4_3";
+            this.cbAktivInPhase4_3.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_2
+            // 
+            this.cbAktivInPhase4_2.Location = new System.Drawing.Point(126, 182);
+            this.cbAktivInPhase4_2.Name = "cbAktivInPhase4_2";
+            this.cbAktivInPhase4_2.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_1
+            // 
+            this.cbAktivInPhase4_1.Location = new System.Drawing.Point(40, 182);
+            this.cbAktivInPhase4_1.Name = "cbAktivInPhase4_1";
+            this.cbAktivInPhase4_1.Size = new System.Drawing.Size(15, 14);
+            // 
+            // LabelNamePhase6
+            // 
+            this.LabelNamePhase6.AutoSize = true;
+            this.LabelNamePhase6.Location = new System.Drawing.Point(438, 207);
+            this.LabelNamePhase6.Name = "LabelNamePhase6";
+            this.LabelNamePhase6.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelNamePhase5
+            // 
+            this.LabelNamePhase5.AutoSize = true;
+            this.LabelNamePhase5.Location = new System.Drawing.Point(352, 207);
+            this.LabelNamePhase5.Name = "LabelNamePhase5";
+            this.LabelNamePhase5.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelNamePhase4
+            // 
+            this.LabelNamePhase4.AutoSize = true;
+            this.LabelNamePhase4.Location = new System.Drawing.Point(266, 207);
+            this.LabelNamePhase4.Name = "LabelNamePhase4";
+            this.LabelNamePhase4.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelNamePhase3
+            // 
+            this.LabelNamePhase3.AutoSize = true;
+            this.LabelNamePhase3.Location = new System.Drawing.Point(180, 207);
+            this.LabelNamePhase3.Name = "LabelNamePhase3";
+            this.LabelNamePhase3.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelNamePhase2
+            // 
+            this.LabelNamePhase2.AutoSize = true;
+            this.LabelNamePhase2.Location = new System.Drawing.Point(94, 207);
+            this.LabelNamePhase2.Name = "LabelNamePhase2";
+            this.LabelNamePhase2.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelNamePhase1
+            // 
+            this.LabelNamePhase1.AutoSize = true;
+            this.LabelNamePhase1.Location = new System.Drawing.Point(8, 207);
+            this.LabelNamePhase1.Name = "LabelNamePhase1";
+            this.LabelNamePhase1.Size = new System.Drawing.Size(50, 13);
+            // 
+            // gbNurKanalMix
+            // 
+            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal1);
+            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal10);
+            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal11);
+            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal12);
+            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal2);
+            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal3);
+            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal4);
+            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal5);
+            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal6);
+            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal7);
+            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal8);
+            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal9);
+            this.gbNurKanalMix.Location = new System.Drawing.Point(1056, 6);
+            this.gbNurKanalMix.Name = "gbNurKanalMix";
+            this.gbNurKanalMix.Size = new System.Drawing.Size(264, 60);
+            this.gbNurKanalMix.Text = "Nur Mix Kanal";
+            // 
+            // cbNurMixKanal1
+            // 
+            this.cbNurMixKanal1.Location = new System.Drawing.Point(8, 20);
+            this.cbNurMixKanal1.Name = "cbNurMixKanal1";
+            this.cbNurMixKanal1.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbNurMixKanal10
+            // 
+            this.cbNurMixKanal10.Location = new System.Drawing.Point(197, 20);
+            this.cbNurMixKanal10.Name = "cbNurMixKanal10";
+            this.cbNurMixKanal10.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbNurMixKanal11
+            // 
+            this.cbNurMixKanal11.Location = new System.Drawing.Point(218, 20);
+            this.cbNurMixKanal11.Name = "cbNurMixKanal11";
+            this.cbNurMixKanal11.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbNurMixKanal12
+            // 
+            this.cbNurMixKanal12.Location = new System.Drawing.Point(239, 20);
+            this.cbNurMixKanal12.Name = "cbNurMixKanal12";
+            this.cbNurMixKanal12.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbNurMixKanal2
+            // 
+            this.cbNurMixKanal2.Location = new System.Drawing.Point(29, 20);
+            this.cbNurMixKanal2.Name = "cbNurMixKanal2";
+            this.cbNurMixKanal2.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbNurMixKanal3
+            // 
+            this.cbNurMixKanal3.Location = new System.Drawing.Point(50, 20);
+            this.cbNurMixKanal3.Name = "cbNurMixKanal3";
+            this.cbNurMixKanal3.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbNurMixKanal4
+            // 
+            this.cbNurMixKanal4.Location = new System.Drawing.Point(71, 20);
+            this.cbNurMixKanal4.Name = "cbNurMixKanal4";
+            this.cbNurMixKanal4.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbNurMixKanal5
+            // 
+            this.cbNurMixKanal5.Location = new System.Drawing.Point(92, 20);
+            this.cbNurMixKanal5.Name = "cbNurMixKanal5";
+            this.cbNurMixKanal5.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbNurMixKanal6
+            // 
+            this.cbNurMixKanal6.Location = new System.Drawing.Point(113, 20);
+            this.cbNurMixKanal6.Name = "cbNurMixKanal6";
+            this.cbNurMixKanal6.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbNurMixKanal7
+            // 
+            this.cbNurMixKanal7.Location = new System.Drawing.Point(134, 20);
+            this.cbNurMixKanal7.Name = "cbNurMixKanal7";
+            this.cbNurMixKanal7.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbNurMixKanal8
+            // 
+            this.cbNurMixKanal8.Location = new System.Drawing.Point(155, 20);
+            this.cbNurMixKanal8.Name = "cbNurMixKanal8";
+            this.cbNurMixKanal8.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbNurMixKanal9
+            // 
+            this.cbNurMixKanal9.Location = new System.Drawing.Point(176, 20);
+            this.cbNurMixKanal9.Name = "cbNurMixKanal9";
+            this.cbNurMixKanal9.Size = new System.Drawing.Size(15, 14);
+            // 
+            // gbKreuzmischer
+            // 
+            this.gbKreuzmischer.Controls.Add(this.nudKreuzMischer1);
+            this.gbKreuzmischer.Controls.Add(this.nudKreuzMischer2);
+            this.gbKreuzmischer.Controls.Add(this.txtKreuzMischerA1);
+            this.gbKreuzmischer.Controls.Add(this.txtKreuzMischerA2);
+            this.gbKreuzmischer.Controls.Add(this.txtKreuzMischerB1);
+            this.gbKreuzmischer.Controls.Add(this.txtKreuzMischerB2);
+            this.gbKreuzmischer.Location = new System.Drawing.Point(6, 244);
+            this.gbKreuzmischer.Name = "gbKreuzmischer";
+            this.gbKreuzmischer.Size = new System.Drawing.Size(184, 104);
+            this.gbKreuzmischer.Text = "Kreuzmischer";
+            // 
+            // nudKreuzMischer1
+            // 
+            this.nudKreuzMischer1.Location = new System.Drawing.Point(8, 20);
+            this.nudKreuzMischer1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKreuzMischer1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKreuzMischer1.Name = "nudKreuzMischer1";
+            this.nudKreuzMischer1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKreuzMischer2
+            // 
+            this.nudKreuzMischer2.Location = new System.Drawing.Point(94, 20);
+            this.nudKreuzMischer2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKreuzMischer2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKreuzMischer2.Name = "nudKreuzMischer2";
+            this.nudKreuzMischer2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txtKreuzMischerA1
+            // 
+            this.txtKreuzMischerA1.Location = new System.Drawing.Point(8, 46);
+            this.txtKreuzMischerA1.Name = "txtKreuzMischerA1";
+            this.txtKreuzMischerA1.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtKreuzMischerA2
+            // 
+            this.txtKreuzMischerA2.Location = new System.Drawing.Point(94, 46);
+            this.txtKreuzMischerA2.Name = "txtKreuzMischerA2";
+            this.txtKreuzMischerA2.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtKreuzMischerB1
+            // 
+            this.txtKreuzMischerB1.Location = new System.Drawing.Point(8, 72);
+            this.txtKreuzMischerB1.Name = "txtKreuzMischerB1";
+            this.txtKreuzMischerB1.Size = new System.Drawing.Size(80, 20);
+            // 
+            // txtKreuzMischerB2
+            // 
+            this.txtKreuzMischerB2.Location = new System.Drawing.Point(94, 72);
+            this.txtKreuzMischerB2.Name = "txtKreuzMischerB2";
+            this.txtKreuzMischerB2.Size = new System.Drawing.Size(80, 20);
+            // 
+            // gbTSMischer
+            // 
+            this.gbTSMischer.Controls.Add(this.nudTSMischerNick);
+            this.gbTSMischer.Controls.Add(this.nudTSMischerPitch);
+            this.gbTSMischer.Controls.Add(this.nudTSMischerRoll);
+            this.gbTSMischer.Location = new System.Drawing.Point(196, 244);
+            this.gbTSMischer.Name = "gbTSMischer";
+            this.gbTSMischer.Size = new System.Drawing.Size(180, 104);
+            this.gbTSMischer.Text = "Taumelscheibenmischer";
+            // 
+            // nudTSMischerNick
+            // 
+            this.nudTSMischerNick.Location = new System.Drawing.Point(8, 20);
+            this.nudTSMischerNick.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudTSMischerNick.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudTSMischerNick.Name = "nudTSMischerNick";
+            this.nudTSMischerNick.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudTSMischerPitch
+            // 
+            this.nudTSMischerPitch.Location = new System.Drawing.Point(8, 46);
+            this.nudTSMischerPitch.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudTSMischerPitch.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudTSMischerPitch.Name = "nudTSMischerPitch";
+            this.nudTSMischerPitch.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudTSMischerRoll
+            // 
+            this.nudTSMischerRoll.Location = new System.Drawing.Point(8, 72);
+            this.nudTSMischerRoll.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudTSMischerRoll.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudTSMischerRoll.Name = "nudTSMischerRoll";
+            this.nudTSMischerRoll.Size = new System.Drawing.Size(50, 20);
+            // 
+            // tabEinstellungen9
+            // 
+            this.tabEinstellungen9.Controls.Add(this.gbTrimmspeicher);
+            this.tabEinstellungen9.Controls.Add(this.gbLehrerSchueler);
+            this.tabEinstellungen9.Controls.Add(this.gbEmpfaengerausgang);
+            this.tabEinstellungen9.Controls.Add(this.gbFailSafeEinstellung);
+            this.tabEinstellungen9.Controls.Add(this.gbDrehzahlmesser);
+            this.tabEinstellungen9.AutoScroll = true;
+            this.tabEinstellungen9.Name = "tabEinstellungen9";
+            this.tabEinstellungen9.Text = "Sonstiges";
+            // 
+            // gbTrimmspeicher
+            // 
+            this.gbTrimmspeicher.Controls.Add(this.LabelTrimmSeitenruder);
+            this.gbTrimmspeicher.Controls.Add(this.nudTrimmSeitenruder);
+            this.gbTrimmspeicher.Controls.Add(this.LabelTrimmHoehenruder);
+            this.gbTrimmspeicher.Controls.Add(this.nudTrimmHoehenruder);
+            this.gbTrimmspeicher.Controls.Add(this.LabelTrimmQuerruder);
+            this.gbTrimmspeicher.Controls.Add(this.nudTrimmQuerruder);
+            this.gbTrimmspeicher.Controls.Add(this.Label594);
+            this.gbTrimmspeicher.Controls.Add(this.nudTrimmKanal1);
+            this.gbTrimmspeicher.Controls.Add(this.LabelTrimmKanal1);
+            this.gbTrimmspeicher.Controls.Add(this.Label595);
+            this.gbTrimmspeicher.Controls.Add(this.Label596);
+            this.gbTrimmspeicher.Controls.Add(this.Label597);
+            this.gbTrimmspeicher.Location = new System.Drawing.Point(6, 6);
+            this.gbTrimmspeicher.Name = "gbTrimmspeicher";
+            this.gbTrimmspeicher.Size = new System.Drawing.Size(207, 152);
+            this.gbTrimmspeicher.Text = "Trimmspeicher";
+            // 
+            // LabelTrimmSeitenruder
+            // 
+            this.LabelTrimmSeitenruder.AutoSize = true;
+            this.LabelTrimmSeitenruder.Location = new System.Drawing.Point(8, 23);
+            this.LabelTrimmSeitenruder.Name = "LabelTrimmSeitenruder";
+            this.LabelTrimmSeitenruder.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudTrimmSeitenruder
+            // 
+            this.nudTrimmSeitenruder.Location = new System.Drawing.Point(137, 20);
+            this.nudTrimmSeitenruder.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudTrimmSeitenruder.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudTrimmSeitenruder.Name = "nudTrimmSeitenruder";
+            this.nudTrimmSeitenruder.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelTrimmHoehenruder
+            // 
+            this.LabelTrimmHoehenruder.AutoSize = true;
+            this.LabelTrimmHoehenruder.Location = new System.Drawing.Point(8, 49);
+            this.LabelTrimmHoehenruder.Name = "LabelTrimmHoehenruder";
+            this.LabelTrimmHoehenruder.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudTrimmHoehenruder
+            // 
+            this.nudTrimmHoehenruder.Location = new System.Drawing.Point(137, 46);
+            this.nudTrimmHoehenruder.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudTrimmHoehenruder.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudTrimmHoehenruder.Name = "nudTrimmHoehenruder";
+            this.nudTrimmHoehenruder.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelTrimmQuerruder
+            // 
+            this.LabelTrimmQuerruder.AutoSize = true;
+            this.LabelTrimmQuerruder.Location = new System.Drawing.Point(8, 75);
+            this.LabelTrimmQuerruder.Name = "LabelTrimmQuerruder";
+            this.LabelTrimmQuerruder.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudTrimmQuerruder
+            // 
+            this.nudTrimmQuerruder.Location = new System.Drawing.Point(137, 72);
+            this.nudTrimmQuerruder.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudTrimmQuerruder.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudTrimmQuerruder.Name = "nudTrimmQuerruder";
+            this.nudTrimmQuerruder.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label594
+            // 
+            this.Label594.AutoSize = true;
+            this.Label594.Location = new System.Drawing.Point(8, 101);
+            this.Label594.Name = "Label594";
+            this.Label594.Text = "Trimm Kanal";
+            // 
+            // nudTrimmKanal1
+            // 
+            this.nudTrimmKanal1.Location = new System.Drawing.Point(137, 98);
+            this.nudTrimmKanal1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudTrimmKanal1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudTrimmKanal1.Name = "nudTrimmKanal1";
+            this.nudTrimmKanal1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelTrimmKanal1
+            // 
+            this.LabelTrimmKanal1.AutoSize = true;
+            this.LabelTrimmKanal1.Location = new System.Drawing.Point(137, 127);
+            this.LabelTrimmKanal1.Name = "LabelTrimmKanal1";
+            this.LabelTrimmKanal1.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label595
+            // 
+            this.Label595.AutoSize = true;
+            this.Label595.Location = new System.Drawing.Point(8, 146);
+            this.Label595.Name = "Label595";
+            this.Label595.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label596
+            // 
+            this.Label596.AutoSize = true;
+            this.Label596.Location = new System.Drawing.Point(8, 146);
+            this.Label596.Name = "Label596";
+            this.Label596.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label597
+            // 
+            this.Label597.AutoSize = true;
+            this.Label597.Location = new System.Drawing.Point(8, 146);
+            this.Label597.Name = "Label597";
+            this.Label597.Size = new System.Drawing.Size(50, 13);
+            // 
+            // gbLehrerSchueler
+            // 
+            this.gbLehrerSchueler.Location = new System.Drawing.Point(219, 6);
+            this.gbLehrerSchueler.Name = "gbLehrerSchueler";
+            this.gbLehrerSchueler.Size = new System.Drawing.Size(180, 60);
+            this.gbLehrerSchueler.Text = "Lehrer / Schüler";
+            // 
+            // gbEmpfaengerausgang
+            // 
+            this.gbEmpfaengerausgang.Controls.Add(this.Label499);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label500);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label501);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label514);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label515);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label516);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label517);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label518);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label519);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label520);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label521);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label522);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label502);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label503);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label504);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label505);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label506);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label507);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label508);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label509);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label510);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label511);
+            this.gbEmpfaengerausgang.Controls.Add(this.Label512);
+            this.gbEmpfaengerausgang.Location = new System.Drawing.Point(405, 6);
+            this.gbEmpfaengerausgang.Name = "gbEmpfaengerausgang";
+            this.gbEmpfaengerausgang.Size = new System.Drawing.Size(180, 60);
+            this.gbEmpfaengerausgang.Text = "Empfängerausgang";
+            // 
+            // Label499
+            // 
+            this.Label499.AutoSize = true;
+            this.Label499.Location = new System.Drawing.Point(8, 20);
+            this.Label499.Name = "Label499";
+            this.Label499.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label500
+            // 
+            this.Label500.AutoSize = true;
+            this.Label500.Location = new System.Drawing.Point(8, 20);
+            this.Label500.Name = "Label500";
+            this.Label500.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label501
+            // 
+            this.Label501.AutoSize = true;
+            this.Label501.Location = new System.Drawing.Point(8, 20);
+            this.Label501.Name = "Label501";
+            this.Label501.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label514
+            // 
+            this.Label514.AutoSize = true;
+            this.Label514.Location = new System.Drawing.Point(8, 20);
+            this.Label514.Name = "Label514";
+            this.Label514.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label515
+            // 
+            this.Label515.AutoSize = true;
+            this.Label515.Location = new System.Drawing.Point(8, 20);
+            this.Label515.Name = "Label515";
+            this.Label515.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label516
+            // 
+            this.Label516.AutoSize = true;
+            this.Label516.Location = new System.Drawing.Point(8, 20);
+            this.Label516.Name = "Label516";
+            this.Label516.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label517
+            // 
+            this.Label517.AutoSize = true;
+            this.Label517.Location = new System.Drawing.Point(8, 20);
+            this.Label517.Name = "Label517";
+            this.Label517.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label518
+            // 
+            this.Label518.AutoSize = true;
+            this.Label518.Location = new System.Drawing.Point(8, 20);
+            this.Label518.Name = "Label518";
+            this.Label518.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label519
+            // 
+            this.Label519.AutoSize = true;
+            this.Label519.Location = new System.Drawing.Point(8, 20);
+            this.Label519.Name = "Label519";
+            this.Label519.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label520
+            // 
+            this.Label520.AutoSize = true;
+            this.Label520.Location = new System.Drawing.Point(8, 20);
+            this.Label520.Name = "Label520";
+            this.Label520.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label521
+            // 
+            this.Label521.AutoSize = true;
+            this.Label521.Location = new System.Drawing.Point(8, 20);
+            this.Label521.Name = "Label521";
+            this.Label521.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label522
+            // 
+            this.Label522.AutoSize = true;
+            this.Label522.Location = new System.Drawing.Point(8, 20);
+            this.Label522.Name = "Label522";
+            this.Label522.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label502
+            // 
+            this.Label502.AutoSize = true;
+            this.Label502.Location = new System.Drawing.Point(8, 20);
+            this.Label502.Name = "Label502";
+            this.Label502.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label503
+            // 
+            this.Label503.AutoSize = true;
+            this.Label503.Location = new System.Drawing.Point(8, 20);
+            this.Label503.Name = "Label503";
+            this.Label503.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label504
+            // 
+            this.Label504.AutoSize = true;
+            this.Label504.Location = new System.Drawing.Point(8, 20);
+            this.Label504.Name = "Label504";
+            this.Label504.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label505
+            // 
+            this.Label505.AutoSize = true;
+            this.Label505.Location = new System.Drawing.Point(8, 20);
+            this.Label505.Name = "Label505";
+            this.Label505.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label506
+            // 
+            this.Label506.AutoSize = true;
+            this.Label506.Location = new System.Drawing.Point(8, 20);
+            this.Label506.Name = "Label506";
+            this.Label506.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label507
+            // 
+            this.Label507.AutoSize = true;
+            this.Label507.Location = new System.Drawing.Point(8, 20);
+            this.Label507.Name = "Label507";
+            this.Label507.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label508
+            // 
+            this.Label508.AutoSize = true;
+            this.Label508.Location = new System.Drawing.Point(8, 20);
+            this.Label508.Name = "Label508";
+            this.Label508.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label509
+            // 
+            this.Label509.AutoSize = true;
+            this.Label509.Location = new System.Drawing.Point(8, 20);
+            this.Label509.Name = "Label509";
+            this.Label509.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label510
+            // 
+            this.Label510.AutoSize = true;
+            this.Label510.Location = new System.Drawing.Point(8, 20);
+            this.Label510.Name = "Label510";
+            this.Label510.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label511
+            // 
+            this.Label511.AutoSize = true;
+            this.Label511.Location = new System.Drawing.Point(8, 20);
+            this.Label511.Name = "Label511";
+            this.Label511.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label512
+            // 
+            this.Label512.AutoSize = true;
+            this.Label512.Location = new System.Drawing.Point(8, 20);
+            this.Label512.Name = "Label512";
+            this.Label512.Size = new System.Drawing.Size(50, 13);
+            // 
+            // gbFailSafeEinstellung
+            // 
+            this.gbFailSafeEinstellung.Controls.Add(this.Label747);
+            this.gbFailSafeEinstellung.Controls.Add(this.nudFS4);
+            this.gbFailSafeEinstellung.Controls.Add(this.nudFS3);
+            this.gbFailSafeEinstellung.Controls.Add(this.nudFS2);
+            this.gbFailSafeEinstellung.Controls.Add(this.nudFS1);
+            this.gbFailSafeEinstellung.Controls.Add(this.nudFS8);
+            this.gbFailSafeEinstellung.Controls.Add(this.nudFS7);
+            this.gbFailSafeEinstellung.Controls.Add(this.nudFS6);
+            this.gbFailSafeEinstellung.Controls.Add(this.nudFS5);
+            this.gbFailSafeEinstellung.Controls.Add(this.nudFS12);
+            this.gbFailSafeEinstellung.Controls.Add(this.nudFS11);
+            this.gbFailSafeEinstellung.Controls.Add(this.nudFS10);
+            this.gbFailSafeEinstellung.Controls.Add(this.nudFS9);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label749);
+            this.gbFailSafeEinstellung.Controls.Add(this.txtBatterieFS);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label808);
+            this.gbFailSafeEinstellung.Controls.Add(this.txtZeitFS);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label809);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label810);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label811);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label812);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label813);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label819);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label820);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label821);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label822);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label742);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label744);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label745);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label746);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label748);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label750);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label751);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label752);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label753);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label754);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label755);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label806);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label807);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label816);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label817);
+            this.gbFailSafeEinstellung.Controls.Add(this.Label818);
+            this.gbFailSafeEinstellung.Location = new System.Drawing.Point(591, 6);
+            this.gbFailSafeEinstellung.Name = "gbFailSafeEinstellung";
+            this.gbFailSafeEinstellung.Size = new System.Drawing.Size(820, 124);
+            this.gbFailSafeEinstellung.Text = "Fail-Safe-Einstellung";
+            // 
+            // Label747
+            // 
+            this.Label747.AutoSize = true;
+            this.Label747.Location = new System.Drawing.Point(8, 43);
+            this.Label747.Name = "Label747";
+            this.Label747.Text = "Fail-Safe";
+            // 
+            // nudFS4
+            // 
+            this.nudFS4.Location = new System.Drawing.Point(312, 40);
+            this.nudFS4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudFS4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudFS4.Name = "nudFS4";
+            this.nudFS4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFS3
+            // 
+            this.nudFS3.Location = new System.Drawing.Point(256, 40);
+            this.nudFS3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudFS3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudFS3.Name = "nudFS3";
+            this.nudFS3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFS2
+            // 
+            this.nudFS2.Location = new System.Drawing.Point(200, 40);
+            this.nudFS2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudFS2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudFS2.Name = "nudFS2";
+            this.nudFS2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFS1
+            // 
+            this.nudFS1.Location = new System.Drawing.Point(144, 40);
+            this.nudFS1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudFS1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudFS1.Name = "nudFS1";
+            this.nudFS1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFS8
+            // 
+            this.nudFS8.Location = new System.Drawing.Point(536, 40);
+            this.nudFS8.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudFS8.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudFS8.Name = "nudFS8";
+            this.nudFS8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFS7
+            // 
+            this.nudFS7.Location = new System.Drawing.Point(480, 40);
+            this.nudFS7.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudFS7.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudFS7.Name = "nudFS7";
+            this.nudFS7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFS6
+            // 
+            this.nudFS6.Location = new System.Drawing.Point(424, 40);
+            this.nudFS6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudFS6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudFS6.Name = "nudFS6";
+            this.nudFS6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFS5
+            // 
+            this.nudFS5.Location = new System.Drawing.Point(368, 40);
+            this.nudFS5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudFS5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudFS5.Name = "nudFS5";
+            this.nudFS5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFS12
+            // 
+            this.nudFS12.Location = new System.Drawing.Point(760, 40);
+            this.nudFS12.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudFS12.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudFS12.Name = "nudFS12";
+            this.nudFS12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFS11
+            // 
+            this.nudFS11.Location = new System.Drawing.Point(704, 40);
+            this.nudFS11.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudFS11.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudFS11.Name = "nudFS11";
+            this.nudFS11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFS10
+            // 
+            this.nudFS10.Location = new System.Drawing.Point(648, 40);
+            this.nudFS10.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudFS10.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudFS10.Name = "nudFS10";
+            this.nudFS10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFS9
+            // 
+            this.nudFS9.Location = new System.Drawing.Point(592, 40);
+            this.nudFS9.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudFS9.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudFS9.Name = "nudFS9";
+            this.nudFS9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label749
+            // 
+            this.Label749.AutoSize = true;
+            this.Label749.Location = new System.Drawing.Point(8, 69);
+            this.Label749.Name = "Label749";
+            this.Label749.Text = "Batterie Fail-Safe";
+            // 
+            // txtBatterieFS
+            // 
+            this.txtBatterieFS.Location = new System.Drawing.Point(144, 66);
+            this.txtBatterieFS.Name = "txtBatterieFS";
+            this.txtBatterieFS.Size = new System.Drawing.Size(160, 20);
+            // 
+            // Label808
+            // 
+            this.Label808.AutoSize = true;
+            this.Label808.Location = new System.Drawing.Point(8, 95);
+            this.Label808.Name = "Label808";
+            this.Label808.Text = "Zeit Fail-Safe";
+            // 
+            // txtZeitFS
+            // 
+            this.txtZeitFS.Location = new System.Drawing.Point(144, 92);
+            this.txtZeitFS.Name = "txtZeitFS";
+            this.txtZeitFS.Size = new System.Drawing.Size(160, 20);
+            // 
+            // Label809
+            // 
+            this.Label809.AutoSize = true;
+            this.Label809.Location = new System.Drawing.Point(146, 22);
+            this.Label809.Name = "Label809";
+            this.Label809.Text = "1";
+            // 
+            // Label810
+            // 
+            this.Label810.AutoSize = true;
+            this.Label810.Location = new System.Drawing.Point(202, 22);
+            this.Label810.Name = "Label810";
+            this.Label810.Text = "2";
+            // 
+            // Label811
+            // 
+            this.Label811.AutoSize = true;
+            this.Label811.Location = new System.Drawing.Point(258, 22);
+            this.Label811.Name = "Label811";
+            this.Label811.Text = "3";
+            // 
+            // Label812
+            // 
+            this.Label812.AutoSize = true;
+            this.Label812.Location = new System.Drawing.Point(314, 22);
+            this.Label812.Name = "Label812";
+            this.Label812.Text = "4";
+            // 
+            // Label813
+            // 
+            this.Label813.AutoSize = true;
+            this.Label813.Location = new System.Drawing.Point(370, 22);
+            this.Label813.Name = "Label813";
+            this.Label813.Text = "5";
+            // 
+            // Label819
+            // 
+            this.Label819.AutoSize = true;
+            this.Label819.Location = new System.Drawing.Point(426, 22);
+            this.Label819.Name = "Label819";
+            this.Label819.Text = "6";
+            // 
+            // Label820
+            // 
+            this.Label820.AutoSize = true;
+            this.Label820.Location = new System.Drawing.Point(482, 22);
+            this.Label820.Name = "Label820";
+            this.Label820.Text = "7";
+            // 
+            // Label821
+            // 
+            this.Label821.AutoSize = true;
+            this.Label821.Location = new System.Drawing.Point(538, 22);
+            this.Label821.Name = "Label821";
+            this.Label821.Text = "8";
+            // 
+            // Label822
+            // 
+            this.Label822.AutoSize = true;
+            this.Label822.Location = new System.Drawing.Point(594, 22);
+            this.Label822.Name = "Label822";
+            this.Label822.Text = "9";
+            // 
+            // Label742
+            // 
+            this.Label742.AutoSize = true;
+            this.Label742.Location = new System.Drawing.Point(650, 22);
+            this.Label742.Name = "Label742";
+            this.Label742.Text = "10";
+            // 
+            // Label744
+            // 
+            this.Label744.AutoSize = true;
+            this.Label744.Location = new System.Drawing.Point(706, 22);
+            this.Label744.Name = "Label744";
+            this.Label744.Text = "11";
+            // 
+            // Label745
+            // 
+            this.Label745.AutoSize = true;
+            this.Label745.Location = new System.Drawing.Point(762, 22);
+            this.Label745.Name = "Label745";
+            this.Label745.Text = "12";
+            // 
+            // Label746
+            // 
+            this.Label746.AutoSize = true;
+            this.Label746.Location = new System.Drawing.Point(8, 118);
+            this.Label746.Name = "Label746";
+            this.Label746.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label748
+            // 
+            this.Label748.AutoSize = true;
+            this.Label748.Location = new System.Drawing.Point(8, 118);
+            this.Label748.Name = "Label748";
+            this.Label748.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label750
+            // 
+            this.Label750.AutoSize = true;
+            this.Label750.Location = new System.Drawing.Point(8, 118);
+            this.Label750.Name = "Label750";
+            this.Label750.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label751
+            // 
+            this.Label751.AutoSize = true;
+            this.Label751.Location = new System.Drawing.Point(8, 118);
+            this.Label751.Name = "Label751";
+            this.Label751.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label752
+            // 
+            this.Label752.AutoSize = true;
+            this.Label752.Location = new System.Drawing.Point(8, 118);
+            this.Label752.Name = "Label752";
+            this.Label752.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label753
+            // 
+            this.Label753.AutoSize = true;
+            this.Label753.Location = new System.Drawing.Point(8, 118);
+            this.Label753.Name = "Label753";
+            this.Label753.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label754
+            // 
+            this.Label754.AutoSize = true;
+            this.Label754.Location = new System.Drawing.Point(8, 118);
+            this.Label754.Name = "Label754";
+            this.Label754.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label755
+            // 
+            this.Label755.AutoSize = true;
+            this.Label755.Location = new System.Drawing.Point(8, 118);
+            this.Label755.Name = "Label755";
+            this.Label755.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label806
+            // 
+            this.Label806.AutoSize = true;
+            this.Label806.Location = new System.Drawing.Point(8, 118);
+            this.Label806.Name = "Label806";
+            this.Label806.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label807
+            // 
+            this.Label807.AutoSize = true;
+            this.Label807.Location = new System.Drawing.Point(8, 118);
+            this.Label807.Name = "Label807";
+            this.Label807.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label816
+            // 
+            this.Label816.AutoSize = true;
+            this.Label816.Location = new System.Drawing.Point(8, 118);
+            this.Label816.Name = "Label816";
+            this.Label816.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label817
+            // 
+            this.Label817.AutoSize = true;
+            this.Label817.Location = new System.Drawing.Point(8, 118);
+            this.Label817.Name = "Label817";
+            this.Label817.Size = new System.Drawing.Size(50, 13);
+            // 
+            // Label818
+            // 
+            this.Label818.AutoSize = true;
+            this.Label818.Location = new System.Drawing.Point(8, 118);
+            this.Label818.Name = "Label818";
+            this.Label818.Size = new System.Drawing.Size(50, 13);
+            // 
+            // gbDrehzahlmesser
+            // 
+            this.gbDrehzahlmesser.Controls.Add(this.Label838);
+            this.gbDrehzahlmesser.Controls.Add(this.nudBlattanzahl);
+            this.gbDrehzahlmesser.Location = new System.Drawing.Point(6, 164);
+            this.gbDrehzahlmesser.Name = "gbDrehzahlmesser";
+            this.gbDrehzahlmesser.Size = new System.Drawing.Size(180, 60);
+            this.gbDrehzahlmesser.Text = "Drehzahlmesser";
+            // 
+            // Label838
+            // 
+            this.Label838.AutoSize = true;
+            this.Label838.Location = new System.Drawing.Point(8, 23);
+            this.Label838.Name = "Label838";
+            this.Label838.Text = "Blattanzahl";
+            // 
+            // nudBlattanzahl
+            // 
+            this.nudBlattanzahl.Location = new System.Drawing.Point(95, 20);
+            this.nudBlattanzahl.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudBlattanzahl.Name = "nudBlattanzahl";
+            this.nudBlattanzahl.Size = new System.Drawing.Size(50, 20);
+            // 
+            // tmrTimeOut_RS232
+            // 
+            this.tmrTimeOut_RS232.Interval = 1000;
+            // 
+            // frmHaupt
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1429, 720);
+            this.Controls.Add(this.tabROMInhalt);
+            this.Controls.Add(this.StatusStrip1);
+            this.Controls.Add(this.MenuStrip1);
+            this.MainMenuStrip = this.MenuStrip1;
+            this.Name = "frmHaupt";
+            this.Text = "MC24 View";
+            this.gbPruefsummen.ResumeLayout(false);
+            this.gbPruefsummen.PerformLayout();
+            this.gbDrehzahlmesser.ResumeLayout(false);
+            this.gbDrehzahlmesser.PerformLayout();
+            this.gbFailSafeEinstellung.ResumeLayout(false);
+            this.gbFailSafeEinstellung.PerformLayout();
+            this.gbEmpfaengerausgang.ResumeLayout(false);
+            this.gbEmpfaengerausgang.PerformLayout();
+            this.gbTrimmspeicher.ResumeLayout(false);
+            this.gbTrimmspeicher.PerformLayout();
+            this.gbTSMischer.ResumeLayout(false);
+            this.gbTSMischer.PerformLayout();
+            this.gbKreuzmischer.ResumeLayout(false);
+            this.gbKreuzmischer.PerformLayout();
+            this.gbNurKanalMix.ResumeLayout(false);
+            this.gbNurKanalMix.PerformLayout();
+            this.gbAktivInPhase.ResumeLayout(false);
+            this.gbAktivInPhase.PerformLayout();
+            this.gbFreieMischer.ResumeLayout(false);
+            this.gbFreieMischer.PerformLayout();
+            this.gbFesteMischer.ResumeLayout(false);
+            this.gbFesteMischer.PerformLayout();
+            this.gbFlugphasenuhren.ResumeLayout(false);
+            this.gbFlugphasenuhren.PerformLayout();
+            this.gbProgrammautomatik.ResumeLayout(false);
+            this.gbProgrammautomatik.PerformLayout();
+            this.gbPhasentrimmung.ResumeLayout(false);
+            this.gbPhasentrimmung.PerformLayout();
+            this.gbPhasenzuweisung.ResumeLayout(false);
+            this.gbPhasenzuweisung.PerformLayout();
+            this.gbPhasenschalter.ResumeLayout(false);
+            this.gbPhasenschalter.PerformLayout();
+            this.gbGeberschalter.ResumeLayout(false);
+            this.gbGeberschalter.PerformLayout();
+            this.gbKanal1Kurve.ResumeLayout(false);
+            this.gbKanal1Kurve.PerformLayout();
+            this.gbGebereinstellung.ResumeLayout(false);
+            this.gbGebereinstellung.PerformLayout();
+            this.gbDualRateGrafik.ResumeLayout(false);
+            this.gbDualRateGrafik.PerformLayout();
+            this.gbDualRate.ResumeLayout(false);
+            this.gbDualRate.PerformLayout();
+            this.gbKnueppeleinstellungen.ResumeLayout(false);
+            this.gbKnueppeleinstellungen.PerformLayout();
+            this.pServoeinstellungMC20.ResumeLayout(false);
+            this.gbServoeinstellung.ResumeLayout(false);
+            this.gbServoeinstellung.PerformLayout();
+            this.gbSteueranordnung.ResumeLayout(false);
+            this.gbSteueranordnung.PerformLayout();
+            this.gbServoanordnung.ResumeLayout(false);
+            this.gbServoanordnung.PerformLayout();
+            this.pServoanordnung.ResumeLayout(false);
+            this.gbGrundeinstellungenModell.ResumeLayout(false);
+            this.gbGrundeinstellungenModell.PerformLayout();
+            this.tabEinstellungen9.ResumeLayout(false);
+            this.tabEinstellungen9.PerformLayout();
+            this.tabEinstellungen8.ResumeLayout(false);
+            this.tabEinstellungen8.PerformLayout();
+            this.tabEinstellungen7.ResumeLayout(false);
+            this.tabEinstellungen7.PerformLayout();
+            this.tabEinstellungen6.ResumeLayout(false);
+            this.tabEinstellungen6.PerformLayout();
+            this.tabEinstellungen5.ResumeLayout(false);
+            this.tabEinstellungen5.PerformLayout();
+            this.tabEinstellungen4.ResumeLayout(false);
+            this.tabEinstellungen4.PerformLayout();
+            this.tabEinstellungen3.ResumeLayout(false);
+            this.tabEinstellungen3.PerformLayout();
+            this.tabEinstellungen2.ResumeLayout(false);
+            this.tabEinstellungen2.PerformLayout();
+            this.tabEinstellungen1.ResumeLayout(false);
+            this.tabEinstellungen1.PerformLayout();
+            this.tabGrundeinstellungen.ResumeLayout(false);
+            this.tabGrundeinstellungen.PerformLayout();
+            this.tabModellspeicher.ResumeLayout(false);
+            this.tabModellspeicher.PerformLayout();
+            this.tabROMInhalt.ResumeLayout(false);
+            this.StatusStrip1.ResumeLayout(false);
+            this.StatusStrip1.PerformLayout();
+            this.MenuStrip1.ResumeLayout(false);
+            this.MenuStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         // Das Formular überschreibt den Löschvorgang, um die Komponentenliste zu bereinigen.

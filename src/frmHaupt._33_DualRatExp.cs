@@ -23,17 +23,125 @@ namespace MC24View
         
         internal virtual Label Label33Seitenruder { get; set; }
         
-        internal virtual NumericUpDown nud33SeitenruderExpo1 { get; set; }
+        internal NumericUpDown _nud33SeitenruderExpo1;
+
+        internal virtual NumericUpDown nud33SeitenruderExpo1 {
+            get {
+                return _nud33SeitenruderExpo1;
+            }
+
+            set {
+                EventHandler eventHandler = nud33SeitenruderExpo_ValueChanged;
+                if (_nud33SeitenruderExpo1 != null) {
+                    _nud33SeitenruderExpo1.ValueChanged -= eventHandler;
+                }
+
+                _nud33SeitenruderExpo1 = value;
+                if (_nud33SeitenruderExpo1 != null) {
+                    _nud33SeitenruderExpo1.ValueChanged += eventHandler;
+                }
+            }
+        }
         
-        internal virtual NumericUpDown nud33HoehenruderExpo1 { get; set; }
+        internal NumericUpDown _nud33HoehenruderExpo1;
+
+        internal virtual NumericUpDown nud33HoehenruderExpo1 {
+            get {
+                return _nud33HoehenruderExpo1;
+            }
+
+            set {
+                EventHandler eventHandler = nud33HoehenruderExpo_ValueChanged;
+                if (_nud33HoehenruderExpo1 != null) {
+                    _nud33HoehenruderExpo1.ValueChanged -= eventHandler;
+                }
+
+                _nud33HoehenruderExpo1 = value;
+                if (_nud33HoehenruderExpo1 != null) {
+                    _nud33HoehenruderExpo1.ValueChanged += eventHandler;
+                }
+            }
+        }
         
-        internal virtual NumericUpDown nud33QuerruderExpo1 { get; set; }
+        internal NumericUpDown _nud33QuerruderExpo1;
+
+        internal virtual NumericUpDown nud33QuerruderExpo1 {
+            get {
+                return _nud33QuerruderExpo1;
+            }
+
+            set {
+                EventHandler eventHandler = nud33QuerruderExpo_ValueChanged;
+                if (_nud33QuerruderExpo1 != null) {
+                    _nud33QuerruderExpo1.ValueChanged -= eventHandler;
+                }
+
+                _nud33QuerruderExpo1 = value;
+                if (_nud33QuerruderExpo1 != null) {
+                    _nud33QuerruderExpo1.ValueChanged += eventHandler;
+                }
+            }
+        }
         
-        internal virtual NumericUpDown nud33SeitenruderDual1 { get; set; }
+        internal NumericUpDown _nud33SeitenruderDual1;
+
+        internal virtual NumericUpDown nud33SeitenruderDual1 {
+            get {
+                return _nud33SeitenruderDual1;
+            }
+
+            set {
+                EventHandler eventHandler = nud33SeitenruderDual_ValueChanged;
+                if (_nud33SeitenruderDual1 != null) {
+                    _nud33SeitenruderDual1.ValueChanged -= eventHandler;
+                }
+
+                _nud33SeitenruderDual1 = value;
+                if (_nud33SeitenruderDual1 != null) {
+                    _nud33SeitenruderDual1.ValueChanged += eventHandler;
+                }
+            }
+        }
         
-        internal virtual NumericUpDown nud33HoehenruderDual1 { get; set; }
+        internal NumericUpDown _nud33HoehenruderDual1;
+
+        internal virtual NumericUpDown nud33HoehenruderDual1 {
+            get {
+                return _nud33HoehenruderDual1;
+            }
+
+            set {
+                EventHandler eventHandler = nud33HoehenruderDual_ValueChanged;
+                if (_nud33HoehenruderDual1 != null) {
+                    _nud33HoehenruderDual1.ValueChanged -= eventHandler;
+                }
+
+                _nud33HoehenruderDual1 = value;
+                if (_nud33HoehenruderDual1 != null) {
+                    _nud33HoehenruderDual1.ValueChanged += eventHandler;
+                }
+            }
+        }
         
-        internal virtual NumericUpDown nud33QuerruderDual1 { get; set; }
+        internal NumericUpDown _nud33QuerruderDual1;
+
+        internal virtual NumericUpDown nud33QuerruderDual1 {
+            get {
+                return _nud33QuerruderDual1;
+            }
+
+            set {
+                EventHandler eventHandler = nud33QuerruderDual_ValueChanged;
+                if (_nud33QuerruderDual1 != null) {
+                    _nud33QuerruderDual1.ValueChanged -= eventHandler;
+                }
+
+                _nud33QuerruderDual1 = value;
+                if (_nud33QuerruderDual1 != null) {
+                    _nud33QuerruderDual1.ValueChanged += eventHandler;
+                }
+            }
+        }
         
         internal virtual TextBox txt33SchalterSeitenruderExpo { get; set; }
         
@@ -41,11 +149,65 @@ namespace MC24View
         
         internal virtual TextBox txt33SchalterQuerruderExpo { get; set; }
         
-        internal virtual RadioButton rb33GraphQuerruder { get; set; }
+        internal RadioButton _rb33GraphQuerruder;
+
+        internal virtual RadioButton rb33GraphQuerruder {
+            get {
+                return _rb33GraphQuerruder;
+            }
+
+            set {
+                EventHandler eventHandler = rb33GraphQuerruder_CheckedChanged;
+                if (_rb33GraphQuerruder != null) {
+                    _rb33GraphQuerruder.CheckedChanged -= eventHandler;
+                }
+
+                _rb33GraphQuerruder = value;
+                if (_rb33GraphQuerruder != null) {
+                    _rb33GraphQuerruder.CheckedChanged += eventHandler;
+                }
+            }
+        }
         
-        internal virtual RadioButton rb33GraphSeitenruder { get; set; }
+        internal RadioButton _rb33GraphSeitenruder;
+
+        internal virtual RadioButton rb33GraphSeitenruder {
+            get {
+                return _rb33GraphSeitenruder;
+            }
+
+            set {
+                EventHandler eventHandler = rb33GraphSeitenruder_CheckedChanged;
+                if (_rb33GraphSeitenruder != null) {
+                    _rb33GraphSeitenruder.CheckedChanged -= eventHandler;
+                }
+
+                _rb33GraphSeitenruder = value;
+                if (_rb33GraphSeitenruder != null) {
+                    _rb33GraphSeitenruder.CheckedChanged += eventHandler;
+                }
+            }
+        }
         
-        internal virtual RadioButton rb33GraphHoehenruder { get; set; }
+        internal RadioButton _rb33GraphHoehenruder;
+
+        internal virtual RadioButton rb33GraphHoehenruder {
+            get {
+                return _rb33GraphHoehenruder;
+            }
+
+            set {
+                EventHandler eventHandler = rb33GraphHoehenruder_CheckedChanged;
+                if (_rb33GraphHoehenruder != null) {
+                    _rb33GraphHoehenruder.CheckedChanged -= eventHandler;
+                }
+
+                _rb33GraphHoehenruder = value;
+                if (_rb33GraphHoehenruder != null) {
+                    _rb33GraphHoehenruder.CheckedChanged += eventHandler;
+                }
+            }
+        }
 
 
         private void ModellDecodieren_33_DualRatExpoEinstellungen()

@@ -117,7 +117,7 @@ namespace MC24View
         /// Shows the raw memory box, its label and the checksum group. The description box shrinks
         /// to 170 so that they fit.
         /// </summary>
-        private void OptionProfiAnsicht()
+        internal void OptionProfiAnsicht()
         {
             MC24View.My.MyProject.Forms.frmHaupt.rtbInhaltModellspeicher.Visible = true;
             MC24View.My.MyProject.Forms.frmHaupt.LabelModellspeicher.Visible = true;
@@ -130,7 +130,7 @@ namespace MC24View
         /// The hidden memory box and checksum group free their space. The description box grows to
         /// 505 to fill it, so both heights must be changed together with the layout of frmHaupt.
         /// </summary>
-        private void OptionNormalAnsicht()
+        internal void OptionNormalAnsicht()
         {
             MC24View.My.MyProject.Forms.frmHaupt.rtbInhaltModellspeicher.Visible = false;
             MC24View.My.MyProject.Forms.frmHaupt.LabelModellspeicher.Visible = false;
@@ -143,7 +143,7 @@ namespace MC24View
         /// MC-24 mode shows every section of the main window. It makes the model name and the servo
         /// settings read-only, since they are only displayed from what was read in.
         /// </summary>
-        private void OptionTypMC24()
+        internal void OptionTypMC24()
         {
           
             MC24View.My.MyProject.Forms.frmHaupt.Text = "MC24 View";
@@ -202,7 +202,7 @@ namespace MC24View
         /// model name and servo settings become editable. Any control added to one list must be
         /// added to the other.
         /// </summary>
-        private void OptionTypMC20()
+        internal void OptionTypMC20()
         {
             MC24View.My.MyProject.Forms.frmHaupt.Text = "MC20 View";
             MC24View.My.MyProject.Forms.frmHaupt.LabelHinweisSchnittstelle.Text = "Hinweis: MC-20  wird eingelesen !";
