@@ -1959,6 +1959,54 @@ namespace MC24View
         private System.Windows.Forms.TextBox _txtPhasentrimmung4;
         private System.Windows.Forms.TextBox _txtPhasentrimmung5;
         private System.Windows.Forms.TextBox _txtPhasentrimmung6;
+        internal virtual System.Windows.Forms.Label LabelModelltyp { get; set; }
+        internal virtual System.Windows.Forms.Label LabelModellname { get; set; }
+        internal virtual System.Windows.Forms.Label LabelSteueranordnung { get; set; }
+        internal virtual System.Windows.Forms.Label LabelModulation { get; set; }
+        internal virtual System.Windows.Forms.Label LabelSteueranordnung1 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelSteueranordnung2 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelMitteKnueppel { get; set; }
+        internal virtual System.Windows.Forms.Label LabelZeitverzugNeg { get; set; }
+        internal virtual System.Windows.Forms.Label LabelZeitverzugPos { get; set; }
+        internal virtual System.Windows.Forms.Label LabelTypLeerlauftrimmung { get; set; }
+        internal virtual System.Windows.Forms.Label LabelFlugPhase33 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelEingangswegNeg { get; set; }
+        internal virtual System.Windows.Forms.Label LabelEingangswegPos { get; set; }
+        internal virtual System.Windows.Forms.Label LabelZeitverzugNegEingang { get; set; }
+        internal virtual System.Windows.Forms.Label LabelZeitverzugPosEingang { get; set; }
+        internal virtual System.Windows.Forms.Label LabelEingang { get; set; }
+        internal virtual System.Windows.Forms.Label LabelKanal1KurveA1 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelKanal1KurveE1 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelKanal1KurveA2 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelKanal1KurveE2 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelKanal1KurveA3 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelKanal1KurveE3 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelKanal1KurveA4 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelKanal1KurveE4 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelKanal1KurveA5 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelKanal1KurveE5 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelKanal1KurvePhase { get; set; }
+        internal virtual System.Windows.Forms.Label LabelVerrundungKurve1Phase { get; set; }
+        internal virtual System.Windows.Forms.Label LabelUmkehrGeberKnueppel { get; set; }
+        internal virtual System.Windows.Forms.Label LabelWegGeberKnueppel { get; set; }
+        internal virtual System.Windows.Forms.Label LabelEingangGeber { get; set; }
+        internal virtual System.Windows.Forms.Label LabelEingangGeberSchalter { get; set; }
+        internal virtual System.Windows.Forms.Label LabelAktivInPhase1 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelAktivInPhase2 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelAktivInPhase3 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelAktivInPhase6 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelLinearMixNach { get; set; }
+        internal virtual System.Windows.Forms.Label LabelLinearMixVon { get; set; }
+        internal virtual System.Windows.Forms.Label LabelAktivInPhase5 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelAktivInPhase4 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelNurMixKanal { get; set; }
+        internal virtual System.Windows.Forms.Label LabelKreuzMischer { get; set; }
+        internal virtual System.Windows.Forms.Label LabelKreuzMischerA { get; set; }
+        internal virtual System.Windows.Forms.Label LabelKreuzMischerB { get; set; }
+        internal virtual System.Windows.Forms.Label LabelTSMischerNick { get; set; }
+        internal virtual System.Windows.Forms.Label LabelTSMischerPitch { get; set; }
+        internal virtual System.Windows.Forms.Label LabelTSMischerRoll { get; set; }
+        internal virtual System.Windows.Forms.Label LabelCRC32Datei { get; set; }
         internal virtual System.Windows.Forms.ToolStripMenuItem tsmDatei { get; set; }
         internal virtual System.Windows.Forms.ToolStripMenuItem tsmSchnittstelle { get; set; }
         internal virtual System.Windows.Forms.ToolStripMenuItem tsmExtras { get; set; }

@@ -1102,6 +1102,54 @@ namespace MC24View
             this.tsmReleaseNotes = new System.Windows.Forms.ToolStripMenuItem();
             this.StatusStrip1 = new System.Windows.Forms.StatusStrip();
             this.tabModellspeicher = new System.Windows.Forms.TabPage();
+            this.LabelModelltyp = new System.Windows.Forms.Label();
+            this.LabelModellname = new System.Windows.Forms.Label();
+            this.LabelSteueranordnung = new System.Windows.Forms.Label();
+            this.LabelModulation = new System.Windows.Forms.Label();
+            this.LabelSteueranordnung1 = new System.Windows.Forms.Label();
+            this.LabelSteueranordnung2 = new System.Windows.Forms.Label();
+            this.LabelMitteKnueppel = new System.Windows.Forms.Label();
+            this.LabelZeitverzugNeg = new System.Windows.Forms.Label();
+            this.LabelZeitverzugPos = new System.Windows.Forms.Label();
+            this.LabelTypLeerlauftrimmung = new System.Windows.Forms.Label();
+            this.LabelFlugPhase33 = new System.Windows.Forms.Label();
+            this.LabelEingangswegNeg = new System.Windows.Forms.Label();
+            this.LabelEingangswegPos = new System.Windows.Forms.Label();
+            this.LabelZeitverzugNegEingang = new System.Windows.Forms.Label();
+            this.LabelZeitverzugPosEingang = new System.Windows.Forms.Label();
+            this.LabelEingang = new System.Windows.Forms.Label();
+            this.LabelKanal1KurveA1 = new System.Windows.Forms.Label();
+            this.LabelKanal1KurveE1 = new System.Windows.Forms.Label();
+            this.LabelKanal1KurveA2 = new System.Windows.Forms.Label();
+            this.LabelKanal1KurveE2 = new System.Windows.Forms.Label();
+            this.LabelKanal1KurveA3 = new System.Windows.Forms.Label();
+            this.LabelKanal1KurveE3 = new System.Windows.Forms.Label();
+            this.LabelKanal1KurveA4 = new System.Windows.Forms.Label();
+            this.LabelKanal1KurveE4 = new System.Windows.Forms.Label();
+            this.LabelKanal1KurveA5 = new System.Windows.Forms.Label();
+            this.LabelKanal1KurveE5 = new System.Windows.Forms.Label();
+            this.LabelKanal1KurvePhase = new System.Windows.Forms.Label();
+            this.LabelVerrundungKurve1Phase = new System.Windows.Forms.Label();
+            this.LabelUmkehrGeberKnueppel = new System.Windows.Forms.Label();
+            this.LabelWegGeberKnueppel = new System.Windows.Forms.Label();
+            this.LabelEingangGeber = new System.Windows.Forms.Label();
+            this.LabelEingangGeberSchalter = new System.Windows.Forms.Label();
+            this.LabelAktivInPhase1 = new System.Windows.Forms.Label();
+            this.LabelAktivInPhase2 = new System.Windows.Forms.Label();
+            this.LabelAktivInPhase3 = new System.Windows.Forms.Label();
+            this.LabelAktivInPhase6 = new System.Windows.Forms.Label();
+            this.LabelLinearMixNach = new System.Windows.Forms.Label();
+            this.LabelLinearMixVon = new System.Windows.Forms.Label();
+            this.LabelAktivInPhase5 = new System.Windows.Forms.Label();
+            this.LabelAktivInPhase4 = new System.Windows.Forms.Label();
+            this.LabelNurMixKanal = new System.Windows.Forms.Label();
+            this.LabelKreuzMischer = new System.Windows.Forms.Label();
+            this.LabelKreuzMischerA = new System.Windows.Forms.Label();
+            this.LabelKreuzMischerB = new System.Windows.Forms.Label();
+            this.LabelTSMischerNick = new System.Windows.Forms.Label();
+            this.LabelTSMischerPitch = new System.Windows.Forms.Label();
+            this.LabelTSMischerRoll = new System.Windows.Forms.Label();
+            this.LabelCRC32Datei = new System.Windows.Forms.Label();
             this.MenuStrip1.SuspendLayout();
             this.StatusStrip1.SuspendLayout();
             this.tabROMInhalt.SuspendLayout();
@@ -1140,7 +1188,6 @@ namespace MC24View
             this.gbKreuzmischer.SuspendLayout();
             this.gbTSMischer.SuspendLayout();
             this.gbTrimmspeicher.SuspendLayout();
-            this.gbEmpfaengerausgang.SuspendLayout();
             this.gbFailSafeEinstellung.SuspendLayout();
             this.gbDrehzahlmesser.SuspendLayout();
             this.gbPruefsummen.SuspendLayout();
@@ -1151,7 +1198,7 @@ namespace MC24View
             this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.tsmDatei, this.tsmSchnittstelle, this.cboPorts, this.tsmExtras, this.tsmHilfe});
             this.MenuStrip1.Location = new System.Drawing.Point(0, 0);
             this.MenuStrip1.Name = "MenuStrip1";
-            this.MenuStrip1.Size = new System.Drawing.Size(1429, 24);
+            this.MenuStrip1.Size = new System.Drawing.Size(1262, 24);
             // 
             // tsmDatei
             // 
@@ -1248,9 +1295,9 @@ namespace MC24View
             // StatusStrip1
             // 
             this.StatusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.ssStatusSS, this.ProgressBar1});
-            this.StatusStrip1.Location = new System.Drawing.Point(0, 698);
+            this.StatusStrip1.Location = new System.Drawing.Point(0, 668);
             this.StatusStrip1.Name = "StatusStrip1";
-            this.StatusStrip1.Size = new System.Drawing.Size(1429, 22);
+            this.StatusStrip1.Size = new System.Drawing.Size(1262, 22);
             // 
             // ssStatusSS
             // 
@@ -1266,28 +1313,17 @@ namespace MC24View
             // 
             // tabROMInhalt
             // 
-            this.tabROMInhalt.Controls.Add(this.tabModellspeicher);
-            this.tabROMInhalt.Controls.Add(this.tabGrundeinstellungen);
-            this.tabROMInhalt.Controls.Add(this.tabEinstellungen1);
-            this.tabROMInhalt.Controls.Add(this.tabEinstellungen2);
-            this.tabROMInhalt.Controls.Add(this.tabEinstellungen3);
-            this.tabROMInhalt.Controls.Add(this.tabEinstellungen4);
-            this.tabROMInhalt.Controls.Add(this.tabEinstellungen5);
-            this.tabROMInhalt.Controls.Add(this.tabEinstellungen6);
-            this.tabROMInhalt.Controls.Add(this.tabEinstellungen7);
-            this.tabROMInhalt.Controls.Add(this.tabEinstellungen8);
-            this.tabROMInhalt.Controls.Add(this.tabEinstellungen9);
+            this.tabROMInhalt.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.tabModellspeicher, this.tabGrundeinstellungen, this.tabEinstellungen1, this.tabEinstellungen2, this.tabEinstellungen3, this.tabEinstellungen4,
+                this.tabEinstellungen5, this.tabEinstellungen6, this.tabEinstellungen7, this.tabEinstellungen8, this.tabEinstellungen9});
             this.tabROMInhalt.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabROMInhalt.Name = "tabROMInhalt";
             this.tabROMInhalt.SelectedIndex = 0;
             // 
             // tabModellspeicher
             // 
-            this.tabModellspeicher.Controls.Add(this.LabelHinweisSchnittstelle);
-            this.tabModellspeicher.Controls.Add(this.txtBeschreibungModell);
-            this.tabModellspeicher.Controls.Add(this.LabelModellspeicher);
-            this.tabModellspeicher.Controls.Add(this.rtbInhaltModellspeicher);
-            this.tabModellspeicher.Controls.Add(this.gbPruefsummen);
+            this.tabModellspeicher.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelHinweisSchnittstelle, this.txtBeschreibungModell, this.LabelModellspeicher, this.rtbInhaltModellspeicher, this.gbPruefsummen});
             this.tabModellspeicher.AutoScroll = true;
             this.tabModellspeicher.Name = "tabModellspeicher";
             this.tabModellspeicher.Text = "Modellspeicher";
@@ -1323,84 +1359,107 @@ namespace MC24View
             // 
             // gbPruefsummen
             // 
-            this.gbPruefsummen.Controls.Add(this.txtCRC32Datei);
+            this.gbPruefsummen.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelCRC32Datei, this.txtCRC32Datei});
             this.gbPruefsummen.Location = new System.Drawing.Point(8, 476);
             this.gbPruefsummen.Name = "gbPruefsummen";
-            this.gbPruefsummen.Size = new System.Drawing.Size(180, 60);
+            this.gbPruefsummen.Size = new System.Drawing.Size(279, 60);
             this.gbPruefsummen.Text = "Prüfsummen";
+            // 
+            // LabelCRC32Datei
+            // 
+            this.LabelCRC32Datei.AutoSize = true;
+            this.LabelCRC32Datei.Location = new System.Drawing.Point(8, 23);
+            this.LabelCRC32Datei.Name = "LabelCRC32Datei";
+            this.LabelCRC32Datei.Text = "C R C32 Datei";
             // 
             // txtCRC32Datei
             // 
-            this.txtCRC32Datei.Location = new System.Drawing.Point(8, 20);
+            this.txtCRC32Datei.Location = new System.Drawing.Point(109, 20);
             this.txtCRC32Datei.Name = "txtCRC32Datei";
             this.txtCRC32Datei.Size = new System.Drawing.Size(160, 20);
             // 
             // tabGrundeinstellungen
             // 
-            this.tabGrundeinstellungen.Controls.Add(this.gbGrundeinstellungenModell);
-            this.tabGrundeinstellungen.Controls.Add(this.gbServoanordnung);
-            this.tabGrundeinstellungen.Controls.Add(this.gbSteueranordnung);
-            this.tabGrundeinstellungen.Controls.Add(this.gbServoeinstellung);
+            this.tabGrundeinstellungen.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.gbGrundeinstellungenModell, this.gbServoanordnung, this.gbSteueranordnung, this.gbServoeinstellung});
             this.tabGrundeinstellungen.AutoScroll = true;
             this.tabGrundeinstellungen.Name = "tabGrundeinstellungen";
             this.tabGrundeinstellungen.Text = "Grundeinstellungen";
             // 
             // gbGrundeinstellungenModell
             // 
-            this.gbGrundeinstellungenModell.Controls.Add(this.pbModelltyp);
-            this.gbGrundeinstellungenModell.Controls.Add(this.txtModelltyp);
-            this.gbGrundeinstellungenModell.Controls.Add(this.txtModellname);
-            this.gbGrundeinstellungenModell.Controls.Add(this.txtSteueranordnung);
-            this.gbGrundeinstellungenModell.Controls.Add(this.txtModulation);
-            this.gbGrundeinstellungenModell.Controls.Add(this.LabelModellnummer);
-            this.gbGrundeinstellungenModell.Controls.Add(this.nudModellNummer);
-            this.gbGrundeinstellungenModell.Controls.Add(this.LabelLautstaerke);
-            this.gbGrundeinstellungenModell.Controls.Add(this.nudLautstaerke);
+            this.gbGrundeinstellungenModell.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelModelltyp, this.txtModelltyp, this.LabelModellname, this.txtModellname, this.LabelSteueranordnung, this.txtSteueranordnung,
+                this.LabelModulation, this.txtModulation, this.LabelModellnummer, this.nudModellNummer, this.LabelLautstaerke, this.nudLautstaerke,
+                this.pbModelltyp});
             this.gbGrundeinstellungenModell.Location = new System.Drawing.Point(6, 6);
             this.gbGrundeinstellungenModell.Name = "gbGrundeinstellungenModell";
-            this.gbGrundeinstellungenModell.Size = new System.Drawing.Size(279, 204);
+            this.gbGrundeinstellungenModell.Size = new System.Drawing.Size(343, 182);
             this.gbGrundeinstellungenModell.Text = "Grundeinstellungen Modell";
             // 
-            // pbModelltyp
+            // LabelModelltyp
             // 
-            this.pbModelltyp.Location = new System.Drawing.Point(109, 20);
-            this.pbModelltyp.Name = "pbModelltyp";
-            this.pbModelltyp.Size = new System.Drawing.Size(40, 32);
+            this.LabelModelltyp.AutoSize = true;
+            this.LabelModelltyp.Location = new System.Drawing.Point(8, 23);
+            this.LabelModelltyp.Name = "LabelModelltyp";
+            this.LabelModelltyp.Text = "Modelltyp";
             // 
             // txtModelltyp
             // 
-            this.txtModelltyp.Location = new System.Drawing.Point(109, 42);
+            this.txtModelltyp.Location = new System.Drawing.Point(123, 20);
             this.txtModelltyp.Name = "txtModelltyp";
             this.txtModelltyp.Size = new System.Drawing.Size(160, 20);
             // 
+            // LabelModellname
+            // 
+            this.LabelModellname.AutoSize = true;
+            this.LabelModellname.Location = new System.Drawing.Point(8, 49);
+            this.LabelModellname.Name = "LabelModellname";
+            this.LabelModellname.Text = "Modellname";
+            // 
             // txtModellname
             // 
-            this.txtModellname.Location = new System.Drawing.Point(109, 68);
+            this.txtModellname.Location = new System.Drawing.Point(123, 46);
             this.txtModellname.Name = "txtModellname";
             this.txtModellname.Size = new System.Drawing.Size(160, 20);
             // 
+            // LabelSteueranordnung
+            // 
+            this.LabelSteueranordnung.AutoSize = true;
+            this.LabelSteueranordnung.Location = new System.Drawing.Point(8, 75);
+            this.LabelSteueranordnung.Name = "LabelSteueranordnung";
+            this.LabelSteueranordnung.Text = "Steueranordnung";
+            // 
             // txtSteueranordnung
             // 
-            this.txtSteueranordnung.Location = new System.Drawing.Point(109, 94);
+            this.txtSteueranordnung.Location = new System.Drawing.Point(123, 72);
             this.txtSteueranordnung.Name = "txtSteueranordnung";
             this.txtSteueranordnung.Size = new System.Drawing.Size(160, 20);
             // 
+            // LabelModulation
+            // 
+            this.LabelModulation.AutoSize = true;
+            this.LabelModulation.Location = new System.Drawing.Point(8, 101);
+            this.LabelModulation.Name = "LabelModulation";
+            this.LabelModulation.Text = "Modulation";
+            // 
             // txtModulation
             // 
-            this.txtModulation.Location = new System.Drawing.Point(109, 120);
+            this.txtModulation.Location = new System.Drawing.Point(123, 98);
             this.txtModulation.Name = "txtModulation";
             this.txtModulation.Size = new System.Drawing.Size(160, 20);
             // 
             // LabelModellnummer
             // 
             this.LabelModellnummer.AutoSize = true;
-            this.LabelModellnummer.Location = new System.Drawing.Point(8, 149);
+            this.LabelModellnummer.Location = new System.Drawing.Point(8, 127);
             this.LabelModellnummer.Name = "LabelModellnummer";
             this.LabelModellnummer.Text = "Modell Nummer";
             // 
             // nudModellNummer
             // 
-            this.nudModellNummer.Location = new System.Drawing.Point(109, 146);
+            this.nudModellNummer.Location = new System.Drawing.Point(123, 124);
             this.nudModellNummer.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudModellNummer.Name = "nudModellNummer";
             this.nudModellNummer.Size = new System.Drawing.Size(50, 20);
@@ -1408,35 +1467,36 @@ namespace MC24View
             // LabelLautstaerke
             // 
             this.LabelLautstaerke.AutoSize = true;
-            this.LabelLautstaerke.Location = new System.Drawing.Point(8, 175);
+            this.LabelLautstaerke.Location = new System.Drawing.Point(8, 153);
             this.LabelLautstaerke.Name = "LabelLautstaerke";
             this.LabelLautstaerke.Text = "Lautstaerke";
             // 
             // nudLautstaerke
             // 
-            this.nudLautstaerke.Location = new System.Drawing.Point(109, 172);
+            this.nudLautstaerke.Location = new System.Drawing.Point(123, 150);
             this.nudLautstaerke.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudLautstaerke.Name = "nudLautstaerke";
             this.nudLautstaerke.Size = new System.Drawing.Size(50, 20);
             // 
+            // pbModelltyp
+            // 
+            this.pbModelltyp.Location = new System.Drawing.Point(293, 20);
+            this.pbModelltyp.Name = "pbModelltyp";
+            this.pbModelltyp.Size = new System.Drawing.Size(40, 32);
+            // 
             // gbServoanordnung
             // 
             this.gbServoanordnung.Controls.Add(this.pServoanordnung);
-            this.gbServoanordnung.Location = new System.Drawing.Point(291, 6);
+            this.gbServoanordnung.Location = new System.Drawing.Point(355, 6);
             this.gbServoanordnung.Name = "gbServoanordnung";
             this.gbServoanordnung.Size = new System.Drawing.Size(384, 130);
             this.gbServoanordnung.Text = "Servoanordnung";
             // 
             // pServoanordnung
             // 
-            this.pServoanordnung.Controls.Add(this.LabelExpoGaslimit);
-            this.pServoanordnung.Controls.Add(this.txtExpoGaslimit);
-            this.pServoanordnung.Controls.Add(this.LabelPitchMin);
-            this.pServoanordnung.Controls.Add(this.txtPitchMin);
-            this.pServoanordnung.Controls.Add(this.LabelRotorDrehrichtungQuerruder);
-            this.pServoanordnung.Controls.Add(this.txtRotorDrehrichtungQuerruder);
-            this.pServoanordnung.Controls.Add(this.LabelTaumelscheibentypLeitwerk);
-            this.pServoanordnung.Controls.Add(this.txtTaumelscheibentypLeitwerk);
+            this.pServoanordnung.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelExpoGaslimit, this.txtExpoGaslimit, this.LabelPitchMin, this.txtPitchMin, this.LabelRotorDrehrichtungQuerruder, this.txtRotorDrehrichtungQuerruder,
+                this.LabelTaumelscheibentypLeitwerk, this.txtTaumelscheibentypLeitwerk});
             this.pServoanordnung.Location = new System.Drawing.Point(4, 16);
             this.pServoanordnung.Name = "pServoanordnung";
             this.pServoanordnung.Size = new System.Drawing.Size(374, 110);
@@ -1495,131 +1555,91 @@ namespace MC24View
             // 
             // gbSteueranordnung
             // 
-            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung1_3);
-            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung1_2);
-            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung1_4);
-            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung1_1);
-            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung2_3);
-            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung2_2);
-            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung2_4);
-            this.gbSteueranordnung.Controls.Add(this.txtSteueranordnung2_1);
-            this.gbSteueranordnung.Location = new System.Drawing.Point(681, 6);
+            this.gbSteueranordnung.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelSteueranordnung1, this.txtSteueranordnung1_3, this.txtSteueranordnung1_2, this.txtSteueranordnung1_4, this.txtSteueranordnung1_1, this.LabelSteueranordnung2,
+                this.txtSteueranordnung2_3, this.txtSteueranordnung2_2, this.txtSteueranordnung2_4, this.txtSteueranordnung2_1});
+            this.gbSteueranordnung.Location = new System.Drawing.Point(745, 6);
             this.gbSteueranordnung.Name = "gbSteueranordnung";
-            this.gbSteueranordnung.Size = new System.Drawing.Size(356, 78);
+            this.gbSteueranordnung.Size = new System.Drawing.Size(485, 78);
             this.gbSteueranordnung.Text = "Steueranordnung";
+            // 
+            // LabelSteueranordnung1
+            // 
+            this.LabelSteueranordnung1.AutoSize = true;
+            this.LabelSteueranordnung1.Location = new System.Drawing.Point(8, 23);
+            this.LabelSteueranordnung1.Name = "LabelSteueranordnung1";
+            this.LabelSteueranordnung1.Text = "Steueranordnung 1";
             // 
             // txtSteueranordnung1_3
             // 
-            this.txtSteueranordnung1_3.Location = new System.Drawing.Point(180, 20);
+            this.txtSteueranordnung1_3.Location = new System.Drawing.Point(309, 20);
             this.txtSteueranordnung1_3.Name = "txtSteueranordnung1_3";
             this.txtSteueranordnung1_3.Size = new System.Drawing.Size(80, 20);
             // 
             // txtSteueranordnung1_2
             // 
-            this.txtSteueranordnung1_2.Location = new System.Drawing.Point(94, 20);
+            this.txtSteueranordnung1_2.Location = new System.Drawing.Point(223, 20);
             this.txtSteueranordnung1_2.Name = "txtSteueranordnung1_2";
             this.txtSteueranordnung1_2.Size = new System.Drawing.Size(80, 20);
             // 
             // txtSteueranordnung1_4
             // 
-            this.txtSteueranordnung1_4.Location = new System.Drawing.Point(266, 20);
+            this.txtSteueranordnung1_4.Location = new System.Drawing.Point(395, 20);
             this.txtSteueranordnung1_4.Name = "txtSteueranordnung1_4";
             this.txtSteueranordnung1_4.Size = new System.Drawing.Size(80, 20);
             // 
             // txtSteueranordnung1_1
             // 
-            this.txtSteueranordnung1_1.Location = new System.Drawing.Point(8, 20);
+            this.txtSteueranordnung1_1.Location = new System.Drawing.Point(137, 20);
             this.txtSteueranordnung1_1.Name = "txtSteueranordnung1_1";
             this.txtSteueranordnung1_1.Size = new System.Drawing.Size(80, 20);
             // 
+            // LabelSteueranordnung2
+            // 
+            this.LabelSteueranordnung2.AutoSize = true;
+            this.LabelSteueranordnung2.Location = new System.Drawing.Point(8, 49);
+            this.LabelSteueranordnung2.Name = "LabelSteueranordnung2";
+            this.LabelSteueranordnung2.Text = "Steueranordnung 2";
+            // 
             // txtSteueranordnung2_3
             // 
-            this.txtSteueranordnung2_3.Location = new System.Drawing.Point(180, 46);
+            this.txtSteueranordnung2_3.Location = new System.Drawing.Point(309, 46);
             this.txtSteueranordnung2_3.Name = "txtSteueranordnung2_3";
             this.txtSteueranordnung2_3.Size = new System.Drawing.Size(80, 20);
             // 
             // txtSteueranordnung2_2
             // 
-            this.txtSteueranordnung2_2.Location = new System.Drawing.Point(94, 46);
+            this.txtSteueranordnung2_2.Location = new System.Drawing.Point(223, 46);
             this.txtSteueranordnung2_2.Name = "txtSteueranordnung2_2";
             this.txtSteueranordnung2_2.Size = new System.Drawing.Size(80, 20);
             // 
             // txtSteueranordnung2_4
             // 
-            this.txtSteueranordnung2_4.Location = new System.Drawing.Point(266, 46);
+            this.txtSteueranordnung2_4.Location = new System.Drawing.Point(395, 46);
             this.txtSteueranordnung2_4.Name = "txtSteueranordnung2_4";
             this.txtSteueranordnung2_4.Size = new System.Drawing.Size(80, 20);
             // 
             // txtSteueranordnung2_1
             // 
-            this.txtSteueranordnung2_1.Location = new System.Drawing.Point(8, 46);
+            this.txtSteueranordnung2_1.Location = new System.Drawing.Point(137, 46);
             this.txtSteueranordnung2_1.Name = "txtSteueranordnung2_1";
             this.txtSteueranordnung2_1.Size = new System.Drawing.Size(80, 20);
             // 
             // gbServoeinstellung
             // 
-            this.gbServoeinstellung.Controls.Add(this.Label833);
-            this.gbServoeinstellung.Controls.Add(this.cbServo1);
-            this.gbServoeinstellung.Controls.Add(this.cbServo2);
-            this.gbServoeinstellung.Controls.Add(this.cbServo3);
-            this.gbServoeinstellung.Controls.Add(this.cbServo4);
-            this.gbServoeinstellung.Controls.Add(this.cbServo5);
-            this.gbServoeinstellung.Controls.Add(this.cbServo6);
-            this.gbServoeinstellung.Controls.Add(this.cbServo7);
-            this.gbServoeinstellung.Controls.Add(this.cbServo8);
-            this.gbServoeinstellung.Controls.Add(this.cbServo9);
-            this.gbServoeinstellung.Controls.Add(this.Label832);
-            this.gbServoeinstellung.Controls.Add(this.nudMitteServo1);
-            this.gbServoeinstellung.Controls.Add(this.nudMitteServo2);
-            this.gbServoeinstellung.Controls.Add(this.nudMitteServo3);
-            this.gbServoeinstellung.Controls.Add(this.nudMitteServo4);
-            this.gbServoeinstellung.Controls.Add(this.nudMitteServo5);
-            this.gbServoeinstellung.Controls.Add(this.nudMitteServo6);
-            this.gbServoeinstellung.Controls.Add(this.nudMitteServo7);
-            this.gbServoeinstellung.Controls.Add(this.nudMitteServo8);
-            this.gbServoeinstellung.Controls.Add(this.nudMitteServo9);
-            this.gbServoeinstellung.Controls.Add(this.Label831);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo1);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo2);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo3);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo4);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo5);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo6);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo7);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo8);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegNegServo9);
-            this.gbServoeinstellung.Controls.Add(this.Label830);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo1);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo2);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo3);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo4);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo5);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo6);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo7);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo8);
-            this.gbServoeinstellung.Controls.Add(this.nudServowegPosServo9);
-            this.gbServoeinstellung.Controls.Add(this.Label828);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo1);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo2);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo3);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo4);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo5);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo6);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo7);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo8);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungNegServo9);
-            this.gbServoeinstellung.Controls.Add(this.Label829);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo1);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo2);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo3);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo4);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo5);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo6);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo7);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo8);
-            this.gbServoeinstellung.Controls.Add(this.nudWegbegrenzungPosServo9);
-            this.gbServoeinstellung.Controls.Add(this.pServoeinstellungMC20);
-            this.gbServoeinstellung.Location = new System.Drawing.Point(6, 216);
+            this.gbServoeinstellung.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.Label833, this.cbServo1, this.cbServo2, this.cbServo3, this.cbServo4, this.cbServo5,
+                this.cbServo6, this.cbServo7, this.cbServo8, this.cbServo9, this.Label832, this.nudMitteServo1,
+                this.nudMitteServo2, this.nudMitteServo3, this.nudMitteServo4, this.nudMitteServo5, this.nudMitteServo6, this.nudMitteServo7,
+                this.nudMitteServo8, this.nudMitteServo9, this.Label831, this.nudServowegNegServo1, this.nudServowegNegServo2, this.nudServowegNegServo3,
+                this.nudServowegNegServo4, this.nudServowegNegServo5, this.nudServowegNegServo6, this.nudServowegNegServo7, this.nudServowegNegServo8, this.nudServowegNegServo9,
+                this.Label830, this.nudServowegPosServo1, this.nudServowegPosServo2, this.nudServowegPosServo3, this.nudServowegPosServo4, this.nudServowegPosServo5,
+                this.nudServowegPosServo6, this.nudServowegPosServo7, this.nudServowegPosServo8, this.nudServowegPosServo9, this.Label828, this.nudWegbegrenzungNegServo1,
+                this.nudWegbegrenzungNegServo2, this.nudWegbegrenzungNegServo3, this.nudWegbegrenzungNegServo4, this.nudWegbegrenzungNegServo5, this.nudWegbegrenzungNegServo6, this.nudWegbegrenzungNegServo7,
+                this.nudWegbegrenzungNegServo8, this.nudWegbegrenzungNegServo9, this.Label829, this.nudWegbegrenzungPosServo1, this.nudWegbegrenzungPosServo2, this.nudWegbegrenzungPosServo3,
+                this.nudWegbegrenzungPosServo4, this.nudWegbegrenzungPosServo5, this.nudWegbegrenzungPosServo6, this.nudWegbegrenzungPosServo7, this.nudWegbegrenzungPosServo8, this.nudWegbegrenzungPosServo9,
+                this.pServoeinstellungMC20});
+            this.gbServoeinstellung.Location = new System.Drawing.Point(6, 194);
             this.gbServoeinstellung.Name = "gbServoeinstellung";
             this.gbServoeinstellung.Size = new System.Drawing.Size(816, 178);
             this.gbServoeinstellung.Text = "Servoeinstellung";
@@ -2082,24 +2102,10 @@ namespace MC24View
             // 
             // pServoeinstellungMC20
             // 
-            this.pServoeinstellungMC20.Controls.Add(this.cbServo10);
-            this.pServoeinstellungMC20.Controls.Add(this.cbServo11);
-            this.pServoeinstellungMC20.Controls.Add(this.cbServo12);
-            this.pServoeinstellungMC20.Controls.Add(this.nudMitteServo10);
-            this.pServoeinstellungMC20.Controls.Add(this.nudMitteServo11);
-            this.pServoeinstellungMC20.Controls.Add(this.nudMitteServo12);
-            this.pServoeinstellungMC20.Controls.Add(this.nudServowegNegServo10);
-            this.pServoeinstellungMC20.Controls.Add(this.nudServowegNegServo11);
-            this.pServoeinstellungMC20.Controls.Add(this.nudServowegNegServo12);
-            this.pServoeinstellungMC20.Controls.Add(this.nudServowegPosServo10);
-            this.pServoeinstellungMC20.Controls.Add(this.nudServowegPosServo11);
-            this.pServoeinstellungMC20.Controls.Add(this.nudServowegPosServo12);
-            this.pServoeinstellungMC20.Controls.Add(this.nudWegbegrenzungNegServo10);
-            this.pServoeinstellungMC20.Controls.Add(this.nudWegbegrenzungNegServo11);
-            this.pServoeinstellungMC20.Controls.Add(this.nudWegbegrenzungNegServo12);
-            this.pServoeinstellungMC20.Controls.Add(this.nudWegbegrenzungPosServo10);
-            this.pServoeinstellungMC20.Controls.Add(this.nudWegbegrenzungPosServo11);
-            this.pServoeinstellungMC20.Controls.Add(this.nudWegbegrenzungPosServo12);
+            this.pServoeinstellungMC20.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.cbServo10, this.cbServo11, this.cbServo12, this.nudMitteServo10, this.nudMitteServo11, this.nudMitteServo12,
+                this.nudServowegNegServo10, this.nudServowegNegServo11, this.nudServowegNegServo12, this.nudServowegPosServo10, this.nudServowegPosServo11, this.nudServowegPosServo12,
+                this.nudWegbegrenzungNegServo10, this.nudWegbegrenzungNegServo11, this.nudWegbegrenzungNegServo12, this.nudWegbegrenzungPosServo10, this.nudWegbegrenzungPosServo11, this.nudWegbegrenzungPosServo12});
             this.pServoeinstellungMC20.Location = new System.Drawing.Point(625, 20);
             this.pServoeinstellungMC20.Name = "pServoeinstellungMC20";
             this.pServoeinstellungMC20.Size = new System.Drawing.Size(181, 152);
@@ -2244,69 +2250,62 @@ namespace MC24View
             // 
             // tabEinstellungen1
             // 
-            this.tabEinstellungen1.Controls.Add(this.gbKnueppeleinstellungen);
-            this.tabEinstellungen1.Controls.Add(this.gbDualRate);
-            this.tabEinstellungen1.Controls.Add(this.gbDualRateGrafik);
-            this.tabEinstellungen1.Controls.Add(this.gbGebereinstellung);
+            this.tabEinstellungen1.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.gbKnueppeleinstellungen, this.gbDualRate, this.gbDualRateGrafik, this.gbGebereinstellung});
             this.tabEinstellungen1.AutoScroll = true;
             this.tabEinstellungen1.Name = "tabEinstellungen1";
             this.tabEinstellungen1.Text = "Knüppel / Dual Rate";
             // 
             // gbKnueppeleinstellungen
             // 
-            this.gbKnueppeleinstellungen.Controls.Add(this.Label31_1);
-            this.gbKnueppeleinstellungen.Controls.Add(this.Label31_2);
-            this.gbKnueppeleinstellungen.Controls.Add(this.Label31_3);
-            this.gbKnueppeleinstellungen.Controls.Add(this.Label31_4);
-            this.gbKnueppeleinstellungen.Controls.Add(this.nudMitteKnueppelHoehenruder);
-            this.gbKnueppeleinstellungen.Controls.Add(this.nudMitteKnueppelKanal1);
-            this.gbKnueppeleinstellungen.Controls.Add(this.nudMitteKnueppelQuerruder);
-            this.gbKnueppeleinstellungen.Controls.Add(this.nudMitteKnueppelSeitenruder);
-            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugNegHoehenruder);
-            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugNegKanal1);
-            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugNegQuerruder);
-            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugNegSeitenruder);
-            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugPosHoehenruder);
-            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugPosKanal1);
-            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugPosQuerruder);
-            this.gbKnueppeleinstellungen.Controls.Add(this.nudZeitverzugPosSeitenruder);
-            this.gbKnueppeleinstellungen.Controls.Add(this.txtTypLeerlauftrimmung);
+            this.gbKnueppeleinstellungen.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.Label31_1, this.Label31_2, this.Label31_3, this.Label31_4, this.LabelMitteKnueppel, this.nudMitteKnueppelHoehenruder,
+                this.nudMitteKnueppelKanal1, this.nudMitteKnueppelQuerruder, this.nudMitteKnueppelSeitenruder, this.LabelZeitverzugNeg, this.nudZeitverzugNegHoehenruder, this.nudZeitverzugNegKanal1,
+                this.nudZeitverzugNegQuerruder, this.nudZeitverzugNegSeitenruder, this.LabelZeitverzugPos, this.nudZeitverzugPosHoehenruder, this.nudZeitverzugPosKanal1, this.nudZeitverzugPosQuerruder,
+                this.nudZeitverzugPosSeitenruder, this.LabelTypLeerlauftrimmung, this.txtTypLeerlauftrimmung});
             this.gbKnueppeleinstellungen.Location = new System.Drawing.Point(6, 6);
             this.gbKnueppeleinstellungen.Name = "gbKnueppeleinstellungen";
-            this.gbKnueppeleinstellungen.Size = new System.Drawing.Size(276, 386);
+            this.gbKnueppeleinstellungen.Size = new System.Drawing.Size(426, 152);
             this.gbKnueppeleinstellungen.Text = "Knüppeleinstellungen";
             // 
             // Label31_1
             // 
             this.Label31_1.AutoSize = true;
-            this.Label31_1.Location = new System.Drawing.Point(8, 23);
+            this.Label31_1.Location = new System.Drawing.Point(158, 23);
             this.Label31_1.Name = "Label31_1";
             this.Label31_1.Size = new System.Drawing.Size(50, 13);
             // 
             // Label31_2
             // 
             this.Label31_2.AutoSize = true;
-            this.Label31_2.Location = new System.Drawing.Point(74, 23);
+            this.Label31_2.Location = new System.Drawing.Point(224, 23);
             this.Label31_2.Name = "Label31_2";
             this.Label31_2.Size = new System.Drawing.Size(50, 13);
             // 
             // Label31_3
             // 
             this.Label31_3.AutoSize = true;
-            this.Label31_3.Location = new System.Drawing.Point(140, 23);
+            this.Label31_3.Location = new System.Drawing.Point(290, 23);
             this.Label31_3.Name = "Label31_3";
             this.Label31_3.Size = new System.Drawing.Size(50, 13);
             // 
             // Label31_4
             // 
             this.Label31_4.AutoSize = true;
-            this.Label31_4.Location = new System.Drawing.Point(206, 23);
+            this.Label31_4.Location = new System.Drawing.Point(356, 23);
             this.Label31_4.Name = "Label31_4";
             this.Label31_4.Size = new System.Drawing.Size(50, 13);
             // 
+            // LabelMitteKnueppel
+            // 
+            this.LabelMitteKnueppel.AutoSize = true;
+            this.LabelMitteKnueppel.Location = new System.Drawing.Point(8, 45);
+            this.LabelMitteKnueppel.Name = "LabelMitteKnueppel";
+            this.LabelMitteKnueppel.Text = "Mitte Knüppel";
+            // 
             // nudMitteKnueppelHoehenruder
             // 
-            this.nudMitteKnueppelHoehenruder.Location = new System.Drawing.Point(8, 42);
+            this.nudMitteKnueppelHoehenruder.Location = new System.Drawing.Point(290, 42);
             this.nudMitteKnueppelHoehenruder.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudMitteKnueppelHoehenruder.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudMitteKnueppelHoehenruder.Name = "nudMitteKnueppelHoehenruder";
@@ -2314,7 +2313,7 @@ namespace MC24View
             // 
             // nudMitteKnueppelKanal1
             // 
-            this.nudMitteKnueppelKanal1.Location = new System.Drawing.Point(8, 68);
+            this.nudMitteKnueppelKanal1.Location = new System.Drawing.Point(158, 42);
             this.nudMitteKnueppelKanal1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudMitteKnueppelKanal1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudMitteKnueppelKanal1.Name = "nudMitteKnueppelKanal1";
@@ -2322,7 +2321,7 @@ namespace MC24View
             // 
             // nudMitteKnueppelQuerruder
             // 
-            this.nudMitteKnueppelQuerruder.Location = new System.Drawing.Point(8, 94);
+            this.nudMitteKnueppelQuerruder.Location = new System.Drawing.Point(224, 42);
             this.nudMitteKnueppelQuerruder.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudMitteKnueppelQuerruder.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudMitteKnueppelQuerruder.Name = "nudMitteKnueppelQuerruder";
@@ -2330,384 +2329,372 @@ namespace MC24View
             // 
             // nudMitteKnueppelSeitenruder
             // 
-            this.nudMitteKnueppelSeitenruder.Location = new System.Drawing.Point(8, 120);
+            this.nudMitteKnueppelSeitenruder.Location = new System.Drawing.Point(356, 42);
             this.nudMitteKnueppelSeitenruder.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudMitteKnueppelSeitenruder.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudMitteKnueppelSeitenruder.Name = "nudMitteKnueppelSeitenruder";
             this.nudMitteKnueppelSeitenruder.Size = new System.Drawing.Size(50, 20);
             // 
+            // LabelZeitverzugNeg
+            // 
+            this.LabelZeitverzugNeg.AutoSize = true;
+            this.LabelZeitverzugNeg.Location = new System.Drawing.Point(8, 71);
+            this.LabelZeitverzugNeg.Name = "LabelZeitverzugNeg";
+            this.LabelZeitverzugNeg.Text = "Zeitverzug neg.";
+            // 
             // nudZeitverzugNegHoehenruder
             // 
-            this.nudZeitverzugNegHoehenruder.Location = new System.Drawing.Point(8, 146);
+            this.nudZeitverzugNegHoehenruder.Location = new System.Drawing.Point(290, 68);
             this.nudZeitverzugNegHoehenruder.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugNegHoehenruder.Name = "nudZeitverzugNegHoehenruder";
             this.nudZeitverzugNegHoehenruder.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugNegKanal1
             // 
-            this.nudZeitverzugNegKanal1.Location = new System.Drawing.Point(8, 172);
+            this.nudZeitverzugNegKanal1.Location = new System.Drawing.Point(158, 68);
             this.nudZeitverzugNegKanal1.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugNegKanal1.Name = "nudZeitverzugNegKanal1";
             this.nudZeitverzugNegKanal1.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugNegQuerruder
             // 
-            this.nudZeitverzugNegQuerruder.Location = new System.Drawing.Point(8, 198);
+            this.nudZeitverzugNegQuerruder.Location = new System.Drawing.Point(224, 68);
             this.nudZeitverzugNegQuerruder.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugNegQuerruder.Name = "nudZeitverzugNegQuerruder";
             this.nudZeitverzugNegQuerruder.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugNegSeitenruder
             // 
-            this.nudZeitverzugNegSeitenruder.Location = new System.Drawing.Point(8, 224);
+            this.nudZeitverzugNegSeitenruder.Location = new System.Drawing.Point(356, 68);
             this.nudZeitverzugNegSeitenruder.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugNegSeitenruder.Name = "nudZeitverzugNegSeitenruder";
             this.nudZeitverzugNegSeitenruder.Size = new System.Drawing.Size(50, 20);
             // 
+            // LabelZeitverzugPos
+            // 
+            this.LabelZeitverzugPos.AutoSize = true;
+            this.LabelZeitverzugPos.Location = new System.Drawing.Point(8, 97);
+            this.LabelZeitverzugPos.Name = "LabelZeitverzugPos";
+            this.LabelZeitverzugPos.Text = "Zeitverzug pos.";
+            // 
             // nudZeitverzugPosHoehenruder
             // 
-            this.nudZeitverzugPosHoehenruder.Location = new System.Drawing.Point(8, 250);
+            this.nudZeitverzugPosHoehenruder.Location = new System.Drawing.Point(290, 94);
             this.nudZeitverzugPosHoehenruder.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugPosHoehenruder.Name = "nudZeitverzugPosHoehenruder";
             this.nudZeitverzugPosHoehenruder.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugPosKanal1
             // 
-            this.nudZeitverzugPosKanal1.Location = new System.Drawing.Point(8, 276);
+            this.nudZeitverzugPosKanal1.Location = new System.Drawing.Point(158, 94);
             this.nudZeitverzugPosKanal1.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugPosKanal1.Name = "nudZeitverzugPosKanal1";
             this.nudZeitverzugPosKanal1.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugPosQuerruder
             // 
-            this.nudZeitverzugPosQuerruder.Location = new System.Drawing.Point(8, 302);
+            this.nudZeitverzugPosQuerruder.Location = new System.Drawing.Point(224, 94);
             this.nudZeitverzugPosQuerruder.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugPosQuerruder.Name = "nudZeitverzugPosQuerruder";
             this.nudZeitverzugPosQuerruder.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugPosSeitenruder
             // 
-            this.nudZeitverzugPosSeitenruder.Location = new System.Drawing.Point(8, 328);
+            this.nudZeitverzugPosSeitenruder.Location = new System.Drawing.Point(356, 94);
             this.nudZeitverzugPosSeitenruder.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugPosSeitenruder.Name = "nudZeitverzugPosSeitenruder";
             this.nudZeitverzugPosSeitenruder.Size = new System.Drawing.Size(50, 20);
             // 
+            // LabelTypLeerlauftrimmung
+            // 
+            this.LabelTypLeerlauftrimmung.AutoSize = true;
+            this.LabelTypLeerlauftrimmung.Location = new System.Drawing.Point(8, 123);
+            this.LabelTypLeerlauftrimmung.Name = "LabelTypLeerlauftrimmung";
+            this.LabelTypLeerlauftrimmung.Text = "Typ Leerlauftrimmung";
+            // 
             // txtTypLeerlauftrimmung
             // 
-            this.txtTypLeerlauftrimmung.Location = new System.Drawing.Point(8, 354);
+            this.txtTypLeerlauftrimmung.Location = new System.Drawing.Point(158, 120);
             this.txtTypLeerlauftrimmung.Name = "txtTypLeerlauftrimmung";
             this.txtTypLeerlauftrimmung.Size = new System.Drawing.Size(160, 20);
             // 
             // gbDualRate
             // 
-            this.gbDualRate.Controls.Add(this.btnNamePhase1);
-            this.gbDualRate.Controls.Add(this.btnNamePhase6);
-            this.gbDualRate.Controls.Add(this.btnNamePhase5);
-            this.gbDualRate.Controls.Add(this.btnNamePhase4);
-            this.gbDualRate.Controls.Add(this.btnNamePhase3);
-            this.gbDualRate.Controls.Add(this.btnNamePhase2);
-            this.gbDualRate.Controls.Add(this.Label814);
-            this.gbDualRate.Controls.Add(this.txtFlugPhase33);
-            this.gbDualRate.Controls.Add(this.Label33Seitenruder);
-            this.gbDualRate.Controls.Add(this.nud33SeitenruderExpo2);
-            this.gbDualRate.Controls.Add(this.nud33SeitenruderExpo1);
-            this.gbDualRate.Controls.Add(this.Label33Hoehenruder);
-            this.gbDualRate.Controls.Add(this.nud33HoehenruderExpo2);
-            this.gbDualRate.Controls.Add(this.nud33HoehenruderExpo1);
-            this.gbDualRate.Controls.Add(this.Label33Querruder);
-            this.gbDualRate.Controls.Add(this.nud33QuerruderExpo2);
-            this.gbDualRate.Controls.Add(this.nud33QuerruderExpo1);
-            this.gbDualRate.Controls.Add(this.Label825);
-            this.gbDualRate.Controls.Add(this.nud33SeitenruderDual2);
-            this.gbDualRate.Controls.Add(this.nud33SeitenruderDual1);
-            this.gbDualRate.Controls.Add(this.Label826);
-            this.gbDualRate.Controls.Add(this.nud33HoehenruderDual2);
-            this.gbDualRate.Controls.Add(this.nud33HoehenruderDual1);
-            this.gbDualRate.Controls.Add(this.Label827);
-            this.gbDualRate.Controls.Add(this.nud33QuerruderDual2);
-            this.gbDualRate.Controls.Add(this.nud33QuerruderDual1);
-            this.gbDualRate.Controls.Add(this.Label815);
-            this.gbDualRate.Controls.Add(this.txt33SchalterSeitenruderDual);
-            this.gbDualRate.Controls.Add(this.Label823);
-            this.gbDualRate.Controls.Add(this.txt33SchalterHoehenruderDual);
-            this.gbDualRate.Controls.Add(this.Label824);
-            this.gbDualRate.Controls.Add(this.txt33SchalterQuerruderDual);
-            this.gbDualRate.Controls.Add(this.txt33SchalterSeitenruderExpo);
-            this.gbDualRate.Controls.Add(this.txt33SchalterHoehenruderExpo);
-            this.gbDualRate.Controls.Add(this.txt33SchalterQuerruderExpo);
-            this.gbDualRate.Location = new System.Drawing.Point(288, 6);
+            this.gbDualRate.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.Label33Seitenruder, this.nud33SeitenruderExpo2, this.nud33SeitenruderDual2, this.txt33SchalterSeitenruderDual, this.nud33SeitenruderExpo1, this.nud33SeitenruderDual1,
+                this.txt33SchalterSeitenruderExpo, this.Label33Hoehenruder, this.nud33HoehenruderExpo2, this.nud33HoehenruderDual2, this.txt33SchalterHoehenruderDual, this.nud33HoehenruderExpo1,
+                this.nud33HoehenruderDual1, this.txt33SchalterHoehenruderExpo, this.Label33Querruder, this.nud33QuerruderExpo2, this.nud33QuerruderDual2, this.txt33SchalterQuerruderDual,
+                this.nud33QuerruderExpo1, this.nud33QuerruderDual1, this.txt33SchalterQuerruderExpo, this.Label824, this.btnNamePhase1, this.btnNamePhase6,
+                this.btnNamePhase5, this.btnNamePhase4, this.btnNamePhase3, this.btnNamePhase2, this.LabelFlugPhase33, this.txtFlugPhase33,
+                this.Label814, this.Label825, this.Label826, this.Label827, this.Label815, this.Label823});
+            this.gbDualRate.Location = new System.Drawing.Point(438, 6);
             this.gbDualRate.Name = "gbDualRate";
-            this.gbDualRate.Size = new System.Drawing.Size(799, 390);
+            this.gbDualRate.Size = new System.Drawing.Size(615, 176);
             this.gbDualRate.Text = "Dual Rate / Expo";
+            // 
+            // Label33Seitenruder
+            // 
+            this.Label33Seitenruder.AutoSize = true;
+            this.Label33Seitenruder.Location = new System.Drawing.Point(8, 43);
+            this.Label33Seitenruder.Name = "Label33Seitenruder";
+            this.Label33Seitenruder.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nud33SeitenruderExpo2
+            // 
+            this.nud33SeitenruderExpo2.Location = new System.Drawing.Point(353, 40);
+            this.nud33SeitenruderExpo2.Maximum = new decimal(new int[] {128, 0, 0, 0});
+            this.nud33SeitenruderExpo2.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
+            this.nud33SeitenruderExpo2.Name = "nud33SeitenruderExpo2";
+            this.nud33SeitenruderExpo2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nud33SeitenruderDual2
+            // 
+            this.nud33SeitenruderDual2.Location = new System.Drawing.Point(181, 40);
+            this.nud33SeitenruderDual2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nud33SeitenruderDual2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nud33SeitenruderDual2.Name = "nud33SeitenruderDual2";
+            this.nud33SeitenruderDual2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txt33SchalterSeitenruderDual
+            // 
+            this.txt33SchalterSeitenruderDual.Location = new System.Drawing.Point(439, 40);
+            this.txt33SchalterSeitenruderDual.Name = "txt33SchalterSeitenruderDual";
+            this.txt33SchalterSeitenruderDual.Size = new System.Drawing.Size(80, 20);
+            // 
+            // nud33SeitenruderExpo1
+            // 
+            this.nud33SeitenruderExpo1.Location = new System.Drawing.Point(267, 40);
+            this.nud33SeitenruderExpo1.Maximum = new decimal(new int[] {128, 0, 0, 0});
+            this.nud33SeitenruderExpo1.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
+            this.nud33SeitenruderExpo1.Name = "nud33SeitenruderExpo1";
+            this.nud33SeitenruderExpo1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nud33SeitenruderDual1
+            // 
+            this.nud33SeitenruderDual1.Location = new System.Drawing.Point(95, 40);
+            this.nud33SeitenruderDual1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nud33SeitenruderDual1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nud33SeitenruderDual1.Name = "nud33SeitenruderDual1";
+            this.nud33SeitenruderDual1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txt33SchalterSeitenruderExpo
+            // 
+            this.txt33SchalterSeitenruderExpo.Location = new System.Drawing.Point(525, 40);
+            this.txt33SchalterSeitenruderExpo.Name = "txt33SchalterSeitenruderExpo";
+            this.txt33SchalterSeitenruderExpo.Size = new System.Drawing.Size(80, 20);
+            // 
+            // Label33Hoehenruder
+            // 
+            this.Label33Hoehenruder.AutoSize = true;
+            this.Label33Hoehenruder.Location = new System.Drawing.Point(8, 69);
+            this.Label33Hoehenruder.Name = "Label33Hoehenruder";
+            this.Label33Hoehenruder.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nud33HoehenruderExpo2
+            // 
+            this.nud33HoehenruderExpo2.Location = new System.Drawing.Point(353, 66);
+            this.nud33HoehenruderExpo2.Maximum = new decimal(new int[] {128, 0, 0, 0});
+            this.nud33HoehenruderExpo2.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
+            this.nud33HoehenruderExpo2.Name = "nud33HoehenruderExpo2";
+            this.nud33HoehenruderExpo2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nud33HoehenruderDual2
+            // 
+            this.nud33HoehenruderDual2.Location = new System.Drawing.Point(181, 66);
+            this.nud33HoehenruderDual2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nud33HoehenruderDual2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nud33HoehenruderDual2.Name = "nud33HoehenruderDual2";
+            this.nud33HoehenruderDual2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txt33SchalterHoehenruderDual
+            // 
+            this.txt33SchalterHoehenruderDual.Location = new System.Drawing.Point(439, 66);
+            this.txt33SchalterHoehenruderDual.Name = "txt33SchalterHoehenruderDual";
+            this.txt33SchalterHoehenruderDual.Size = new System.Drawing.Size(80, 20);
+            // 
+            // nud33HoehenruderExpo1
+            // 
+            this.nud33HoehenruderExpo1.Location = new System.Drawing.Point(267, 66);
+            this.nud33HoehenruderExpo1.Maximum = new decimal(new int[] {128, 0, 0, 0});
+            this.nud33HoehenruderExpo1.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
+            this.nud33HoehenruderExpo1.Name = "nud33HoehenruderExpo1";
+            this.nud33HoehenruderExpo1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nud33HoehenruderDual1
+            // 
+            this.nud33HoehenruderDual1.Location = new System.Drawing.Point(95, 66);
+            this.nud33HoehenruderDual1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nud33HoehenruderDual1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nud33HoehenruderDual1.Name = "nud33HoehenruderDual1";
+            this.nud33HoehenruderDual1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txt33SchalterHoehenruderExpo
+            // 
+            this.txt33SchalterHoehenruderExpo.Location = new System.Drawing.Point(525, 66);
+            this.txt33SchalterHoehenruderExpo.Name = "txt33SchalterHoehenruderExpo";
+            this.txt33SchalterHoehenruderExpo.Size = new System.Drawing.Size(80, 20);
+            // 
+            // Label33Querruder
+            // 
+            this.Label33Querruder.AutoSize = true;
+            this.Label33Querruder.Location = new System.Drawing.Point(8, 95);
+            this.Label33Querruder.Name = "Label33Querruder";
+            this.Label33Querruder.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nud33QuerruderExpo2
+            // 
+            this.nud33QuerruderExpo2.Location = new System.Drawing.Point(353, 92);
+            this.nud33QuerruderExpo2.Maximum = new decimal(new int[] {128, 0, 0, 0});
+            this.nud33QuerruderExpo2.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
+            this.nud33QuerruderExpo2.Name = "nud33QuerruderExpo2";
+            this.nud33QuerruderExpo2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nud33QuerruderDual2
+            // 
+            this.nud33QuerruderDual2.Location = new System.Drawing.Point(181, 92);
+            this.nud33QuerruderDual2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nud33QuerruderDual2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nud33QuerruderDual2.Name = "nud33QuerruderDual2";
+            this.nud33QuerruderDual2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txt33SchalterQuerruderDual
+            // 
+            this.txt33SchalterQuerruderDual.Location = new System.Drawing.Point(439, 92);
+            this.txt33SchalterQuerruderDual.Name = "txt33SchalterQuerruderDual";
+            this.txt33SchalterQuerruderDual.Size = new System.Drawing.Size(80, 20);
+            // 
+            // nud33QuerruderExpo1
+            // 
+            this.nud33QuerruderExpo1.Location = new System.Drawing.Point(267, 92);
+            this.nud33QuerruderExpo1.Maximum = new decimal(new int[] {128, 0, 0, 0});
+            this.nud33QuerruderExpo1.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
+            this.nud33QuerruderExpo1.Name = "nud33QuerruderExpo1";
+            this.nud33QuerruderExpo1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nud33QuerruderDual1
+            // 
+            this.nud33QuerruderDual1.Location = new System.Drawing.Point(95, 92);
+            this.nud33QuerruderDual1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nud33QuerruderDual1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nud33QuerruderDual1.Name = "nud33QuerruderDual1";
+            this.nud33QuerruderDual1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txt33SchalterQuerruderExpo
+            // 
+            this.txt33SchalterQuerruderExpo.Location = new System.Drawing.Point(525, 92);
+            this.txt33SchalterQuerruderExpo.Name = "txt33SchalterQuerruderExpo";
+            this.txt33SchalterQuerruderExpo.Size = new System.Drawing.Size(80, 20);
+            // 
+            // Label824
+            // 
+            this.Label824.AutoSize = true;
+            this.Label824.Location = new System.Drawing.Point(8, 121);
+            this.Label824.Name = "Label824";
+            this.Label824.Text = "Name Phase";
             // 
             // btnNamePhase1
             // 
-            this.btnNamePhase1.Location = new System.Drawing.Point(193, 20);
+            this.btnNamePhase1.Location = new System.Drawing.Point(95, 118);
             this.btnNamePhase1.Name = "btnNamePhase1";
             this.btnNamePhase1.Size = new System.Drawing.Size(80, 23);
             this.btnNamePhase1.Text = "Phase 1";
             // 
             // btnNamePhase6
             // 
-            this.btnNamePhase6.Location = new System.Drawing.Point(623, 20);
+            this.btnNamePhase6.Location = new System.Drawing.Point(525, 118);
             this.btnNamePhase6.Name = "btnNamePhase6";
             this.btnNamePhase6.Size = new System.Drawing.Size(80, 23);
             this.btnNamePhase6.Text = "Phase 6";
             // 
             // btnNamePhase5
             // 
-            this.btnNamePhase5.Location = new System.Drawing.Point(537, 20);
+            this.btnNamePhase5.Location = new System.Drawing.Point(439, 118);
             this.btnNamePhase5.Name = "btnNamePhase5";
             this.btnNamePhase5.Size = new System.Drawing.Size(80, 23);
             this.btnNamePhase5.Text = "Phase 5";
             // 
             // btnNamePhase4
             // 
-            this.btnNamePhase4.Location = new System.Drawing.Point(451, 20);
+            this.btnNamePhase4.Location = new System.Drawing.Point(353, 118);
             this.btnNamePhase4.Name = "btnNamePhase4";
             this.btnNamePhase4.Size = new System.Drawing.Size(80, 23);
             this.btnNamePhase4.Text = "Phase 4";
             // 
             // btnNamePhase3
             // 
-            this.btnNamePhase3.Location = new System.Drawing.Point(365, 20);
+            this.btnNamePhase3.Location = new System.Drawing.Point(267, 118);
             this.btnNamePhase3.Name = "btnNamePhase3";
             this.btnNamePhase3.Size = new System.Drawing.Size(80, 23);
             this.btnNamePhase3.Text = "Phase 3";
             // 
             // btnNamePhase2
             // 
-            this.btnNamePhase2.Location = new System.Drawing.Point(279, 20);
+            this.btnNamePhase2.Location = new System.Drawing.Point(181, 118);
             this.btnNamePhase2.Name = "btnNamePhase2";
             this.btnNamePhase2.Size = new System.Drawing.Size(80, 23);
             this.btnNamePhase2.Text = "Phase 2";
             // 
-            // Label814
+            // LabelFlugPhase33
             // 
-            this.Label814.AutoSize = true;
-            this.Label814.Location = new System.Drawing.Point(8, 49);
-            this.Label814.Name = "Label814";
-            this.Label814.Text = "Flug Phase";
+            this.LabelFlugPhase33.AutoSize = true;
+            this.LabelFlugPhase33.Location = new System.Drawing.Point(8, 147);
+            this.LabelFlugPhase33.Name = "LabelFlugPhase33";
+            this.LabelFlugPhase33.Text = "Flug Phase";
             // 
             // txtFlugPhase33
             // 
-            this.txtFlugPhase33.Location = new System.Drawing.Point(709, 46);
+            this.txtFlugPhase33.Location = new System.Drawing.Point(95, 144);
             this.txtFlugPhase33.Name = "txtFlugPhase33";
-            this.txtFlugPhase33.Size = new System.Drawing.Size(80, 20);
+            this.txtFlugPhase33.Size = new System.Drawing.Size(160, 20);
             // 
-            // Label33Seitenruder
+            // Label814
             // 
-            this.Label33Seitenruder.AutoSize = true;
-            this.Label33Seitenruder.Location = new System.Drawing.Point(8, 75);
-            this.Label33Seitenruder.Name = "Label33Seitenruder";
-            this.Label33Seitenruder.Size = new System.Drawing.Size(50, 13);
-            // 
-            // nud33SeitenruderExpo2
-            // 
-            this.nud33SeitenruderExpo2.Location = new System.Drawing.Point(279, 72);
-            this.nud33SeitenruderExpo2.Maximum = new decimal(new int[] {128, 0, 0, 0});
-            this.nud33SeitenruderExpo2.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
-            this.nud33SeitenruderExpo2.Name = "nud33SeitenruderExpo2";
-            this.nud33SeitenruderExpo2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nud33SeitenruderExpo1
-            // 
-            this.nud33SeitenruderExpo1.Location = new System.Drawing.Point(193, 72);
-            this.nud33SeitenruderExpo1.Maximum = new decimal(new int[] {128, 0, 0, 0});
-            this.nud33SeitenruderExpo1.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
-            this.nud33SeitenruderExpo1.Name = "nud33SeitenruderExpo1";
-            this.nud33SeitenruderExpo1.Size = new System.Drawing.Size(50, 20);
-            // 
-            // Label33Hoehenruder
-            // 
-            this.Label33Hoehenruder.AutoSize = true;
-            this.Label33Hoehenruder.Location = new System.Drawing.Point(8, 101);
-            this.Label33Hoehenruder.Name = "Label33Hoehenruder";
-            this.Label33Hoehenruder.Size = new System.Drawing.Size(50, 13);
-            // 
-            // nud33HoehenruderExpo2
-            // 
-            this.nud33HoehenruderExpo2.Location = new System.Drawing.Point(279, 98);
-            this.nud33HoehenruderExpo2.Maximum = new decimal(new int[] {128, 0, 0, 0});
-            this.nud33HoehenruderExpo2.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
-            this.nud33HoehenruderExpo2.Name = "nud33HoehenruderExpo2";
-            this.nud33HoehenruderExpo2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nud33HoehenruderExpo1
-            // 
-            this.nud33HoehenruderExpo1.Location = new System.Drawing.Point(193, 98);
-            this.nud33HoehenruderExpo1.Maximum = new decimal(new int[] {128, 0, 0, 0});
-            this.nud33HoehenruderExpo1.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
-            this.nud33HoehenruderExpo1.Name = "nud33HoehenruderExpo1";
-            this.nud33HoehenruderExpo1.Size = new System.Drawing.Size(50, 20);
-            // 
-            // Label33Querruder
-            // 
-            this.Label33Querruder.AutoSize = true;
-            this.Label33Querruder.Location = new System.Drawing.Point(8, 127);
-            this.Label33Querruder.Name = "Label33Querruder";
-            this.Label33Querruder.Size = new System.Drawing.Size(50, 13);
-            // 
-            // nud33QuerruderExpo2
-            // 
-            this.nud33QuerruderExpo2.Location = new System.Drawing.Point(279, 124);
-            this.nud33QuerruderExpo2.Maximum = new decimal(new int[] {128, 0, 0, 0});
-            this.nud33QuerruderExpo2.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
-            this.nud33QuerruderExpo2.Name = "nud33QuerruderExpo2";
-            this.nud33QuerruderExpo2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nud33QuerruderExpo1
-            // 
-            this.nud33QuerruderExpo1.Location = new System.Drawing.Point(193, 124);
-            this.nud33QuerruderExpo1.Maximum = new decimal(new int[] {128, 0, 0, 0});
-            this.nud33QuerruderExpo1.Minimum = new decimal(new int[] {127, 0, 0, -2147483648});
-            this.nud33QuerruderExpo1.Name = "nud33QuerruderExpo1";
-            this.nud33QuerruderExpo1.Size = new System.Drawing.Size(50, 20);
+            this.Label814.AutoSize = true;
+            this.Label814.Location = new System.Drawing.Point(97, 22);
+            this.Label814.Name = "Label814";
+            this.Label814.Text = "Dual 1";
             // 
             // Label825
             // 
             this.Label825.AutoSize = true;
-            this.Label825.Location = new System.Drawing.Point(8, 153);
+            this.Label825.Location = new System.Drawing.Point(183, 22);
             this.Label825.Name = "Label825";
-            this.Label825.Text = "Seitenruder Dual";
-            // 
-            // nud33SeitenruderDual2
-            // 
-            this.nud33SeitenruderDual2.Location = new System.Drawing.Point(279, 150);
-            this.nud33SeitenruderDual2.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nud33SeitenruderDual2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nud33SeitenruderDual2.Name = "nud33SeitenruderDual2";
-            this.nud33SeitenruderDual2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nud33SeitenruderDual1
-            // 
-            this.nud33SeitenruderDual1.Location = new System.Drawing.Point(193, 150);
-            this.nud33SeitenruderDual1.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nud33SeitenruderDual1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nud33SeitenruderDual1.Name = "nud33SeitenruderDual1";
-            this.nud33SeitenruderDual1.Size = new System.Drawing.Size(50, 20);
+            this.Label825.Text = "Dual 2";
             // 
             // Label826
             // 
             this.Label826.AutoSize = true;
-            this.Label826.Location = new System.Drawing.Point(8, 179);
+            this.Label826.Location = new System.Drawing.Point(269, 22);
             this.Label826.Name = "Label826";
-            this.Label826.Text = "Höhenruder Dual";
-            // 
-            // nud33HoehenruderDual2
-            // 
-            this.nud33HoehenruderDual2.Location = new System.Drawing.Point(279, 176);
-            this.nud33HoehenruderDual2.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nud33HoehenruderDual2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nud33HoehenruderDual2.Name = "nud33HoehenruderDual2";
-            this.nud33HoehenruderDual2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nud33HoehenruderDual1
-            // 
-            this.nud33HoehenruderDual1.Location = new System.Drawing.Point(193, 176);
-            this.nud33HoehenruderDual1.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nud33HoehenruderDual1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nud33HoehenruderDual1.Name = "nud33HoehenruderDual1";
-            this.nud33HoehenruderDual1.Size = new System.Drawing.Size(50, 20);
+            this.Label826.Text = "Expo 1";
             // 
             // Label827
             // 
             this.Label827.AutoSize = true;
-            this.Label827.Location = new System.Drawing.Point(8, 205);
+            this.Label827.Location = new System.Drawing.Point(355, 22);
             this.Label827.Name = "Label827";
-            this.Label827.Text = "Querruder Dual";
-            // 
-            // nud33QuerruderDual2
-            // 
-            this.nud33QuerruderDual2.Location = new System.Drawing.Point(279, 202);
-            this.nud33QuerruderDual2.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nud33QuerruderDual2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nud33QuerruderDual2.Name = "nud33QuerruderDual2";
-            this.nud33QuerruderDual2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nud33QuerruderDual1
-            // 
-            this.nud33QuerruderDual1.Location = new System.Drawing.Point(193, 202);
-            this.nud33QuerruderDual1.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nud33QuerruderDual1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nud33QuerruderDual1.Name = "nud33QuerruderDual1";
-            this.nud33QuerruderDual1.Size = new System.Drawing.Size(50, 20);
+            this.Label827.Text = "Expo 2";
             // 
             // Label815
             // 
             this.Label815.AutoSize = true;
-            this.Label815.Location = new System.Drawing.Point(8, 231);
+            this.Label815.Location = new System.Drawing.Point(441, 22);
             this.Label815.Name = "Label815";
-            this.Label815.Text = "Schalter Seitenruder Dual";
-            // 
-            // txt33SchalterSeitenruderDual
-            // 
-            this.txt33SchalterSeitenruderDual.Location = new System.Drawing.Point(193, 228);
-            this.txt33SchalterSeitenruderDual.Name = "txt33SchalterSeitenruderDual";
-            this.txt33SchalterSeitenruderDual.Size = new System.Drawing.Size(160, 20);
+            this.Label815.Text = "Schalter Dual";
             // 
             // Label823
             // 
             this.Label823.AutoSize = true;
-            this.Label823.Location = new System.Drawing.Point(8, 257);
+            this.Label823.Location = new System.Drawing.Point(527, 22);
             this.Label823.Name = "Label823";
-            this.Label823.Text = "Schalter Höhenruder Dual";
-            // 
-            // txt33SchalterHoehenruderDual
-            // 
-            this.txt33SchalterHoehenruderDual.Location = new System.Drawing.Point(193, 254);
-            this.txt33SchalterHoehenruderDual.Name = "txt33SchalterHoehenruderDual";
-            this.txt33SchalterHoehenruderDual.Size = new System.Drawing.Size(160, 20);
-            // 
-            // Label824
-            // 
-            this.Label824.AutoSize = true;
-            this.Label824.Location = new System.Drawing.Point(8, 283);
-            this.Label824.Name = "Label824";
-            this.Label824.Text = "Schalter Querruder Dual";
-            // 
-            // txt33SchalterQuerruderDual
-            // 
-            this.txt33SchalterQuerruderDual.Location = new System.Drawing.Point(193, 280);
-            this.txt33SchalterQuerruderDual.Name = "txt33SchalterQuerruderDual";
-            this.txt33SchalterQuerruderDual.Size = new System.Drawing.Size(160, 20);
-            // 
-            // txt33SchalterSeitenruderExpo
-            // 
-            this.txt33SchalterSeitenruderExpo.Location = new System.Drawing.Point(193, 306);
-            this.txt33SchalterSeitenruderExpo.Name = "txt33SchalterSeitenruderExpo";
-            this.txt33SchalterSeitenruderExpo.Size = new System.Drawing.Size(160, 20);
-            // 
-            // txt33SchalterHoehenruderExpo
-            // 
-            this.txt33SchalterHoehenruderExpo.Location = new System.Drawing.Point(193, 332);
-            this.txt33SchalterHoehenruderExpo.Name = "txt33SchalterHoehenruderExpo";
-            this.txt33SchalterHoehenruderExpo.Size = new System.Drawing.Size(160, 20);
-            // 
-            // txt33SchalterQuerruderExpo
-            // 
-            this.txt33SchalterQuerruderExpo.Location = new System.Drawing.Point(193, 358);
-            this.txt33SchalterQuerruderExpo.Name = "txt33SchalterQuerruderExpo";
-            this.txt33SchalterQuerruderExpo.Size = new System.Drawing.Size(160, 20);
+            this.Label823.Text = "Schalter Expo";
             // 
             // gbDualRateGrafik
             // 
-            this.gbDualRateGrafik.Controls.Add(this.Label84);
-            this.gbDualRateGrafik.Controls.Add(this.txtFlugPhaseGrafikRuder);
-            this.gbDualRateGrafik.Controls.Add(this.Label99);
-            this.gbDualRateGrafik.Controls.Add(this.txtFlugPhase33Graf);
-            this.gbDualRateGrafik.Controls.Add(this.rb33GraphQuerruder);
-            this.gbDualRateGrafik.Controls.Add(this.rb33GraphSeitenruder);
-            this.gbDualRateGrafik.Controls.Add(this.rb33GraphHoehenruder);
-            this.gbDualRateGrafik.Controls.Add(this.Label98);
-            this.gbDualRateGrafik.Controls.Add(this.Label97);
-            this.gbDualRateGrafik.Controls.Add(this.Label96);
-            this.gbDualRateGrafik.Controls.Add(this.Label95);
-            this.gbDualRateGrafik.Controls.Add(this.Label94);
-            this.gbDualRateGrafik.Controls.Add(this.Label93);
-            this.gbDualRateGrafik.Controls.Add(this.Label92);
-            this.gbDualRateGrafik.Controls.Add(this.PictureBoxDualExpo);
-            this.gbDualRateGrafik.Location = new System.Drawing.Point(6, 402);
+            this.gbDualRateGrafik.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.Label84, this.txtFlugPhaseGrafikRuder, this.Label99, this.txtFlugPhase33Graf, this.rb33GraphQuerruder, this.rb33GraphSeitenruder,
+                this.rb33GraphHoehenruder, this.PictureBoxDualExpo});
+            this.gbDualRateGrafik.Location = new System.Drawing.Point(6, 188);
             this.gbDualRateGrafik.Name = "gbDualRateGrafik";
             this.gbDualRateGrafik.Size = new System.Drawing.Size(599, 236);
             this.gbDualRateGrafik.Text = "Dual Rate / Expo Grafik";
@@ -2730,7 +2717,7 @@ namespace MC24View
             this.Label99.AutoSize = true;
             this.Label99.Location = new System.Drawing.Point(8, 49);
             this.Label99.Name = "Label99";
-            this.Label99.Text = "Flug Phase 33 Graf";
+            this.Label99.Text = "Flug Phase Graf";
             // 
             // txtFlugPhase33Graf
             // 
@@ -2759,55 +2746,6 @@ namespace MC24View
             this.rb33GraphHoehenruder.Name = "rb33GraphHoehenruder";
             this.rb33GraphHoehenruder.Text = "Graph Höhenruder";
             // 
-            // Label98
-            // 
-            this.Label98.AutoSize = true;
-            this.Label98.Location = new System.Drawing.Point(8, 138);
-            this.Label98.Name = "Label98";
-            this.Label98.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label97
-            // 
-            this.Label97.AutoSize = true;
-            this.Label97.Location = new System.Drawing.Point(8, 138);
-            this.Label97.Name = "Label97";
-            this.Label97.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label96
-            // 
-            this.Label96.AutoSize = true;
-            this.Label96.Location = new System.Drawing.Point(8, 138);
-            this.Label96.Name = "Label96";
-            this.Label96.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label95
-            // 
-            this.Label95.AutoSize = true;
-            this.Label95.Location = new System.Drawing.Point(8, 138);
-            this.Label95.Name = "Label95";
-            this.Label95.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label94
-            // 
-            this.Label94.AutoSize = true;
-            this.Label94.Location = new System.Drawing.Point(8, 138);
-            this.Label94.Name = "Label94";
-            this.Label94.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label93
-            // 
-            this.Label93.AutoSize = true;
-            this.Label93.Location = new System.Drawing.Point(8, 138);
-            this.Label93.Name = "Label93";
-            this.Label93.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label92
-            // 
-            this.Label92.AutoSize = true;
-            this.Label92.Location = new System.Drawing.Point(8, 138);
-            this.Label92.Name = "Label92";
-            this.Label92.Size = new System.Drawing.Size(50, 13);
-            // 
             // PictureBoxDualExpo
             // 
             this.PictureBoxDualExpo.Location = new System.Drawing.Point(349, 20);
@@ -2816,118 +2754,87 @@ namespace MC24View
             // 
             // gbGebereinstellung
             // 
-            this.gbGebereinstellung.Controls.Add(this.LabelEingang10);
-            this.gbGebereinstellung.Controls.Add(this.LabelEingang11);
-            this.gbGebereinstellung.Controls.Add(this.LabelEingang12);
-            this.gbGebereinstellung.Controls.Add(this.LabelEingang5);
-            this.gbGebereinstellung.Controls.Add(this.LabelEingang6);
-            this.gbGebereinstellung.Controls.Add(this.LabelEingang7);
-            this.gbGebereinstellung.Controls.Add(this.LabelEingang8);
-            this.gbGebereinstellung.Controls.Add(this.LabelEingang9);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg10);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg11);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg12);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg5);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg6);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg7);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg8);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegNeg9);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos10);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos11);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos12);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos5);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos6);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos7);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos8);
-            this.gbGebereinstellung.Controls.Add(this.nudEingangswegPos9);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang10);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang11);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang12);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang5);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang6);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang7);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang8);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugNegEingang9);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang10);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang11);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang12);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang5);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang6);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang7);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang8);
-            this.gbGebereinstellung.Controls.Add(this.nudZeitverzugPosEingang9);
-            this.gbGebereinstellung.Controls.Add(this.txtEingang10);
-            this.gbGebereinstellung.Controls.Add(this.txtEingang11);
-            this.gbGebereinstellung.Controls.Add(this.txtEingang12);
-            this.gbGebereinstellung.Controls.Add(this.txtEingang5);
-            this.gbGebereinstellung.Controls.Add(this.txtEingang6);
-            this.gbGebereinstellung.Controls.Add(this.txtEingang7);
-            this.gbGebereinstellung.Controls.Add(this.txtEingang8);
-            this.gbGebereinstellung.Controls.Add(this.txtEingang9);
-            this.gbGebereinstellung.Location = new System.Drawing.Point(611, 402);
+            this.gbGebereinstellung.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelEingang10, this.LabelEingang11, this.LabelEingang12, this.LabelEingang5, this.LabelEingang6, this.LabelEingang7,
+                this.LabelEingang8, this.LabelEingang9, this.LabelEingangswegNeg, this.nudEingangswegNeg10, this.nudEingangswegNeg11, this.nudEingangswegNeg12,
+                this.nudEingangswegNeg5, this.nudEingangswegNeg6, this.nudEingangswegNeg7, this.nudEingangswegNeg8, this.nudEingangswegNeg9, this.LabelEingangswegPos,
+                this.nudEingangswegPos10, this.nudEingangswegPos11, this.nudEingangswegPos12, this.nudEingangswegPos5, this.nudEingangswegPos6, this.nudEingangswegPos7,
+                this.nudEingangswegPos8, this.nudEingangswegPos9, this.LabelZeitverzugNegEingang, this.nudZeitverzugNegEingang10, this.nudZeitverzugNegEingang11, this.nudZeitverzugNegEingang12,
+                this.nudZeitverzugNegEingang5, this.nudZeitverzugNegEingang6, this.nudZeitverzugNegEingang7, this.nudZeitverzugNegEingang8, this.nudZeitverzugNegEingang9, this.LabelZeitverzugPosEingang,
+                this.nudZeitverzugPosEingang10, this.nudZeitverzugPosEingang11, this.nudZeitverzugPosEingang12, this.nudZeitverzugPosEingang5, this.nudZeitverzugPosEingang6, this.nudZeitverzugPosEingang7,
+                this.nudZeitverzugPosEingang8, this.nudZeitverzugPosEingang9, this.LabelEingang, this.txtEingang10, this.txtEingang11, this.txtEingang12,
+                this.txtEingang5, this.txtEingang6, this.txtEingang7, this.txtEingang8, this.txtEingang9});
+            this.gbGebereinstellung.Location = new System.Drawing.Point(6, 430);
             this.gbGebereinstellung.Name = "gbGebereinstellung";
-            this.gbGebereinstellung.Size = new System.Drawing.Size(700, 178);
+            this.gbGebereinstellung.Size = new System.Drawing.Size(871, 178);
             this.gbGebereinstellung.Text = "Gebereinstellung";
             // 
             // LabelEingang10
             // 
             this.LabelEingang10.AutoSize = true;
-            this.LabelEingang10.Location = new System.Drawing.Point(438, 23);
+            this.LabelEingang10.Location = new System.Drawing.Point(609, 23);
             this.LabelEingang10.Name = "LabelEingang10";
             this.LabelEingang10.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelEingang11
             // 
             this.LabelEingang11.AutoSize = true;
-            this.LabelEingang11.Location = new System.Drawing.Point(524, 23);
+            this.LabelEingang11.Location = new System.Drawing.Point(695, 23);
             this.LabelEingang11.Name = "LabelEingang11";
             this.LabelEingang11.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelEingang12
             // 
             this.LabelEingang12.AutoSize = true;
-            this.LabelEingang12.Location = new System.Drawing.Point(610, 23);
+            this.LabelEingang12.Location = new System.Drawing.Point(781, 23);
             this.LabelEingang12.Name = "LabelEingang12";
             this.LabelEingang12.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelEingang5
             // 
             this.LabelEingang5.AutoSize = true;
-            this.LabelEingang5.Location = new System.Drawing.Point(8, 23);
+            this.LabelEingang5.Location = new System.Drawing.Point(179, 23);
             this.LabelEingang5.Name = "LabelEingang5";
             this.LabelEingang5.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelEingang6
             // 
             this.LabelEingang6.AutoSize = true;
-            this.LabelEingang6.Location = new System.Drawing.Point(94, 23);
+            this.LabelEingang6.Location = new System.Drawing.Point(265, 23);
             this.LabelEingang6.Name = "LabelEingang6";
             this.LabelEingang6.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelEingang7
             // 
             this.LabelEingang7.AutoSize = true;
-            this.LabelEingang7.Location = new System.Drawing.Point(180, 23);
+            this.LabelEingang7.Location = new System.Drawing.Point(351, 23);
             this.LabelEingang7.Name = "LabelEingang7";
             this.LabelEingang7.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelEingang8
             // 
             this.LabelEingang8.AutoSize = true;
-            this.LabelEingang8.Location = new System.Drawing.Point(266, 23);
+            this.LabelEingang8.Location = new System.Drawing.Point(437, 23);
             this.LabelEingang8.Name = "LabelEingang8";
             this.LabelEingang8.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelEingang9
             // 
             this.LabelEingang9.AutoSize = true;
-            this.LabelEingang9.Location = new System.Drawing.Point(352, 23);
+            this.LabelEingang9.Location = new System.Drawing.Point(523, 23);
             this.LabelEingang9.Name = "LabelEingang9";
             this.LabelEingang9.Size = new System.Drawing.Size(50, 13);
             // 
+            // LabelEingangswegNeg
+            // 
+            this.LabelEingangswegNeg.AutoSize = true;
+            this.LabelEingangswegNeg.Location = new System.Drawing.Point(8, 45);
+            this.LabelEingangswegNeg.Name = "LabelEingangswegNeg";
+            this.LabelEingangswegNeg.Text = "Eingangsweg neg.";
+            // 
             // nudEingangswegNeg10
             // 
-            this.nudEingangswegNeg10.Location = new System.Drawing.Point(438, 42);
+            this.nudEingangswegNeg10.Location = new System.Drawing.Point(609, 42);
             this.nudEingangswegNeg10.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegNeg10.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegNeg10.Name = "nudEingangswegNeg10";
@@ -2935,7 +2842,7 @@ namespace MC24View
             // 
             // nudEingangswegNeg11
             // 
-            this.nudEingangswegNeg11.Location = new System.Drawing.Point(524, 42);
+            this.nudEingangswegNeg11.Location = new System.Drawing.Point(695, 42);
             this.nudEingangswegNeg11.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegNeg11.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegNeg11.Name = "nudEingangswegNeg11";
@@ -2943,7 +2850,7 @@ namespace MC24View
             // 
             // nudEingangswegNeg12
             // 
-            this.nudEingangswegNeg12.Location = new System.Drawing.Point(610, 42);
+            this.nudEingangswegNeg12.Location = new System.Drawing.Point(781, 42);
             this.nudEingangswegNeg12.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegNeg12.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegNeg12.Name = "nudEingangswegNeg12";
@@ -2951,7 +2858,7 @@ namespace MC24View
             // 
             // nudEingangswegNeg5
             // 
-            this.nudEingangswegNeg5.Location = new System.Drawing.Point(8, 42);
+            this.nudEingangswegNeg5.Location = new System.Drawing.Point(179, 42);
             this.nudEingangswegNeg5.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegNeg5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegNeg5.Name = "nudEingangswegNeg5";
@@ -2959,7 +2866,7 @@ namespace MC24View
             // 
             // nudEingangswegNeg6
             // 
-            this.nudEingangswegNeg6.Location = new System.Drawing.Point(94, 42);
+            this.nudEingangswegNeg6.Location = new System.Drawing.Point(265, 42);
             this.nudEingangswegNeg6.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegNeg6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegNeg6.Name = "nudEingangswegNeg6";
@@ -2967,7 +2874,7 @@ namespace MC24View
             // 
             // nudEingangswegNeg7
             // 
-            this.nudEingangswegNeg7.Location = new System.Drawing.Point(180, 42);
+            this.nudEingangswegNeg7.Location = new System.Drawing.Point(351, 42);
             this.nudEingangswegNeg7.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegNeg7.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegNeg7.Name = "nudEingangswegNeg7";
@@ -2975,7 +2882,7 @@ namespace MC24View
             // 
             // nudEingangswegNeg8
             // 
-            this.nudEingangswegNeg8.Location = new System.Drawing.Point(266, 42);
+            this.nudEingangswegNeg8.Location = new System.Drawing.Point(437, 42);
             this.nudEingangswegNeg8.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegNeg8.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegNeg8.Name = "nudEingangswegNeg8";
@@ -2983,15 +2890,22 @@ namespace MC24View
             // 
             // nudEingangswegNeg9
             // 
-            this.nudEingangswegNeg9.Location = new System.Drawing.Point(352, 42);
+            this.nudEingangswegNeg9.Location = new System.Drawing.Point(523, 42);
             this.nudEingangswegNeg9.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegNeg9.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegNeg9.Name = "nudEingangswegNeg9";
             this.nudEingangswegNeg9.Size = new System.Drawing.Size(50, 20);
             // 
+            // LabelEingangswegPos
+            // 
+            this.LabelEingangswegPos.AutoSize = true;
+            this.LabelEingangswegPos.Location = new System.Drawing.Point(8, 71);
+            this.LabelEingangswegPos.Name = "LabelEingangswegPos";
+            this.LabelEingangswegPos.Text = "Eingangsweg pos.";
+            // 
             // nudEingangswegPos10
             // 
-            this.nudEingangswegPos10.Location = new System.Drawing.Point(438, 68);
+            this.nudEingangswegPos10.Location = new System.Drawing.Point(609, 68);
             this.nudEingangswegPos10.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegPos10.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegPos10.Name = "nudEingangswegPos10";
@@ -2999,7 +2913,7 @@ namespace MC24View
             // 
             // nudEingangswegPos11
             // 
-            this.nudEingangswegPos11.Location = new System.Drawing.Point(524, 68);
+            this.nudEingangswegPos11.Location = new System.Drawing.Point(695, 68);
             this.nudEingangswegPos11.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegPos11.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegPos11.Name = "nudEingangswegPos11";
@@ -3007,7 +2921,7 @@ namespace MC24View
             // 
             // nudEingangswegPos12
             // 
-            this.nudEingangswegPos12.Location = new System.Drawing.Point(610, 68);
+            this.nudEingangswegPos12.Location = new System.Drawing.Point(781, 68);
             this.nudEingangswegPos12.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegPos12.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegPos12.Name = "nudEingangswegPos12";
@@ -3015,7 +2929,7 @@ namespace MC24View
             // 
             // nudEingangswegPos5
             // 
-            this.nudEingangswegPos5.Location = new System.Drawing.Point(8, 68);
+            this.nudEingangswegPos5.Location = new System.Drawing.Point(179, 68);
             this.nudEingangswegPos5.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegPos5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegPos5.Name = "nudEingangswegPos5";
@@ -3023,7 +2937,7 @@ namespace MC24View
             // 
             // nudEingangswegPos6
             // 
-            this.nudEingangswegPos6.Location = new System.Drawing.Point(94, 68);
+            this.nudEingangswegPos6.Location = new System.Drawing.Point(265, 68);
             this.nudEingangswegPos6.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegPos6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegPos6.Name = "nudEingangswegPos6";
@@ -3031,7 +2945,7 @@ namespace MC24View
             // 
             // nudEingangswegPos7
             // 
-            this.nudEingangswegPos7.Location = new System.Drawing.Point(180, 68);
+            this.nudEingangswegPos7.Location = new System.Drawing.Point(351, 68);
             this.nudEingangswegPos7.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegPos7.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegPos7.Name = "nudEingangswegPos7";
@@ -3039,7 +2953,7 @@ namespace MC24View
             // 
             // nudEingangswegPos8
             // 
-            this.nudEingangswegPos8.Location = new System.Drawing.Point(266, 68);
+            this.nudEingangswegPos8.Location = new System.Drawing.Point(437, 68);
             this.nudEingangswegPos8.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegPos8.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegPos8.Name = "nudEingangswegPos8";
@@ -3047,169 +2961,190 @@ namespace MC24View
             // 
             // nudEingangswegPos9
             // 
-            this.nudEingangswegPos9.Location = new System.Drawing.Point(352, 68);
+            this.nudEingangswegPos9.Location = new System.Drawing.Point(523, 68);
             this.nudEingangswegPos9.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudEingangswegPos9.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudEingangswegPos9.Name = "nudEingangswegPos9";
             this.nudEingangswegPos9.Size = new System.Drawing.Size(50, 20);
             // 
+            // LabelZeitverzugNegEingang
+            // 
+            this.LabelZeitverzugNegEingang.AutoSize = true;
+            this.LabelZeitverzugNegEingang.Location = new System.Drawing.Point(8, 97);
+            this.LabelZeitverzugNegEingang.Name = "LabelZeitverzugNegEingang";
+            this.LabelZeitverzugNegEingang.Text = "Zeitverzug neg. Eingang";
+            // 
             // nudZeitverzugNegEingang10
             // 
-            this.nudZeitverzugNegEingang10.Location = new System.Drawing.Point(438, 94);
+            this.nudZeitverzugNegEingang10.Location = new System.Drawing.Point(609, 94);
             this.nudZeitverzugNegEingang10.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugNegEingang10.Name = "nudZeitverzugNegEingang10";
             this.nudZeitverzugNegEingang10.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugNegEingang11
             // 
-            this.nudZeitverzugNegEingang11.Location = new System.Drawing.Point(524, 94);
+            this.nudZeitverzugNegEingang11.Location = new System.Drawing.Point(695, 94);
             this.nudZeitverzugNegEingang11.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugNegEingang11.Name = "nudZeitverzugNegEingang11";
             this.nudZeitverzugNegEingang11.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugNegEingang12
             // 
-            this.nudZeitverzugNegEingang12.Location = new System.Drawing.Point(610, 94);
+            this.nudZeitverzugNegEingang12.Location = new System.Drawing.Point(781, 94);
             this.nudZeitverzugNegEingang12.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugNegEingang12.Name = "nudZeitverzugNegEingang12";
             this.nudZeitverzugNegEingang12.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugNegEingang5
             // 
-            this.nudZeitverzugNegEingang5.Location = new System.Drawing.Point(8, 94);
+            this.nudZeitverzugNegEingang5.Location = new System.Drawing.Point(179, 94);
             this.nudZeitverzugNegEingang5.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugNegEingang5.Name = "nudZeitverzugNegEingang5";
             this.nudZeitverzugNegEingang5.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugNegEingang6
             // 
-            this.nudZeitverzugNegEingang6.Location = new System.Drawing.Point(94, 94);
+            this.nudZeitverzugNegEingang6.Location = new System.Drawing.Point(265, 94);
             this.nudZeitverzugNegEingang6.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugNegEingang6.Name = "nudZeitverzugNegEingang6";
             this.nudZeitverzugNegEingang6.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugNegEingang7
             // 
-            this.nudZeitverzugNegEingang7.Location = new System.Drawing.Point(180, 94);
+            this.nudZeitverzugNegEingang7.Location = new System.Drawing.Point(351, 94);
             this.nudZeitverzugNegEingang7.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugNegEingang7.Name = "nudZeitverzugNegEingang7";
             this.nudZeitverzugNegEingang7.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugNegEingang8
             // 
-            this.nudZeitverzugNegEingang8.Location = new System.Drawing.Point(266, 94);
+            this.nudZeitverzugNegEingang8.Location = new System.Drawing.Point(437, 94);
             this.nudZeitverzugNegEingang8.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugNegEingang8.Name = "nudZeitverzugNegEingang8";
             this.nudZeitverzugNegEingang8.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugNegEingang9
             // 
-            this.nudZeitverzugNegEingang9.Location = new System.Drawing.Point(352, 94);
+            this.nudZeitverzugNegEingang9.Location = new System.Drawing.Point(523, 94);
             this.nudZeitverzugNegEingang9.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugNegEingang9.Name = "nudZeitverzugNegEingang9";
             this.nudZeitverzugNegEingang9.Size = new System.Drawing.Size(50, 20);
             // 
+            // LabelZeitverzugPosEingang
+            // 
+            this.LabelZeitverzugPosEingang.AutoSize = true;
+            this.LabelZeitverzugPosEingang.Location = new System.Drawing.Point(8, 123);
+            this.LabelZeitverzugPosEingang.Name = "LabelZeitverzugPosEingang";
+            this.LabelZeitverzugPosEingang.Text = "Zeitverzug pos. Eingang";
+            // 
             // nudZeitverzugPosEingang10
             // 
-            this.nudZeitverzugPosEingang10.Location = new System.Drawing.Point(438, 120);
+            this.nudZeitverzugPosEingang10.Location = new System.Drawing.Point(609, 120);
             this.nudZeitverzugPosEingang10.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugPosEingang10.Name = "nudZeitverzugPosEingang10";
             this.nudZeitverzugPosEingang10.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugPosEingang11
             // 
-            this.nudZeitverzugPosEingang11.Location = new System.Drawing.Point(524, 120);
+            this.nudZeitverzugPosEingang11.Location = new System.Drawing.Point(695, 120);
             this.nudZeitverzugPosEingang11.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugPosEingang11.Name = "nudZeitverzugPosEingang11";
             this.nudZeitverzugPosEingang11.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugPosEingang12
             // 
-            this.nudZeitverzugPosEingang12.Location = new System.Drawing.Point(610, 120);
+            this.nudZeitverzugPosEingang12.Location = new System.Drawing.Point(781, 120);
             this.nudZeitverzugPosEingang12.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugPosEingang12.Name = "nudZeitverzugPosEingang12";
             this.nudZeitverzugPosEingang12.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugPosEingang5
             // 
-            this.nudZeitverzugPosEingang5.Location = new System.Drawing.Point(8, 120);
+            this.nudZeitverzugPosEingang5.Location = new System.Drawing.Point(179, 120);
             this.nudZeitverzugPosEingang5.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugPosEingang5.Name = "nudZeitverzugPosEingang5";
             this.nudZeitverzugPosEingang5.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugPosEingang6
             // 
-            this.nudZeitverzugPosEingang6.Location = new System.Drawing.Point(94, 120);
+            this.nudZeitverzugPosEingang6.Location = new System.Drawing.Point(265, 120);
             this.nudZeitverzugPosEingang6.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugPosEingang6.Name = "nudZeitverzugPosEingang6";
             this.nudZeitverzugPosEingang6.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugPosEingang7
             // 
-            this.nudZeitverzugPosEingang7.Location = new System.Drawing.Point(180, 120);
+            this.nudZeitverzugPosEingang7.Location = new System.Drawing.Point(351, 120);
             this.nudZeitverzugPosEingang7.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugPosEingang7.Name = "nudZeitverzugPosEingang7";
             this.nudZeitverzugPosEingang7.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugPosEingang8
             // 
-            this.nudZeitverzugPosEingang8.Location = new System.Drawing.Point(266, 120);
+            this.nudZeitverzugPosEingang8.Location = new System.Drawing.Point(437, 120);
             this.nudZeitverzugPosEingang8.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugPosEingang8.Name = "nudZeitverzugPosEingang8";
             this.nudZeitverzugPosEingang8.Size = new System.Drawing.Size(50, 20);
             // 
             // nudZeitverzugPosEingang9
             // 
-            this.nudZeitverzugPosEingang9.Location = new System.Drawing.Point(352, 120);
+            this.nudZeitverzugPosEingang9.Location = new System.Drawing.Point(523, 120);
             this.nudZeitverzugPosEingang9.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudZeitverzugPosEingang9.Name = "nudZeitverzugPosEingang9";
             this.nudZeitverzugPosEingang9.Size = new System.Drawing.Size(50, 20);
             // 
+            // LabelEingang
+            // 
+            this.LabelEingang.AutoSize = true;
+            this.LabelEingang.Location = new System.Drawing.Point(8, 149);
+            this.LabelEingang.Name = "LabelEingang";
+            this.LabelEingang.Text = "Eingang";
+            // 
             // txtEingang10
             // 
-            this.txtEingang10.Location = new System.Drawing.Point(438, 146);
+            this.txtEingang10.Location = new System.Drawing.Point(609, 146);
             this.txtEingang10.Name = "txtEingang10";
             this.txtEingang10.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingang11
             // 
-            this.txtEingang11.Location = new System.Drawing.Point(524, 146);
+            this.txtEingang11.Location = new System.Drawing.Point(695, 146);
             this.txtEingang11.Name = "txtEingang11";
             this.txtEingang11.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingang12
             // 
-            this.txtEingang12.Location = new System.Drawing.Point(610, 146);
+            this.txtEingang12.Location = new System.Drawing.Point(781, 146);
             this.txtEingang12.Name = "txtEingang12";
             this.txtEingang12.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingang5
             // 
-            this.txtEingang5.Location = new System.Drawing.Point(8, 146);
+            this.txtEingang5.Location = new System.Drawing.Point(179, 146);
             this.txtEingang5.Name = "txtEingang5";
             this.txtEingang5.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingang6
             // 
-            this.txtEingang6.Location = new System.Drawing.Point(94, 146);
+            this.txtEingang6.Location = new System.Drawing.Point(265, 146);
             this.txtEingang6.Name = "txtEingang6";
             this.txtEingang6.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingang7
             // 
-            this.txtEingang7.Location = new System.Drawing.Point(180, 146);
+            this.txtEingang7.Location = new System.Drawing.Point(351, 146);
             this.txtEingang7.Name = "txtEingang7";
             this.txtEingang7.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingang8
             // 
-            this.txtEingang8.Location = new System.Drawing.Point(266, 146);
+            this.txtEingang8.Location = new System.Drawing.Point(437, 146);
             this.txtEingang8.Name = "txtEingang8";
             this.txtEingang8.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingang9
             // 
-            this.txtEingang9.Location = new System.Drawing.Point(352, 146);
+            this.txtEingang9.Location = new System.Drawing.Point(523, 146);
             this.txtEingang9.Name = "txtEingang9";
             this.txtEingang9.Size = new System.Drawing.Size(80, 20);
             // 
@@ -3222,109 +3157,37 @@ namespace MC24View
             // 
             // gbKanal1Kurve
             // 
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1P1);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1P2);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1P3);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1P4);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1P5);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1P6);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1PH);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA1PL);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2P1);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2P2);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2P3);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2P4);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2P5);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2P6);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2PH);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA2PL);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3P1);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3P2);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3P3);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3P4);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3P5);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3P6);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3PH);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA3PL);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4P1);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4P2);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4P3);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4P4);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4P5);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4P6);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4PH);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA4PL);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5P1);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5P2);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5P3);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5P4);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5P5);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5P6);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5PH);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveA5PL);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1P1);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1P2);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1P3);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1P4);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1P5);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1P6);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1PH);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE1PL);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2P1);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2P2);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2P3);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2P4);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2P5);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2P6);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2PH);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE2PL);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3P1);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3P2);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3P3);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3P4);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3P5);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3P6);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3PH);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE3PL);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4P1);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4P2);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4P3);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4P4);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4P5);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4P6);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4PH);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE4PL);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5P1);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5P2);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5P3);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5P4);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5P5);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5P6);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5PH);
-            this.gbKanal1Kurve.Controls.Add(this.nudKanal1KurveE5PL);
-            this.gbKanal1Kurve.Controls.Add(this.rbKanal1Kurve1);
-            this.gbKanal1Kurve.Controls.Add(this.rbKanal1Kurve2);
-            this.gbKanal1Kurve.Controls.Add(this.rbKanal1Kurve3);
-            this.gbKanal1Kurve.Controls.Add(this.rbKanal1Kurve4);
-            this.gbKanal1Kurve.Controls.Add(this.rbKanal1Kurve5);
-            this.gbKanal1Kurve.Controls.Add(this.LabelKanal1Kurve1Schalter);
-            this.gbKanal1Kurve.Controls.Add(this.txtKanal1Kurve1Schalter);
-            this.gbKanal1Kurve.Controls.Add(this.txtKanal1KurvePhase1);
-            this.gbKanal1Kurve.Controls.Add(this.txtKanal1KurvePhase2);
-            this.gbKanal1Kurve.Controls.Add(this.txtKanal1KurvePhase3);
-            this.gbKanal1Kurve.Controls.Add(this.txtKanal1KurvePhase4);
-            this.gbKanal1Kurve.Controls.Add(this.txtKanal1KurvePhase5);
-            this.gbKanal1Kurve.Controls.Add(this.txtVerrundungKurve1Phase1);
-            this.gbKanal1Kurve.Controls.Add(this.txtVerrundungKurve1Phase2);
-            this.gbKanal1Kurve.Controls.Add(this.txtVerrundungKurve1Phase3);
-            this.gbKanal1Kurve.Controls.Add(this.txtVerrundungKurve1Phase4);
-            this.gbKanal1Kurve.Controls.Add(this.txtVerrundungKurve1Phase5);
-            this.gbKanal1Kurve.Controls.Add(this.pbKanal1Kurve);
-            this.gbKanal1Kurve.Controls.Add(this.pKanal1Kurve);
+            this.gbKanal1Kurve.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelKanal1KurveA1, this.nudKanal1KurveA1P1, this.nudKanal1KurveA1P2, this.nudKanal1KurveA1P3, this.nudKanal1KurveA1P4, this.nudKanal1KurveA1P5,
+                this.nudKanal1KurveA1P6, this.nudKanal1KurveA1PH, this.nudKanal1KurveA1PL, this.LabelKanal1KurveE1, this.nudKanal1KurveE1P1, this.nudKanal1KurveE1P2,
+                this.nudKanal1KurveE1P3, this.nudKanal1KurveE1P4, this.nudKanal1KurveE1P5, this.nudKanal1KurveE1P6, this.nudKanal1KurveE1PH, this.nudKanal1KurveE1PL,
+                this.LabelKanal1KurveA2, this.nudKanal1KurveA2P1, this.nudKanal1KurveA2P2, this.nudKanal1KurveA2P3, this.nudKanal1KurveA2P4, this.nudKanal1KurveA2P5,
+                this.nudKanal1KurveA2P6, this.nudKanal1KurveA2PH, this.nudKanal1KurveA2PL, this.LabelKanal1KurveE2, this.nudKanal1KurveE2P1, this.nudKanal1KurveE2P2,
+                this.nudKanal1KurveE2P3, this.nudKanal1KurveE2P4, this.nudKanal1KurveE2P5, this.nudKanal1KurveE2P6, this.nudKanal1KurveE2PH, this.nudKanal1KurveE2PL,
+                this.LabelKanal1KurveA3, this.nudKanal1KurveA3P1, this.nudKanal1KurveA3P2, this.nudKanal1KurveA3P3, this.nudKanal1KurveA3P4, this.nudKanal1KurveA3P5,
+                this.nudKanal1KurveA3P6, this.nudKanal1KurveA3PH, this.nudKanal1KurveA3PL, this.LabelKanal1KurveE3, this.nudKanal1KurveE3P1, this.nudKanal1KurveE3P2,
+                this.nudKanal1KurveE3P3, this.nudKanal1KurveE3P4, this.nudKanal1KurveE3P5, this.nudKanal1KurveE3P6, this.nudKanal1KurveE3PH, this.nudKanal1KurveE3PL,
+                this.LabelKanal1KurveA4, this.nudKanal1KurveA4P1, this.nudKanal1KurveA4P2, this.nudKanal1KurveA4P3, this.nudKanal1KurveA4P4, this.nudKanal1KurveA4P5,
+                this.nudKanal1KurveA4P6, this.nudKanal1KurveA4PH, this.nudKanal1KurveA4PL, this.LabelKanal1KurveE4, this.nudKanal1KurveE4P1, this.nudKanal1KurveE4P2,
+                this.nudKanal1KurveE4P3, this.nudKanal1KurveE4P4, this.nudKanal1KurveE4P5, this.nudKanal1KurveE4P6, this.nudKanal1KurveE4PH, this.nudKanal1KurveE4PL,
+                this.LabelKanal1KurveA5, this.nudKanal1KurveA5P1, this.nudKanal1KurveA5P2, this.nudKanal1KurveA5P3, this.nudKanal1KurveA5P4, this.nudKanal1KurveA5P5,
+                this.nudKanal1KurveA5P6, this.nudKanal1KurveA5PH, this.nudKanal1KurveA5PL, this.LabelKanal1KurveE5, this.nudKanal1KurveE5P1, this.nudKanal1KurveE5P2,
+                this.nudKanal1KurveE5P3, this.nudKanal1KurveE5P4, this.nudKanal1KurveE5P5, this.nudKanal1KurveE5P6, this.nudKanal1KurveE5PH, this.nudKanal1KurveE5PL,
+                this.rbKanal1Kurve1, this.rbKanal1Kurve2, this.rbKanal1Kurve3, this.rbKanal1Kurve4, this.rbKanal1Kurve5, this.LabelKanal1Kurve1Schalter,
+                this.txtKanal1Kurve1Schalter, this.LabelKanal1KurvePhase, this.txtKanal1KurvePhase1, this.txtKanal1KurvePhase2, this.txtKanal1KurvePhase3, this.txtKanal1KurvePhase4,
+                this.txtKanal1KurvePhase5, this.LabelVerrundungKurve1Phase, this.txtVerrundungKurve1Phase1, this.txtVerrundungKurve1Phase2, this.txtVerrundungKurve1Phase3, this.txtVerrundungKurve1Phase4,
+                this.txtVerrundungKurve1Phase5, this.pbKanal1Kurve, this.pKanal1Kurve});
             this.gbKanal1Kurve.Location = new System.Drawing.Point(6, 6);
             this.gbKanal1Kurve.Name = "gbKanal1Kurve";
             this.gbKanal1Kurve.Size = new System.Drawing.Size(1098, 386);
             this.gbKanal1Kurve.Text = "Kanal 1 Kurve";
+            // 
+            // LabelKanal1KurveA1
+            // 
+            this.LabelKanal1KurveA1.AutoSize = true;
+            this.LabelKanal1KurveA1.Location = new System.Drawing.Point(8, 23);
+            this.LabelKanal1KurveA1.Name = "LabelKanal1KurveA1";
+            this.LabelKanal1KurveA1.Text = "Kurve A1";
             // 
             // nudKanal1KurveA1P1
             // 
@@ -3390,265 +3253,16 @@ namespace MC24View
             this.nudKanal1KurveA1PL.Name = "nudKanal1KurveA1PL";
             this.nudKanal1KurveA1PL.Size = new System.Drawing.Size(50, 20);
             // 
-            // nudKanal1KurveA2P1
+            // LabelKanal1KurveE1
             // 
-            this.nudKanal1KurveA2P1.Location = new System.Drawing.Point(272, 46);
-            this.nudKanal1KurveA2P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA2P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA2P1.Name = "nudKanal1KurveA2P1";
-            this.nudKanal1KurveA2P1.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA2P2
-            // 
-            this.nudKanal1KurveA2P2.Location = new System.Drawing.Point(358, 46);
-            this.nudKanal1KurveA2P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA2P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA2P2.Name = "nudKanal1KurveA2P2";
-            this.nudKanal1KurveA2P2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA2P3
-            // 
-            this.nudKanal1KurveA2P3.Location = new System.Drawing.Point(444, 46);
-            this.nudKanal1KurveA2P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA2P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA2P3.Name = "nudKanal1KurveA2P3";
-            this.nudKanal1KurveA2P3.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA2P4
-            // 
-            this.nudKanal1KurveA2P4.Location = new System.Drawing.Point(530, 46);
-            this.nudKanal1KurveA2P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA2P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA2P4.Name = "nudKanal1KurveA2P4";
-            this.nudKanal1KurveA2P4.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA2P5
-            // 
-            this.nudKanal1KurveA2P5.Location = new System.Drawing.Point(616, 46);
-            this.nudKanal1KurveA2P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA2P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA2P5.Name = "nudKanal1KurveA2P5";
-            this.nudKanal1KurveA2P5.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA2P6
-            // 
-            this.nudKanal1KurveA2P6.Location = new System.Drawing.Point(702, 46);
-            this.nudKanal1KurveA2P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA2P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA2P6.Name = "nudKanal1KurveA2P6";
-            this.nudKanal1KurveA2P6.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA2PH
-            // 
-            this.nudKanal1KurveA2PH.Location = new System.Drawing.Point(788, 46);
-            this.nudKanal1KurveA2PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA2PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA2PH.Name = "nudKanal1KurveA2PH";
-            this.nudKanal1KurveA2PH.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA2PL
-            // 
-            this.nudKanal1KurveA2PL.Location = new System.Drawing.Point(186, 46);
-            this.nudKanal1KurveA2PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA2PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA2PL.Name = "nudKanal1KurveA2PL";
-            this.nudKanal1KurveA2PL.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA3P1
-            // 
-            this.nudKanal1KurveA3P1.Location = new System.Drawing.Point(272, 72);
-            this.nudKanal1KurveA3P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA3P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA3P1.Name = "nudKanal1KurveA3P1";
-            this.nudKanal1KurveA3P1.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA3P2
-            // 
-            this.nudKanal1KurveA3P2.Location = new System.Drawing.Point(358, 72);
-            this.nudKanal1KurveA3P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA3P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA3P2.Name = "nudKanal1KurveA3P2";
-            this.nudKanal1KurveA3P2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA3P3
-            // 
-            this.nudKanal1KurveA3P3.Location = new System.Drawing.Point(444, 72);
-            this.nudKanal1KurveA3P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA3P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA3P3.Name = "nudKanal1KurveA3P3";
-            this.nudKanal1KurveA3P3.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA3P4
-            // 
-            this.nudKanal1KurveA3P4.Location = new System.Drawing.Point(530, 72);
-            this.nudKanal1KurveA3P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA3P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA3P4.Name = "nudKanal1KurveA3P4";
-            this.nudKanal1KurveA3P4.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA3P5
-            // 
-            this.nudKanal1KurveA3P5.Location = new System.Drawing.Point(616, 72);
-            this.nudKanal1KurveA3P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA3P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA3P5.Name = "nudKanal1KurveA3P5";
-            this.nudKanal1KurveA3P5.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA3P6
-            // 
-            this.nudKanal1KurveA3P6.Location = new System.Drawing.Point(702, 72);
-            this.nudKanal1KurveA3P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA3P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA3P6.Name = "nudKanal1KurveA3P6";
-            this.nudKanal1KurveA3P6.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA3PH
-            // 
-            this.nudKanal1KurveA3PH.Location = new System.Drawing.Point(788, 72);
-            this.nudKanal1KurveA3PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA3PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA3PH.Name = "nudKanal1KurveA3PH";
-            this.nudKanal1KurveA3PH.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA3PL
-            // 
-            this.nudKanal1KurveA3PL.Location = new System.Drawing.Point(186, 72);
-            this.nudKanal1KurveA3PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA3PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA3PL.Name = "nudKanal1KurveA3PL";
-            this.nudKanal1KurveA3PL.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA4P1
-            // 
-            this.nudKanal1KurveA4P1.Location = new System.Drawing.Point(272, 98);
-            this.nudKanal1KurveA4P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA4P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA4P1.Name = "nudKanal1KurveA4P1";
-            this.nudKanal1KurveA4P1.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA4P2
-            // 
-            this.nudKanal1KurveA4P2.Location = new System.Drawing.Point(358, 98);
-            this.nudKanal1KurveA4P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA4P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA4P2.Name = "nudKanal1KurveA4P2";
-            this.nudKanal1KurveA4P2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA4P3
-            // 
-            this.nudKanal1KurveA4P3.Location = new System.Drawing.Point(444, 98);
-            this.nudKanal1KurveA4P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA4P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA4P3.Name = "nudKanal1KurveA4P3";
-            this.nudKanal1KurveA4P3.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA4P4
-            // 
-            this.nudKanal1KurveA4P4.Location = new System.Drawing.Point(530, 98);
-            this.nudKanal1KurveA4P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA4P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA4P4.Name = "nudKanal1KurveA4P4";
-            this.nudKanal1KurveA4P4.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA4P5
-            // 
-            this.nudKanal1KurveA4P5.Location = new System.Drawing.Point(616, 98);
-            this.nudKanal1KurveA4P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA4P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA4P5.Name = "nudKanal1KurveA4P5";
-            this.nudKanal1KurveA4P5.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA4P6
-            // 
-            this.nudKanal1KurveA4P6.Location = new System.Drawing.Point(702, 98);
-            this.nudKanal1KurveA4P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA4P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA4P6.Name = "nudKanal1KurveA4P6";
-            this.nudKanal1KurveA4P6.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA4PH
-            // 
-            this.nudKanal1KurveA4PH.Location = new System.Drawing.Point(788, 98);
-            this.nudKanal1KurveA4PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA4PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA4PH.Name = "nudKanal1KurveA4PH";
-            this.nudKanal1KurveA4PH.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA4PL
-            // 
-            this.nudKanal1KurveA4PL.Location = new System.Drawing.Point(186, 98);
-            this.nudKanal1KurveA4PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA4PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA4PL.Name = "nudKanal1KurveA4PL";
-            this.nudKanal1KurveA4PL.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA5P1
-            // 
-            this.nudKanal1KurveA5P1.Location = new System.Drawing.Point(272, 124);
-            this.nudKanal1KurveA5P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA5P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA5P1.Name = "nudKanal1KurveA5P1";
-            this.nudKanal1KurveA5P1.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA5P2
-            // 
-            this.nudKanal1KurveA5P2.Location = new System.Drawing.Point(358, 124);
-            this.nudKanal1KurveA5P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA5P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA5P2.Name = "nudKanal1KurveA5P2";
-            this.nudKanal1KurveA5P2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA5P3
-            // 
-            this.nudKanal1KurveA5P3.Location = new System.Drawing.Point(444, 124);
-            this.nudKanal1KurveA5P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA5P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA5P3.Name = "nudKanal1KurveA5P3";
-            this.nudKanal1KurveA5P3.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA5P4
-            // 
-            this.nudKanal1KurveA5P4.Location = new System.Drawing.Point(530, 124);
-            this.nudKanal1KurveA5P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA5P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA5P4.Name = "nudKanal1KurveA5P4";
-            this.nudKanal1KurveA5P4.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA5P5
-            // 
-            this.nudKanal1KurveA5P5.Location = new System.Drawing.Point(616, 124);
-            this.nudKanal1KurveA5P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA5P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA5P5.Name = "nudKanal1KurveA5P5";
-            this.nudKanal1KurveA5P5.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA5P6
-            // 
-            this.nudKanal1KurveA5P6.Location = new System.Drawing.Point(702, 124);
-            this.nudKanal1KurveA5P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA5P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA5P6.Name = "nudKanal1KurveA5P6";
-            this.nudKanal1KurveA5P6.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA5PH
-            // 
-            this.nudKanal1KurveA5PH.Location = new System.Drawing.Point(788, 124);
-            this.nudKanal1KurveA5PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA5PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA5PH.Name = "nudKanal1KurveA5PH";
-            this.nudKanal1KurveA5PH.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKanal1KurveA5PL
-            // 
-            this.nudKanal1KurveA5PL.Location = new System.Drawing.Point(186, 124);
-            this.nudKanal1KurveA5PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKanal1KurveA5PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKanal1KurveA5PL.Name = "nudKanal1KurveA5PL";
-            this.nudKanal1KurveA5PL.Size = new System.Drawing.Size(50, 20);
+            this.LabelKanal1KurveE1.AutoSize = true;
+            this.LabelKanal1KurveE1.Location = new System.Drawing.Point(8, 49);
+            this.LabelKanal1KurveE1.Name = "LabelKanal1KurveE1";
+            this.LabelKanal1KurveE1.Text = "Kurve E1";
             // 
             // nudKanal1KurveE1P1
             // 
-            this.nudKanal1KurveE1P1.Location = new System.Drawing.Point(272, 150);
+            this.nudKanal1KurveE1P1.Location = new System.Drawing.Point(272, 46);
             this.nudKanal1KurveE1P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE1P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE1P1.Name = "nudKanal1KurveE1P1";
@@ -3656,7 +3270,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE1P2
             // 
-            this.nudKanal1KurveE1P2.Location = new System.Drawing.Point(358, 150);
+            this.nudKanal1KurveE1P2.Location = new System.Drawing.Point(358, 46);
             this.nudKanal1KurveE1P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE1P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE1P2.Name = "nudKanal1KurveE1P2";
@@ -3664,7 +3278,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE1P3
             // 
-            this.nudKanal1KurveE1P3.Location = new System.Drawing.Point(444, 150);
+            this.nudKanal1KurveE1P3.Location = new System.Drawing.Point(444, 46);
             this.nudKanal1KurveE1P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE1P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE1P3.Name = "nudKanal1KurveE1P3";
@@ -3672,7 +3286,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE1P4
             // 
-            this.nudKanal1KurveE1P4.Location = new System.Drawing.Point(530, 150);
+            this.nudKanal1KurveE1P4.Location = new System.Drawing.Point(530, 46);
             this.nudKanal1KurveE1P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE1P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE1P4.Name = "nudKanal1KurveE1P4";
@@ -3680,7 +3294,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE1P5
             // 
-            this.nudKanal1KurveE1P5.Location = new System.Drawing.Point(616, 150);
+            this.nudKanal1KurveE1P5.Location = new System.Drawing.Point(616, 46);
             this.nudKanal1KurveE1P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE1P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE1P5.Name = "nudKanal1KurveE1P5";
@@ -3688,7 +3302,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE1P6
             // 
-            this.nudKanal1KurveE1P6.Location = new System.Drawing.Point(702, 150);
+            this.nudKanal1KurveE1P6.Location = new System.Drawing.Point(702, 46);
             this.nudKanal1KurveE1P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE1P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE1P6.Name = "nudKanal1KurveE1P6";
@@ -3696,7 +3310,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE1PH
             // 
-            this.nudKanal1KurveE1PH.Location = new System.Drawing.Point(788, 150);
+            this.nudKanal1KurveE1PH.Location = new System.Drawing.Point(788, 46);
             this.nudKanal1KurveE1PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE1PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE1PH.Name = "nudKanal1KurveE1PH";
@@ -3704,15 +3318,93 @@ namespace MC24View
             // 
             // nudKanal1KurveE1PL
             // 
-            this.nudKanal1KurveE1PL.Location = new System.Drawing.Point(186, 150);
+            this.nudKanal1KurveE1PL.Location = new System.Drawing.Point(186, 46);
             this.nudKanal1KurveE1PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE1PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE1PL.Name = "nudKanal1KurveE1PL";
             this.nudKanal1KurveE1PL.Size = new System.Drawing.Size(50, 20);
             // 
+            // LabelKanal1KurveA2
+            // 
+            this.LabelKanal1KurveA2.AutoSize = true;
+            this.LabelKanal1KurveA2.Location = new System.Drawing.Point(8, 75);
+            this.LabelKanal1KurveA2.Name = "LabelKanal1KurveA2";
+            this.LabelKanal1KurveA2.Text = "Kurve A2";
+            // 
+            // nudKanal1KurveA2P1
+            // 
+            this.nudKanal1KurveA2P1.Location = new System.Drawing.Point(272, 72);
+            this.nudKanal1KurveA2P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2P1.Name = "nudKanal1KurveA2P1";
+            this.nudKanal1KurveA2P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA2P2
+            // 
+            this.nudKanal1KurveA2P2.Location = new System.Drawing.Point(358, 72);
+            this.nudKanal1KurveA2P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2P2.Name = "nudKanal1KurveA2P2";
+            this.nudKanal1KurveA2P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA2P3
+            // 
+            this.nudKanal1KurveA2P3.Location = new System.Drawing.Point(444, 72);
+            this.nudKanal1KurveA2P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2P3.Name = "nudKanal1KurveA2P3";
+            this.nudKanal1KurveA2P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA2P4
+            // 
+            this.nudKanal1KurveA2P4.Location = new System.Drawing.Point(530, 72);
+            this.nudKanal1KurveA2P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2P4.Name = "nudKanal1KurveA2P4";
+            this.nudKanal1KurveA2P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA2P5
+            // 
+            this.nudKanal1KurveA2P5.Location = new System.Drawing.Point(616, 72);
+            this.nudKanal1KurveA2P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2P5.Name = "nudKanal1KurveA2P5";
+            this.nudKanal1KurveA2P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA2P6
+            // 
+            this.nudKanal1KurveA2P6.Location = new System.Drawing.Point(702, 72);
+            this.nudKanal1KurveA2P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2P6.Name = "nudKanal1KurveA2P6";
+            this.nudKanal1KurveA2P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA2PH
+            // 
+            this.nudKanal1KurveA2PH.Location = new System.Drawing.Point(788, 72);
+            this.nudKanal1KurveA2PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2PH.Name = "nudKanal1KurveA2PH";
+            this.nudKanal1KurveA2PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA2PL
+            // 
+            this.nudKanal1KurveA2PL.Location = new System.Drawing.Point(186, 72);
+            this.nudKanal1KurveA2PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA2PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA2PL.Name = "nudKanal1KurveA2PL";
+            this.nudKanal1KurveA2PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelKanal1KurveE2
+            // 
+            this.LabelKanal1KurveE2.AutoSize = true;
+            this.LabelKanal1KurveE2.Location = new System.Drawing.Point(8, 101);
+            this.LabelKanal1KurveE2.Name = "LabelKanal1KurveE2";
+            this.LabelKanal1KurveE2.Text = "Kurve E2";
+            // 
             // nudKanal1KurveE2P1
             // 
-            this.nudKanal1KurveE2P1.Location = new System.Drawing.Point(272, 176);
+            this.nudKanal1KurveE2P1.Location = new System.Drawing.Point(272, 98);
             this.nudKanal1KurveE2P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE2P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE2P1.Name = "nudKanal1KurveE2P1";
@@ -3720,7 +3412,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE2P2
             // 
-            this.nudKanal1KurveE2P2.Location = new System.Drawing.Point(358, 176);
+            this.nudKanal1KurveE2P2.Location = new System.Drawing.Point(358, 98);
             this.nudKanal1KurveE2P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE2P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE2P2.Name = "nudKanal1KurveE2P2";
@@ -3728,7 +3420,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE2P3
             // 
-            this.nudKanal1KurveE2P3.Location = new System.Drawing.Point(444, 176);
+            this.nudKanal1KurveE2P3.Location = new System.Drawing.Point(444, 98);
             this.nudKanal1KurveE2P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE2P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE2P3.Name = "nudKanal1KurveE2P3";
@@ -3736,7 +3428,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE2P4
             // 
-            this.nudKanal1KurveE2P4.Location = new System.Drawing.Point(530, 176);
+            this.nudKanal1KurveE2P4.Location = new System.Drawing.Point(530, 98);
             this.nudKanal1KurveE2P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE2P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE2P4.Name = "nudKanal1KurveE2P4";
@@ -3744,7 +3436,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE2P5
             // 
-            this.nudKanal1KurveE2P5.Location = new System.Drawing.Point(616, 176);
+            this.nudKanal1KurveE2P5.Location = new System.Drawing.Point(616, 98);
             this.nudKanal1KurveE2P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE2P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE2P5.Name = "nudKanal1KurveE2P5";
@@ -3752,7 +3444,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE2P6
             // 
-            this.nudKanal1KurveE2P6.Location = new System.Drawing.Point(702, 176);
+            this.nudKanal1KurveE2P6.Location = new System.Drawing.Point(702, 98);
             this.nudKanal1KurveE2P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE2P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE2P6.Name = "nudKanal1KurveE2P6";
@@ -3760,7 +3452,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE2PH
             // 
-            this.nudKanal1KurveE2PH.Location = new System.Drawing.Point(788, 176);
+            this.nudKanal1KurveE2PH.Location = new System.Drawing.Point(788, 98);
             this.nudKanal1KurveE2PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE2PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE2PH.Name = "nudKanal1KurveE2PH";
@@ -3768,15 +3460,93 @@ namespace MC24View
             // 
             // nudKanal1KurveE2PL
             // 
-            this.nudKanal1KurveE2PL.Location = new System.Drawing.Point(186, 176);
+            this.nudKanal1KurveE2PL.Location = new System.Drawing.Point(186, 98);
             this.nudKanal1KurveE2PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE2PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE2PL.Name = "nudKanal1KurveE2PL";
             this.nudKanal1KurveE2PL.Size = new System.Drawing.Size(50, 20);
             // 
+            // LabelKanal1KurveA3
+            // 
+            this.LabelKanal1KurveA3.AutoSize = true;
+            this.LabelKanal1KurveA3.Location = new System.Drawing.Point(8, 127);
+            this.LabelKanal1KurveA3.Name = "LabelKanal1KurveA3";
+            this.LabelKanal1KurveA3.Text = "Kurve A3";
+            // 
+            // nudKanal1KurveA3P1
+            // 
+            this.nudKanal1KurveA3P1.Location = new System.Drawing.Point(272, 124);
+            this.nudKanal1KurveA3P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3P1.Name = "nudKanal1KurveA3P1";
+            this.nudKanal1KurveA3P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA3P2
+            // 
+            this.nudKanal1KurveA3P2.Location = new System.Drawing.Point(358, 124);
+            this.nudKanal1KurveA3P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3P2.Name = "nudKanal1KurveA3P2";
+            this.nudKanal1KurveA3P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA3P3
+            // 
+            this.nudKanal1KurveA3P3.Location = new System.Drawing.Point(444, 124);
+            this.nudKanal1KurveA3P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3P3.Name = "nudKanal1KurveA3P3";
+            this.nudKanal1KurveA3P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA3P4
+            // 
+            this.nudKanal1KurveA3P4.Location = new System.Drawing.Point(530, 124);
+            this.nudKanal1KurveA3P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3P4.Name = "nudKanal1KurveA3P4";
+            this.nudKanal1KurveA3P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA3P5
+            // 
+            this.nudKanal1KurveA3P5.Location = new System.Drawing.Point(616, 124);
+            this.nudKanal1KurveA3P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3P5.Name = "nudKanal1KurveA3P5";
+            this.nudKanal1KurveA3P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA3P6
+            // 
+            this.nudKanal1KurveA3P6.Location = new System.Drawing.Point(702, 124);
+            this.nudKanal1KurveA3P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3P6.Name = "nudKanal1KurveA3P6";
+            this.nudKanal1KurveA3P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA3PH
+            // 
+            this.nudKanal1KurveA3PH.Location = new System.Drawing.Point(788, 124);
+            this.nudKanal1KurveA3PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3PH.Name = "nudKanal1KurveA3PH";
+            this.nudKanal1KurveA3PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA3PL
+            // 
+            this.nudKanal1KurveA3PL.Location = new System.Drawing.Point(186, 124);
+            this.nudKanal1KurveA3PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA3PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA3PL.Name = "nudKanal1KurveA3PL";
+            this.nudKanal1KurveA3PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelKanal1KurveE3
+            // 
+            this.LabelKanal1KurveE3.AutoSize = true;
+            this.LabelKanal1KurveE3.Location = new System.Drawing.Point(8, 153);
+            this.LabelKanal1KurveE3.Name = "LabelKanal1KurveE3";
+            this.LabelKanal1KurveE3.Text = "Kurve E3";
+            // 
             // nudKanal1KurveE3P1
             // 
-            this.nudKanal1KurveE3P1.Location = new System.Drawing.Point(272, 202);
+            this.nudKanal1KurveE3P1.Location = new System.Drawing.Point(272, 150);
             this.nudKanal1KurveE3P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE3P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE3P1.Name = "nudKanal1KurveE3P1";
@@ -3784,7 +3554,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE3P2
             // 
-            this.nudKanal1KurveE3P2.Location = new System.Drawing.Point(358, 202);
+            this.nudKanal1KurveE3P2.Location = new System.Drawing.Point(358, 150);
             this.nudKanal1KurveE3P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE3P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE3P2.Name = "nudKanal1KurveE3P2";
@@ -3792,7 +3562,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE3P3
             // 
-            this.nudKanal1KurveE3P3.Location = new System.Drawing.Point(444, 202);
+            this.nudKanal1KurveE3P3.Location = new System.Drawing.Point(444, 150);
             this.nudKanal1KurveE3P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE3P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE3P3.Name = "nudKanal1KurveE3P3";
@@ -3800,7 +3570,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE3P4
             // 
-            this.nudKanal1KurveE3P4.Location = new System.Drawing.Point(530, 202);
+            this.nudKanal1KurveE3P4.Location = new System.Drawing.Point(530, 150);
             this.nudKanal1KurveE3P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE3P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE3P4.Name = "nudKanal1KurveE3P4";
@@ -3808,7 +3578,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE3P5
             // 
-            this.nudKanal1KurveE3P5.Location = new System.Drawing.Point(616, 202);
+            this.nudKanal1KurveE3P5.Location = new System.Drawing.Point(616, 150);
             this.nudKanal1KurveE3P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE3P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE3P5.Name = "nudKanal1KurveE3P5";
@@ -3816,7 +3586,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE3P6
             // 
-            this.nudKanal1KurveE3P6.Location = new System.Drawing.Point(702, 202);
+            this.nudKanal1KurveE3P6.Location = new System.Drawing.Point(702, 150);
             this.nudKanal1KurveE3P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE3P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE3P6.Name = "nudKanal1KurveE3P6";
@@ -3824,7 +3594,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE3PH
             // 
-            this.nudKanal1KurveE3PH.Location = new System.Drawing.Point(788, 202);
+            this.nudKanal1KurveE3PH.Location = new System.Drawing.Point(788, 150);
             this.nudKanal1KurveE3PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE3PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE3PH.Name = "nudKanal1KurveE3PH";
@@ -3832,15 +3602,93 @@ namespace MC24View
             // 
             // nudKanal1KurveE3PL
             // 
-            this.nudKanal1KurveE3PL.Location = new System.Drawing.Point(186, 202);
+            this.nudKanal1KurveE3PL.Location = new System.Drawing.Point(186, 150);
             this.nudKanal1KurveE3PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE3PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE3PL.Name = "nudKanal1KurveE3PL";
             this.nudKanal1KurveE3PL.Size = new System.Drawing.Size(50, 20);
             // 
+            // LabelKanal1KurveA4
+            // 
+            this.LabelKanal1KurveA4.AutoSize = true;
+            this.LabelKanal1KurveA4.Location = new System.Drawing.Point(8, 179);
+            this.LabelKanal1KurveA4.Name = "LabelKanal1KurveA4";
+            this.LabelKanal1KurveA4.Text = "Kurve A4";
+            // 
+            // nudKanal1KurveA4P1
+            // 
+            this.nudKanal1KurveA4P1.Location = new System.Drawing.Point(272, 176);
+            this.nudKanal1KurveA4P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4P1.Name = "nudKanal1KurveA4P1";
+            this.nudKanal1KurveA4P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA4P2
+            // 
+            this.nudKanal1KurveA4P2.Location = new System.Drawing.Point(358, 176);
+            this.nudKanal1KurveA4P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4P2.Name = "nudKanal1KurveA4P2";
+            this.nudKanal1KurveA4P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA4P3
+            // 
+            this.nudKanal1KurveA4P3.Location = new System.Drawing.Point(444, 176);
+            this.nudKanal1KurveA4P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4P3.Name = "nudKanal1KurveA4P3";
+            this.nudKanal1KurveA4P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA4P4
+            // 
+            this.nudKanal1KurveA4P4.Location = new System.Drawing.Point(530, 176);
+            this.nudKanal1KurveA4P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4P4.Name = "nudKanal1KurveA4P4";
+            this.nudKanal1KurveA4P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA4P5
+            // 
+            this.nudKanal1KurveA4P5.Location = new System.Drawing.Point(616, 176);
+            this.nudKanal1KurveA4P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4P5.Name = "nudKanal1KurveA4P5";
+            this.nudKanal1KurveA4P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA4P6
+            // 
+            this.nudKanal1KurveA4P6.Location = new System.Drawing.Point(702, 176);
+            this.nudKanal1KurveA4P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4P6.Name = "nudKanal1KurveA4P6";
+            this.nudKanal1KurveA4P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA4PH
+            // 
+            this.nudKanal1KurveA4PH.Location = new System.Drawing.Point(788, 176);
+            this.nudKanal1KurveA4PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4PH.Name = "nudKanal1KurveA4PH";
+            this.nudKanal1KurveA4PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA4PL
+            // 
+            this.nudKanal1KurveA4PL.Location = new System.Drawing.Point(186, 176);
+            this.nudKanal1KurveA4PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA4PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA4PL.Name = "nudKanal1KurveA4PL";
+            this.nudKanal1KurveA4PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelKanal1KurveE4
+            // 
+            this.LabelKanal1KurveE4.AutoSize = true;
+            this.LabelKanal1KurveE4.Location = new System.Drawing.Point(8, 205);
+            this.LabelKanal1KurveE4.Name = "LabelKanal1KurveE4";
+            this.LabelKanal1KurveE4.Text = "Kurve E4";
+            // 
             // nudKanal1KurveE4P1
             // 
-            this.nudKanal1KurveE4P1.Location = new System.Drawing.Point(272, 228);
+            this.nudKanal1KurveE4P1.Location = new System.Drawing.Point(272, 202);
             this.nudKanal1KurveE4P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE4P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE4P1.Name = "nudKanal1KurveE4P1";
@@ -3848,7 +3696,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE4P2
             // 
-            this.nudKanal1KurveE4P2.Location = new System.Drawing.Point(358, 228);
+            this.nudKanal1KurveE4P2.Location = new System.Drawing.Point(358, 202);
             this.nudKanal1KurveE4P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE4P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE4P2.Name = "nudKanal1KurveE4P2";
@@ -3856,7 +3704,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE4P3
             // 
-            this.nudKanal1KurveE4P3.Location = new System.Drawing.Point(444, 228);
+            this.nudKanal1KurveE4P3.Location = new System.Drawing.Point(444, 202);
             this.nudKanal1KurveE4P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE4P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE4P3.Name = "nudKanal1KurveE4P3";
@@ -3864,7 +3712,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE4P4
             // 
-            this.nudKanal1KurveE4P4.Location = new System.Drawing.Point(530, 228);
+            this.nudKanal1KurveE4P4.Location = new System.Drawing.Point(530, 202);
             this.nudKanal1KurveE4P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE4P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE4P4.Name = "nudKanal1KurveE4P4";
@@ -3872,7 +3720,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE4P5
             // 
-            this.nudKanal1KurveE4P5.Location = new System.Drawing.Point(616, 228);
+            this.nudKanal1KurveE4P5.Location = new System.Drawing.Point(616, 202);
             this.nudKanal1KurveE4P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE4P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE4P5.Name = "nudKanal1KurveE4P5";
@@ -3880,7 +3728,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE4P6
             // 
-            this.nudKanal1KurveE4P6.Location = new System.Drawing.Point(702, 228);
+            this.nudKanal1KurveE4P6.Location = new System.Drawing.Point(702, 202);
             this.nudKanal1KurveE4P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE4P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE4P6.Name = "nudKanal1KurveE4P6";
@@ -3888,7 +3736,7 @@ namespace MC24View
             // 
             // nudKanal1KurveE4PH
             // 
-            this.nudKanal1KurveE4PH.Location = new System.Drawing.Point(788, 228);
+            this.nudKanal1KurveE4PH.Location = new System.Drawing.Point(788, 202);
             this.nudKanal1KurveE4PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE4PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE4PH.Name = "nudKanal1KurveE4PH";
@@ -3896,11 +3744,89 @@ namespace MC24View
             // 
             // nudKanal1KurveE4PL
             // 
-            this.nudKanal1KurveE4PL.Location = new System.Drawing.Point(186, 228);
+            this.nudKanal1KurveE4PL.Location = new System.Drawing.Point(186, 202);
             this.nudKanal1KurveE4PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKanal1KurveE4PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKanal1KurveE4PL.Name = "nudKanal1KurveE4PL";
             this.nudKanal1KurveE4PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelKanal1KurveA5
+            // 
+            this.LabelKanal1KurveA5.AutoSize = true;
+            this.LabelKanal1KurveA5.Location = new System.Drawing.Point(8, 231);
+            this.LabelKanal1KurveA5.Name = "LabelKanal1KurveA5";
+            this.LabelKanal1KurveA5.Text = "Kurve A5";
+            // 
+            // nudKanal1KurveA5P1
+            // 
+            this.nudKanal1KurveA5P1.Location = new System.Drawing.Point(272, 228);
+            this.nudKanal1KurveA5P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5P1.Name = "nudKanal1KurveA5P1";
+            this.nudKanal1KurveA5P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA5P2
+            // 
+            this.nudKanal1KurveA5P2.Location = new System.Drawing.Point(358, 228);
+            this.nudKanal1KurveA5P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5P2.Name = "nudKanal1KurveA5P2";
+            this.nudKanal1KurveA5P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA5P3
+            // 
+            this.nudKanal1KurveA5P3.Location = new System.Drawing.Point(444, 228);
+            this.nudKanal1KurveA5P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5P3.Name = "nudKanal1KurveA5P3";
+            this.nudKanal1KurveA5P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA5P4
+            // 
+            this.nudKanal1KurveA5P4.Location = new System.Drawing.Point(530, 228);
+            this.nudKanal1KurveA5P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5P4.Name = "nudKanal1KurveA5P4";
+            this.nudKanal1KurveA5P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA5P5
+            // 
+            this.nudKanal1KurveA5P5.Location = new System.Drawing.Point(616, 228);
+            this.nudKanal1KurveA5P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5P5.Name = "nudKanal1KurveA5P5";
+            this.nudKanal1KurveA5P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA5P6
+            // 
+            this.nudKanal1KurveA5P6.Location = new System.Drawing.Point(702, 228);
+            this.nudKanal1KurveA5P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5P6.Name = "nudKanal1KurveA5P6";
+            this.nudKanal1KurveA5P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA5PH
+            // 
+            this.nudKanal1KurveA5PH.Location = new System.Drawing.Point(788, 228);
+            this.nudKanal1KurveA5PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5PH.Name = "nudKanal1KurveA5PH";
+            this.nudKanal1KurveA5PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKanal1KurveA5PL
+            // 
+            this.nudKanal1KurveA5PL.Location = new System.Drawing.Point(186, 228);
+            this.nudKanal1KurveA5PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKanal1KurveA5PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKanal1KurveA5PL.Name = "nudKanal1KurveA5PL";
+            this.nudKanal1KurveA5PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelKanal1KurveE5
+            // 
+            this.LabelKanal1KurveE5.AutoSize = true;
+            this.LabelKanal1KurveE5.Location = new System.Drawing.Point(8, 257);
+            this.LabelKanal1KurveE5.Name = "LabelKanal1KurveE5";
+            this.LabelKanal1KurveE5.Text = "Kurve E5";
             // 
             // nudKanal1KurveE5P1
             // 
@@ -3971,48 +3897,55 @@ namespace MC24View
             this.rbKanal1Kurve1.Location = new System.Drawing.Point(272, 280);
             this.rbKanal1Kurve1.Name = "rbKanal1Kurve1";
             this.rbKanal1Kurve1.Size = new System.Drawing.Size(80, 14);
-            this.rbKanal1Kurve1.Text = "1";
+            this.rbKanal1Kurve1.Text = "Kurve 1";
             // 
             // rbKanal1Kurve2
             // 
             this.rbKanal1Kurve2.Location = new System.Drawing.Point(358, 280);
             this.rbKanal1Kurve2.Name = "rbKanal1Kurve2";
             this.rbKanal1Kurve2.Size = new System.Drawing.Size(80, 14);
-            this.rbKanal1Kurve2.Text = "2";
+            this.rbKanal1Kurve2.Text = "Kurve 2";
             // 
             // rbKanal1Kurve3
             // 
             this.rbKanal1Kurve3.Location = new System.Drawing.Point(444, 280);
             this.rbKanal1Kurve3.Name = "rbKanal1Kurve3";
             this.rbKanal1Kurve3.Size = new System.Drawing.Size(80, 14);
-            this.rbKanal1Kurve3.Text = "3";
+            this.rbKanal1Kurve3.Text = "Kurve 3";
             // 
             // rbKanal1Kurve4
             // 
             this.rbKanal1Kurve4.Location = new System.Drawing.Point(530, 280);
             this.rbKanal1Kurve4.Name = "rbKanal1Kurve4";
             this.rbKanal1Kurve4.Size = new System.Drawing.Size(80, 14);
-            this.rbKanal1Kurve4.Text = "4";
+            this.rbKanal1Kurve4.Text = "Kurve 4";
             // 
             // rbKanal1Kurve5
             // 
             this.rbKanal1Kurve5.Location = new System.Drawing.Point(616, 280);
             this.rbKanal1Kurve5.Name = "rbKanal1Kurve5";
             this.rbKanal1Kurve5.Size = new System.Drawing.Size(80, 14);
-            this.rbKanal1Kurve5.Text = "5";
+            this.rbKanal1Kurve5.Text = "Kurve 5";
             // 
             // LabelKanal1Kurve1Schalter
             // 
             this.LabelKanal1Kurve1Schalter.AutoSize = true;
             this.LabelKanal1Kurve1Schalter.Location = new System.Drawing.Point(8, 305);
             this.LabelKanal1Kurve1Schalter.Name = "LabelKanal1Kurve1Schalter";
-            this.LabelKanal1Kurve1Schalter.Text = "Kanal 1 Kurve 1 Schalter";
+            this.LabelKanal1Kurve1Schalter.Text = "Kurve 1 Schalter";
             // 
             // txtKanal1Kurve1Schalter
             // 
             this.txtKanal1Kurve1Schalter.Location = new System.Drawing.Point(186, 302);
             this.txtKanal1Kurve1Schalter.Name = "txtKanal1Kurve1Schalter";
             this.txtKanal1Kurve1Schalter.Size = new System.Drawing.Size(160, 20);
+            // 
+            // LabelKanal1KurvePhase
+            // 
+            this.LabelKanal1KurvePhase.AutoSize = true;
+            this.LabelKanal1KurvePhase.Location = new System.Drawing.Point(8, 331);
+            this.LabelKanal1KurvePhase.Name = "LabelKanal1KurvePhase";
+            this.LabelKanal1KurvePhase.Text = "Kurve Phase";
             // 
             // txtKanal1KurvePhase1
             // 
@@ -4043,6 +3976,13 @@ namespace MC24View
             this.txtKanal1KurvePhase5.Location = new System.Drawing.Point(616, 328);
             this.txtKanal1KurvePhase5.Name = "txtKanal1KurvePhase5";
             this.txtKanal1KurvePhase5.Size = new System.Drawing.Size(80, 20);
+            // 
+            // LabelVerrundungKurve1Phase
+            // 
+            this.LabelVerrundungKurve1Phase.AutoSize = true;
+            this.LabelVerrundungKurve1Phase.Location = new System.Drawing.Point(8, 357);
+            this.LabelVerrundungKurve1Phase.Name = "LabelVerrundungKurve1Phase";
+            this.LabelVerrundungKurve1Phase.Text = "Verrundung Kurve 1 Phase";
             // 
             // txtVerrundungKurve1Phase1
             // 
@@ -4088,102 +4028,91 @@ namespace MC24View
             // 
             // tabEinstellungen3
             // 
-            this.tabEinstellungen3.Controls.Add(this.gbGeberschalter);
-            this.tabEinstellungen3.Controls.Add(this.gbPhasenschalter);
+            this.tabEinstellungen3.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.gbGeberschalter, this.gbPhasenschalter});
             this.tabEinstellungen3.AutoScroll = true;
             this.tabEinstellungen3.Name = "tabEinstellungen3";
             this.tabEinstellungen3.Text = "Geber- / Phasenschalter";
             // 
             // gbGeberschalter
             // 
-            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel1);
-            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel2);
-            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel3);
-            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel4);
-            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel5);
-            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel6);
-            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel7);
-            this.gbGeberschalter.Controls.Add(this.cbUmkehrGeberKnueppel8);
-            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel1);
-            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel2);
-            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel3);
-            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel4);
-            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel5);
-            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel6);
-            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel7);
-            this.gbGeberschalter.Controls.Add(this.nudWegGeberKnueppel8);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeber1);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeber2);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeber3);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeber4);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeber5);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeber6);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeber7);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeber8);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter1);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter2);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter3);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter4);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter5);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter6);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter7);
-            this.gbGeberschalter.Controls.Add(this.txtEingangGeberSchalter8);
+            this.gbGeberschalter.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelUmkehrGeberKnueppel, this.cbUmkehrGeberKnueppel1, this.cbUmkehrGeberKnueppel2, this.cbUmkehrGeberKnueppel3, this.cbUmkehrGeberKnueppel4, this.cbUmkehrGeberKnueppel5,
+                this.cbUmkehrGeberKnueppel6, this.cbUmkehrGeberKnueppel7, this.cbUmkehrGeberKnueppel8, this.LabelWegGeberKnueppel, this.nudWegGeberKnueppel1, this.nudWegGeberKnueppel2,
+                this.nudWegGeberKnueppel3, this.nudWegGeberKnueppel4, this.nudWegGeberKnueppel5, this.nudWegGeberKnueppel6, this.nudWegGeberKnueppel7, this.nudWegGeberKnueppel8,
+                this.LabelEingangGeber, this.txtEingangGeber1, this.txtEingangGeber2, this.txtEingangGeber3, this.txtEingangGeber4, this.txtEingangGeber5,
+                this.txtEingangGeber6, this.txtEingangGeber7, this.txtEingangGeber8, this.LabelEingangGeberSchalter, this.txtEingangGeberSchalter1, this.txtEingangGeberSchalter2,
+                this.txtEingangGeberSchalter3, this.txtEingangGeberSchalter4, this.txtEingangGeberSchalter5, this.txtEingangGeberSchalter6, this.txtEingangGeberSchalter7, this.txtEingangGeberSchalter8});
             this.gbGeberschalter.Location = new System.Drawing.Point(6, 6);
             this.gbGeberschalter.Name = "gbGeberschalter";
-            this.gbGeberschalter.Size = new System.Drawing.Size(700, 126);
+            this.gbGeberschalter.Size = new System.Drawing.Size(864, 126);
             this.gbGeberschalter.Text = "Geberschalter";
+            // 
+            // LabelUmkehrGeberKnueppel
+            // 
+            this.LabelUmkehrGeberKnueppel.AutoSize = true;
+            this.LabelUmkehrGeberKnueppel.Location = new System.Drawing.Point(8, 23);
+            this.LabelUmkehrGeberKnueppel.Name = "LabelUmkehrGeberKnueppel";
+            this.LabelUmkehrGeberKnueppel.Text = "Umkehr";
             // 
             // cbUmkehrGeberKnueppel1
             // 
-            this.cbUmkehrGeberKnueppel1.Location = new System.Drawing.Point(40, 20);
+            this.cbUmkehrGeberKnueppel1.Location = new System.Drawing.Point(204, 20);
             this.cbUmkehrGeberKnueppel1.Name = "cbUmkehrGeberKnueppel1";
             this.cbUmkehrGeberKnueppel1.Size = new System.Drawing.Size(15, 14);
             // 
             // cbUmkehrGeberKnueppel2
             // 
-            this.cbUmkehrGeberKnueppel2.Location = new System.Drawing.Point(126, 20);
+            this.cbUmkehrGeberKnueppel2.Location = new System.Drawing.Point(290, 20);
             this.cbUmkehrGeberKnueppel2.Name = "cbUmkehrGeberKnueppel2";
             this.cbUmkehrGeberKnueppel2.Size = new System.Drawing.Size(15, 14);
             // 
             // cbUmkehrGeberKnueppel3
             // 
-            this.cbUmkehrGeberKnueppel3.Location = new System.Drawing.Point(212, 20);
+            this.cbUmkehrGeberKnueppel3.Location = new System.Drawing.Point(376, 20);
             this.cbUmkehrGeberKnueppel3.Name = "cbUmkehrGeberKnueppel3";
             this.cbUmkehrGeberKnueppel3.Size = new System.Drawing.Size(15, 14);
             // 
             // cbUmkehrGeberKnueppel4
             // 
-            this.cbUmkehrGeberKnueppel4.Location = new System.Drawing.Point(298, 20);
+            this.cbUmkehrGeberKnueppel4.Location = new System.Drawing.Point(462, 20);
             this.cbUmkehrGeberKnueppel4.Name = "cbUmkehrGeberKnueppel4";
             this.cbUmkehrGeberKnueppel4.Size = new System.Drawing.Size(15, 14);
             // 
             // cbUmkehrGeberKnueppel5
             // 
-            this.cbUmkehrGeberKnueppel5.Location = new System.Drawing.Point(384, 20);
+            this.cbUmkehrGeberKnueppel5.Location = new System.Drawing.Point(548, 20);
             this.cbUmkehrGeberKnueppel5.Name = "cbUmkehrGeberKnueppel5";
             this.cbUmkehrGeberKnueppel5.Size = new System.Drawing.Size(15, 14);
             // 
             // cbUmkehrGeberKnueppel6
             // 
-            this.cbUmkehrGeberKnueppel6.Location = new System.Drawing.Point(470, 20);
+            this.cbUmkehrGeberKnueppel6.Location = new System.Drawing.Point(634, 20);
             this.cbUmkehrGeberKnueppel6.Name = "cbUmkehrGeberKnueppel6";
             this.cbUmkehrGeberKnueppel6.Size = new System.Drawing.Size(15, 14);
             // 
             // cbUmkehrGeberKnueppel7
             // 
-            this.cbUmkehrGeberKnueppel7.Location = new System.Drawing.Point(556, 20);
+            this.cbUmkehrGeberKnueppel7.Location = new System.Drawing.Point(720, 20);
             this.cbUmkehrGeberKnueppel7.Name = "cbUmkehrGeberKnueppel7";
             this.cbUmkehrGeberKnueppel7.Size = new System.Drawing.Size(15, 14);
             // 
             // cbUmkehrGeberKnueppel8
             // 
-            this.cbUmkehrGeberKnueppel8.Location = new System.Drawing.Point(642, 20);
+            this.cbUmkehrGeberKnueppel8.Location = new System.Drawing.Point(806, 20);
             this.cbUmkehrGeberKnueppel8.Name = "cbUmkehrGeberKnueppel8";
             this.cbUmkehrGeberKnueppel8.Size = new System.Drawing.Size(15, 14);
             // 
+            // LabelWegGeberKnueppel
+            // 
+            this.LabelWegGeberKnueppel.AutoSize = true;
+            this.LabelWegGeberKnueppel.Location = new System.Drawing.Point(8, 45);
+            this.LabelWegGeberKnueppel.Name = "LabelWegGeberKnueppel";
+            this.LabelWegGeberKnueppel.Text = "Weg";
+            // 
             // nudWegGeberKnueppel1
             // 
-            this.nudWegGeberKnueppel1.Location = new System.Drawing.Point(8, 42);
+            this.nudWegGeberKnueppel1.Location = new System.Drawing.Point(172, 42);
             this.nudWegGeberKnueppel1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudWegGeberKnueppel1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudWegGeberKnueppel1.Name = "nudWegGeberKnueppel1";
@@ -4191,7 +4120,7 @@ namespace MC24View
             // 
             // nudWegGeberKnueppel2
             // 
-            this.nudWegGeberKnueppel2.Location = new System.Drawing.Point(94, 42);
+            this.nudWegGeberKnueppel2.Location = new System.Drawing.Point(258, 42);
             this.nudWegGeberKnueppel2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudWegGeberKnueppel2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudWegGeberKnueppel2.Name = "nudWegGeberKnueppel2";
@@ -4199,7 +4128,7 @@ namespace MC24View
             // 
             // nudWegGeberKnueppel3
             // 
-            this.nudWegGeberKnueppel3.Location = new System.Drawing.Point(180, 42);
+            this.nudWegGeberKnueppel3.Location = new System.Drawing.Point(344, 42);
             this.nudWegGeberKnueppel3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudWegGeberKnueppel3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudWegGeberKnueppel3.Name = "nudWegGeberKnueppel3";
@@ -4207,7 +4136,7 @@ namespace MC24View
             // 
             // nudWegGeberKnueppel4
             // 
-            this.nudWegGeberKnueppel4.Location = new System.Drawing.Point(266, 42);
+            this.nudWegGeberKnueppel4.Location = new System.Drawing.Point(430, 42);
             this.nudWegGeberKnueppel4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudWegGeberKnueppel4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudWegGeberKnueppel4.Name = "nudWegGeberKnueppel4";
@@ -4215,7 +4144,7 @@ namespace MC24View
             // 
             // nudWegGeberKnueppel5
             // 
-            this.nudWegGeberKnueppel5.Location = new System.Drawing.Point(352, 42);
+            this.nudWegGeberKnueppel5.Location = new System.Drawing.Point(516, 42);
             this.nudWegGeberKnueppel5.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudWegGeberKnueppel5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudWegGeberKnueppel5.Name = "nudWegGeberKnueppel5";
@@ -4223,7 +4152,7 @@ namespace MC24View
             // 
             // nudWegGeberKnueppel6
             // 
-            this.nudWegGeberKnueppel6.Location = new System.Drawing.Point(438, 42);
+            this.nudWegGeberKnueppel6.Location = new System.Drawing.Point(602, 42);
             this.nudWegGeberKnueppel6.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudWegGeberKnueppel6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudWegGeberKnueppel6.Name = "nudWegGeberKnueppel6";
@@ -4231,7 +4160,7 @@ namespace MC24View
             // 
             // nudWegGeberKnueppel7
             // 
-            this.nudWegGeberKnueppel7.Location = new System.Drawing.Point(524, 42);
+            this.nudWegGeberKnueppel7.Location = new System.Drawing.Point(688, 42);
             this.nudWegGeberKnueppel7.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudWegGeberKnueppel7.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudWegGeberKnueppel7.Name = "nudWegGeberKnueppel7";
@@ -4239,323 +4168,315 @@ namespace MC24View
             // 
             // nudWegGeberKnueppel8
             // 
-            this.nudWegGeberKnueppel8.Location = new System.Drawing.Point(610, 42);
+            this.nudWegGeberKnueppel8.Location = new System.Drawing.Point(774, 42);
             this.nudWegGeberKnueppel8.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudWegGeberKnueppel8.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudWegGeberKnueppel8.Name = "nudWegGeberKnueppel8";
             this.nudWegGeberKnueppel8.Size = new System.Drawing.Size(50, 20);
             // 
+            // LabelEingangGeber
+            // 
+            this.LabelEingangGeber.AutoSize = true;
+            this.LabelEingangGeber.Location = new System.Drawing.Point(8, 71);
+            this.LabelEingangGeber.Name = "LabelEingangGeber";
+            this.LabelEingangGeber.Text = "Eingang Geber";
+            // 
             // txtEingangGeber1
             // 
-            this.txtEingangGeber1.Location = new System.Drawing.Point(8, 68);
+            this.txtEingangGeber1.Location = new System.Drawing.Point(172, 68);
             this.txtEingangGeber1.Name = "txtEingangGeber1";
             this.txtEingangGeber1.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingangGeber2
             // 
-            this.txtEingangGeber2.Location = new System.Drawing.Point(94, 68);
+            this.txtEingangGeber2.Location = new System.Drawing.Point(258, 68);
             this.txtEingangGeber2.Name = "txtEingangGeber2";
             this.txtEingangGeber2.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingangGeber3
             // 
-            this.txtEingangGeber3.Location = new System.Drawing.Point(180, 68);
+            this.txtEingangGeber3.Location = new System.Drawing.Point(344, 68);
             this.txtEingangGeber3.Name = "txtEingangGeber3";
             this.txtEingangGeber3.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingangGeber4
             // 
-            this.txtEingangGeber4.Location = new System.Drawing.Point(266, 68);
+            this.txtEingangGeber4.Location = new System.Drawing.Point(430, 68);
             this.txtEingangGeber4.Name = "txtEingangGeber4";
             this.txtEingangGeber4.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingangGeber5
             // 
-            this.txtEingangGeber5.Location = new System.Drawing.Point(352, 68);
+            this.txtEingangGeber5.Location = new System.Drawing.Point(516, 68);
             this.txtEingangGeber5.Name = "txtEingangGeber5";
             this.txtEingangGeber5.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingangGeber6
             // 
-            this.txtEingangGeber6.Location = new System.Drawing.Point(438, 68);
+            this.txtEingangGeber6.Location = new System.Drawing.Point(602, 68);
             this.txtEingangGeber6.Name = "txtEingangGeber6";
             this.txtEingangGeber6.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingangGeber7
             // 
-            this.txtEingangGeber7.Location = new System.Drawing.Point(524, 68);
+            this.txtEingangGeber7.Location = new System.Drawing.Point(688, 68);
             this.txtEingangGeber7.Name = "txtEingangGeber7";
             this.txtEingangGeber7.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingangGeber8
             // 
-            this.txtEingangGeber8.Location = new System.Drawing.Point(610, 68);
+            this.txtEingangGeber8.Location = new System.Drawing.Point(774, 68);
             this.txtEingangGeber8.Name = "txtEingangGeber8";
             this.txtEingangGeber8.Size = new System.Drawing.Size(80, 20);
             // 
+            // LabelEingangGeberSchalter
+            // 
+            this.LabelEingangGeberSchalter.AutoSize = true;
+            this.LabelEingangGeberSchalter.Location = new System.Drawing.Point(8, 97);
+            this.LabelEingangGeberSchalter.Name = "LabelEingangGeberSchalter";
+            this.LabelEingangGeberSchalter.Text = "Eingang Geber Schalter";
+            // 
             // txtEingangGeberSchalter1
             // 
-            this.txtEingangGeberSchalter1.Location = new System.Drawing.Point(8, 94);
+            this.txtEingangGeberSchalter1.Location = new System.Drawing.Point(172, 94);
             this.txtEingangGeberSchalter1.Name = "txtEingangGeberSchalter1";
             this.txtEingangGeberSchalter1.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingangGeberSchalter2
             // 
-            this.txtEingangGeberSchalter2.Location = new System.Drawing.Point(94, 94);
+            this.txtEingangGeberSchalter2.Location = new System.Drawing.Point(258, 94);
             this.txtEingangGeberSchalter2.Name = "txtEingangGeberSchalter2";
             this.txtEingangGeberSchalter2.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingangGeberSchalter3
             // 
-            this.txtEingangGeberSchalter3.Location = new System.Drawing.Point(180, 94);
+            this.txtEingangGeberSchalter3.Location = new System.Drawing.Point(344, 94);
             this.txtEingangGeberSchalter3.Name = "txtEingangGeberSchalter3";
             this.txtEingangGeberSchalter3.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingangGeberSchalter4
             // 
-            this.txtEingangGeberSchalter4.Location = new System.Drawing.Point(266, 94);
+            this.txtEingangGeberSchalter4.Location = new System.Drawing.Point(430, 94);
             this.txtEingangGeberSchalter4.Name = "txtEingangGeberSchalter4";
             this.txtEingangGeberSchalter4.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingangGeberSchalter5
             // 
-            this.txtEingangGeberSchalter5.Location = new System.Drawing.Point(352, 94);
+            this.txtEingangGeberSchalter5.Location = new System.Drawing.Point(516, 94);
             this.txtEingangGeberSchalter5.Name = "txtEingangGeberSchalter5";
             this.txtEingangGeberSchalter5.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingangGeberSchalter6
             // 
-            this.txtEingangGeberSchalter6.Location = new System.Drawing.Point(438, 94);
+            this.txtEingangGeberSchalter6.Location = new System.Drawing.Point(602, 94);
             this.txtEingangGeberSchalter6.Name = "txtEingangGeberSchalter6";
             this.txtEingangGeberSchalter6.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingangGeberSchalter7
             // 
-            this.txtEingangGeberSchalter7.Location = new System.Drawing.Point(524, 94);
+            this.txtEingangGeberSchalter7.Location = new System.Drawing.Point(688, 94);
             this.txtEingangGeberSchalter7.Name = "txtEingangGeberSchalter7";
             this.txtEingangGeberSchalter7.Size = new System.Drawing.Size(80, 20);
             // 
             // txtEingangGeberSchalter8
             // 
-            this.txtEingangGeberSchalter8.Location = new System.Drawing.Point(610, 94);
+            this.txtEingangGeberSchalter8.Location = new System.Drawing.Point(774, 94);
             this.txtEingangGeberSchalter8.Name = "txtEingangGeberSchalter8";
             this.txtEingangGeberSchalter8.Size = new System.Drawing.Size(80, 20);
             // 
             // gbPhasenschalter
             // 
-            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter1);
-            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter10);
-            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter11);
-            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter12);
-            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter13);
-            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter2);
-            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter3);
-            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter4);
-            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter5);
-            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter6);
-            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter7);
-            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter8);
-            this.gbPhasenschalter.Controls.Add(this.LabelPhasenschalter9);
-            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter1);
-            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter10);
-            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter11);
-            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter12);
-            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter13);
-            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter2);
-            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter3);
-            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter4);
-            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter5);
-            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter6);
-            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter7);
-            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter8);
-            this.gbPhasenschalter.Controls.Add(this.txtPhasenschalter9);
-            this.gbPhasenschalter.Controls.Add(this.LabelGbPhasenschalter);
+            this.gbPhasenschalter.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelPhasenschalter1, this.LabelPhasenschalter10, this.LabelPhasenschalter11, this.LabelPhasenschalter12, this.LabelPhasenschalter13, this.LabelPhasenschalter2,
+                this.LabelPhasenschalter3, this.LabelPhasenschalter4, this.LabelPhasenschalter5, this.LabelPhasenschalter6, this.LabelPhasenschalter7, this.LabelPhasenschalter8,
+                this.LabelPhasenschalter9, this.LabelGbPhasenschalter, this.txtPhasenschalter1, this.txtPhasenschalter10, this.txtPhasenschalter11, this.txtPhasenschalter12,
+                this.txtPhasenschalter13, this.txtPhasenschalter2, this.txtPhasenschalter3, this.txtPhasenschalter4, this.txtPhasenschalter5, this.txtPhasenschalter6,
+                this.txtPhasenschalter7, this.txtPhasenschalter8, this.txtPhasenschalter9});
             this.gbPhasenschalter.Location = new System.Drawing.Point(6, 138);
             this.gbPhasenschalter.Name = "gbPhasenschalter";
-            this.gbPhasenschalter.Size = new System.Drawing.Size(1130, 96);
+            this.gbPhasenschalter.Size = new System.Drawing.Size(1238, 74);
             this.gbPhasenschalter.Text = "Phasenschalter";
             // 
             // LabelPhasenschalter1
             // 
             this.LabelPhasenschalter1.AutoSize = true;
-            this.LabelPhasenschalter1.Location = new System.Drawing.Point(8, 23);
+            this.LabelPhasenschalter1.Location = new System.Drawing.Point(116, 23);
             this.LabelPhasenschalter1.Name = "LabelPhasenschalter1";
             this.LabelPhasenschalter1.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelPhasenschalter10
             // 
             this.LabelPhasenschalter10.AutoSize = true;
-            this.LabelPhasenschalter10.Location = new System.Drawing.Point(782, 23);
+            this.LabelPhasenschalter10.Location = new System.Drawing.Point(890, 23);
             this.LabelPhasenschalter10.Name = "LabelPhasenschalter10";
             this.LabelPhasenschalter10.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelPhasenschalter11
             // 
             this.LabelPhasenschalter11.AutoSize = true;
-            this.LabelPhasenschalter11.Location = new System.Drawing.Point(868, 23);
+            this.LabelPhasenschalter11.Location = new System.Drawing.Point(976, 23);
             this.LabelPhasenschalter11.Name = "LabelPhasenschalter11";
             this.LabelPhasenschalter11.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelPhasenschalter12
             // 
             this.LabelPhasenschalter12.AutoSize = true;
-            this.LabelPhasenschalter12.Location = new System.Drawing.Point(954, 23);
+            this.LabelPhasenschalter12.Location = new System.Drawing.Point(1062, 23);
             this.LabelPhasenschalter12.Name = "LabelPhasenschalter12";
             this.LabelPhasenschalter12.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelPhasenschalter13
             // 
             this.LabelPhasenschalter13.AutoSize = true;
-            this.LabelPhasenschalter13.Location = new System.Drawing.Point(1040, 23);
+            this.LabelPhasenschalter13.Location = new System.Drawing.Point(1148, 23);
             this.LabelPhasenschalter13.Name = "LabelPhasenschalter13";
             this.LabelPhasenschalter13.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelPhasenschalter2
             // 
             this.LabelPhasenschalter2.AutoSize = true;
-            this.LabelPhasenschalter2.Location = new System.Drawing.Point(94, 23);
+            this.LabelPhasenschalter2.Location = new System.Drawing.Point(202, 23);
             this.LabelPhasenschalter2.Name = "LabelPhasenschalter2";
             this.LabelPhasenschalter2.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelPhasenschalter3
             // 
             this.LabelPhasenschalter3.AutoSize = true;
-            this.LabelPhasenschalter3.Location = new System.Drawing.Point(180, 23);
+            this.LabelPhasenschalter3.Location = new System.Drawing.Point(288, 23);
             this.LabelPhasenschalter3.Name = "LabelPhasenschalter3";
             this.LabelPhasenschalter3.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelPhasenschalter4
             // 
             this.LabelPhasenschalter4.AutoSize = true;
-            this.LabelPhasenschalter4.Location = new System.Drawing.Point(266, 23);
+            this.LabelPhasenschalter4.Location = new System.Drawing.Point(374, 23);
             this.LabelPhasenschalter4.Name = "LabelPhasenschalter4";
             this.LabelPhasenschalter4.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelPhasenschalter5
             // 
             this.LabelPhasenschalter5.AutoSize = true;
-            this.LabelPhasenschalter5.Location = new System.Drawing.Point(352, 23);
+            this.LabelPhasenschalter5.Location = new System.Drawing.Point(460, 23);
             this.LabelPhasenschalter5.Name = "LabelPhasenschalter5";
             this.LabelPhasenschalter5.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelPhasenschalter6
             // 
             this.LabelPhasenschalter6.AutoSize = true;
-            this.LabelPhasenschalter6.Location = new System.Drawing.Point(438, 23);
+            this.LabelPhasenschalter6.Location = new System.Drawing.Point(546, 23);
             this.LabelPhasenschalter6.Name = "LabelPhasenschalter6";
             this.LabelPhasenschalter6.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelPhasenschalter7
             // 
             this.LabelPhasenschalter7.AutoSize = true;
-            this.LabelPhasenschalter7.Location = new System.Drawing.Point(524, 23);
+            this.LabelPhasenschalter7.Location = new System.Drawing.Point(632, 23);
             this.LabelPhasenschalter7.Name = "LabelPhasenschalter7";
             this.LabelPhasenschalter7.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelPhasenschalter8
             // 
             this.LabelPhasenschalter8.AutoSize = true;
-            this.LabelPhasenschalter8.Location = new System.Drawing.Point(610, 23);
+            this.LabelPhasenschalter8.Location = new System.Drawing.Point(718, 23);
             this.LabelPhasenschalter8.Name = "LabelPhasenschalter8";
             this.LabelPhasenschalter8.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelPhasenschalter9
             // 
             this.LabelPhasenschalter9.AutoSize = true;
-            this.LabelPhasenschalter9.Location = new System.Drawing.Point(696, 23);
+            this.LabelPhasenschalter9.Location = new System.Drawing.Point(804, 23);
             this.LabelPhasenschalter9.Name = "LabelPhasenschalter9";
             this.LabelPhasenschalter9.Size = new System.Drawing.Size(50, 13);
             // 
+            // LabelGbPhasenschalter
+            // 
+            this.LabelGbPhasenschalter.AutoSize = true;
+            this.LabelGbPhasenschalter.Location = new System.Drawing.Point(8, 45);
+            this.LabelGbPhasenschalter.Name = "LabelGbPhasenschalter";
+            this.LabelGbPhasenschalter.Text = "Phasenschalter";
+            // 
             // txtPhasenschalter1
             // 
-            this.txtPhasenschalter1.Location = new System.Drawing.Point(8, 42);
+            this.txtPhasenschalter1.Location = new System.Drawing.Point(116, 42);
             this.txtPhasenschalter1.Name = "txtPhasenschalter1";
             this.txtPhasenschalter1.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasenschalter10
             // 
-            this.txtPhasenschalter10.Location = new System.Drawing.Point(782, 42);
+            this.txtPhasenschalter10.Location = new System.Drawing.Point(890, 42);
             this.txtPhasenschalter10.Name = "txtPhasenschalter10";
             this.txtPhasenschalter10.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasenschalter11
             // 
-            this.txtPhasenschalter11.Location = new System.Drawing.Point(868, 42);
+            this.txtPhasenschalter11.Location = new System.Drawing.Point(976, 42);
             this.txtPhasenschalter11.Name = "txtPhasenschalter11";
             this.txtPhasenschalter11.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasenschalter12
             // 
-            this.txtPhasenschalter12.Location = new System.Drawing.Point(954, 42);
+            this.txtPhasenschalter12.Location = new System.Drawing.Point(1062, 42);
             this.txtPhasenschalter12.Name = "txtPhasenschalter12";
             this.txtPhasenschalter12.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasenschalter13
             // 
-            this.txtPhasenschalter13.Location = new System.Drawing.Point(1040, 42);
+            this.txtPhasenschalter13.Location = new System.Drawing.Point(1148, 42);
             this.txtPhasenschalter13.Name = "txtPhasenschalter13";
             this.txtPhasenschalter13.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasenschalter2
             // 
-            this.txtPhasenschalter2.Location = new System.Drawing.Point(94, 42);
+            this.txtPhasenschalter2.Location = new System.Drawing.Point(202, 42);
             this.txtPhasenschalter2.Name = "txtPhasenschalter2";
             this.txtPhasenschalter2.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasenschalter3
             // 
-            this.txtPhasenschalter3.Location = new System.Drawing.Point(180, 42);
+            this.txtPhasenschalter3.Location = new System.Drawing.Point(288, 42);
             this.txtPhasenschalter3.Name = "txtPhasenschalter3";
             this.txtPhasenschalter3.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasenschalter4
             // 
-            this.txtPhasenschalter4.Location = new System.Drawing.Point(266, 42);
+            this.txtPhasenschalter4.Location = new System.Drawing.Point(374, 42);
             this.txtPhasenschalter4.Name = "txtPhasenschalter4";
             this.txtPhasenschalter4.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasenschalter5
             // 
-            this.txtPhasenschalter5.Location = new System.Drawing.Point(352, 42);
+            this.txtPhasenschalter5.Location = new System.Drawing.Point(460, 42);
             this.txtPhasenschalter5.Name = "txtPhasenschalter5";
             this.txtPhasenschalter5.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasenschalter6
             // 
-            this.txtPhasenschalter6.Location = new System.Drawing.Point(438, 42);
+            this.txtPhasenschalter6.Location = new System.Drawing.Point(546, 42);
             this.txtPhasenschalter6.Name = "txtPhasenschalter6";
             this.txtPhasenschalter6.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasenschalter7
             // 
-            this.txtPhasenschalter7.Location = new System.Drawing.Point(524, 42);
+            this.txtPhasenschalter7.Location = new System.Drawing.Point(632, 42);
             this.txtPhasenschalter7.Name = "txtPhasenschalter7";
             this.txtPhasenschalter7.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasenschalter8
             // 
-            this.txtPhasenschalter8.Location = new System.Drawing.Point(610, 42);
+            this.txtPhasenschalter8.Location = new System.Drawing.Point(718, 42);
             this.txtPhasenschalter8.Name = "txtPhasenschalter8";
             this.txtPhasenschalter8.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasenschalter9
             // 
-            this.txtPhasenschalter9.Location = new System.Drawing.Point(696, 42);
+            this.txtPhasenschalter9.Location = new System.Drawing.Point(804, 42);
             this.txtPhasenschalter9.Name = "txtPhasenschalter9";
             this.txtPhasenschalter9.Size = new System.Drawing.Size(80, 20);
             // 
-            // LabelGbPhasenschalter
-            // 
-            this.LabelGbPhasenschalter.AutoSize = true;
-            this.LabelGbPhasenschalter.Location = new System.Drawing.Point(8, 71);
-            this.LabelGbPhasenschalter.Name = "LabelGbPhasenschalter";
-            this.LabelGbPhasenschalter.Text = "Gb Phasenschalter";
-            // 
             // tabEinstellungen4
             // 
-            this.tabEinstellungen4.Controls.Add(this.gbPhasenzuweisung);
-            this.tabEinstellungen4.Controls.Add(this.gbPhasentrimmung);
-            this.tabEinstellungen4.Controls.Add(this.gbProgrammautomatik);
+            this.tabEinstellungen4.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.gbPhasenzuweisung, this.gbPhasentrimmung, this.gbProgrammautomatik});
             this.tabEinstellungen4.AutoScroll = true;
             this.tabEinstellungen4.Name = "tabEinstellungen4";
             this.tabEinstellungen4.Text = "Phasen";
@@ -4576,88 +4497,28 @@ namespace MC24View
             // 
             // gbPhasentrimmung
             // 
-            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmungWoelbklappe);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungWoelbklappe6);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungWoelbklappe5);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungWoelbklappe4);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungWoelbklappe3);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungWoelbklappe2);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungWoelbklappe1);
-            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmungQuerruder);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungQuerruder6);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungQuerruder5);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungQuerruder4);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungQuerruder3);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungQuerruder2);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungQuerruder1);
-            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmungHoehenruder);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungHoehenruder6);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungHoehenruder5);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungHoehenruder4);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungHoehenruder3);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungHoehenruder2);
-            this.gbPhasentrimmung.Controls.Add(this.nudPhasentrimmungHoehenruder1);
-            this.gbPhasentrimmung.Controls.Add(this.Label188);
-            this.gbPhasentrimmung.Controls.Add(this.txtPhasentrimmung6);
-            this.gbPhasentrimmung.Controls.Add(this.txtPhasentrimmung5);
-            this.gbPhasentrimmung.Controls.Add(this.txtPhasentrimmung4);
-            this.gbPhasentrimmung.Controls.Add(this.txtPhasentrimmung3);
-            this.gbPhasentrimmung.Controls.Add(this.txtPhasentrimmung2);
-            this.gbPhasentrimmung.Controls.Add(this.txtPhasentrimmung1);
-            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmung5);
-            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmung6);
-            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmung4);
-            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmung3);
-            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmung1);
-            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmung2);
-            this.gbPhasentrimmung.Controls.Add(this.LabelPhasentrimmungSchalter);
-            this.gbPhasentrimmung.Controls.Add(this.Label189);
-            this.gbPhasentrimmung.Controls.Add(this.Label190);
-            this.gbPhasentrimmung.Controls.Add(this.Label191);
-            this.gbPhasentrimmung.Controls.Add(this.Label192);
-            this.gbPhasentrimmung.Controls.Add(this.Label237);
-            this.gbPhasentrimmung.Controls.Add(this.Label238);
-            this.gbPhasentrimmung.Controls.Add(this.Label239);
-            this.gbPhasentrimmung.Controls.Add(this.Label240);
-            this.gbPhasentrimmung.Controls.Add(this.Label241);
-            this.gbPhasentrimmung.Controls.Add(this.Label242);
-            this.gbPhasentrimmung.Controls.Add(this.Label231);
-            this.gbPhasentrimmung.Controls.Add(this.Label232);
-            this.gbPhasentrimmung.Controls.Add(this.Label233);
-            this.gbPhasentrimmung.Controls.Add(this.Label234);
-            this.gbPhasentrimmung.Controls.Add(this.Label235);
-            this.gbPhasentrimmung.Controls.Add(this.Label236);
-            this.gbPhasentrimmung.Controls.Add(this.Label193);
-            this.gbPhasentrimmung.Controls.Add(this.Label194);
-            this.gbPhasentrimmung.Controls.Add(this.Label200);
-            this.gbPhasentrimmung.Controls.Add(this.Label201);
-            this.gbPhasentrimmung.Controls.Add(this.Label203);
-            this.gbPhasentrimmung.Controls.Add(this.Label212);
-            this.gbPhasentrimmung.Controls.Add(this.Label254);
-            this.gbPhasentrimmung.Controls.Add(this.Label257);
-            this.gbPhasentrimmung.Controls.Add(this.Label258);
-            this.gbPhasentrimmung.Controls.Add(this.Label259);
-            this.gbPhasentrimmung.Controls.Add(this.Label260);
-            this.gbPhasentrimmung.Controls.Add(this.Label261);
-            this.gbPhasentrimmung.Controls.Add(this.Label187);
-            this.gbPhasentrimmung.Controls.Add(this.Label195);
-            this.gbPhasentrimmung.Controls.Add(this.pPhasentrimmung2);
-            this.gbPhasentrimmung.Controls.Add(this.pPhasentrimmung1);
+            this.gbPhasentrimmung.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelPhasentrimmungWoelbklappe, this.nudPhasentrimmungWoelbklappe6, this.nudPhasentrimmungWoelbklappe5, this.nudPhasentrimmungWoelbklappe4, this.nudPhasentrimmungWoelbklappe3, this.nudPhasentrimmungWoelbklappe2,
+                this.nudPhasentrimmungWoelbklappe1, this.LabelPhasentrimmungQuerruder, this.nudPhasentrimmungQuerruder6, this.nudPhasentrimmungQuerruder5, this.nudPhasentrimmungQuerruder4, this.nudPhasentrimmungQuerruder3,
+                this.nudPhasentrimmungQuerruder2, this.nudPhasentrimmungQuerruder1, this.LabelPhasentrimmungHoehenruder, this.nudPhasentrimmungHoehenruder6, this.nudPhasentrimmungHoehenruder5, this.nudPhasentrimmungHoehenruder4,
+                this.nudPhasentrimmungHoehenruder3, this.nudPhasentrimmungHoehenruder2, this.nudPhasentrimmungHoehenruder1, this.LabelPhasentrimmung5, this.LabelPhasentrimmung6, this.LabelPhasentrimmung4,
+                this.LabelPhasentrimmung3, this.LabelPhasentrimmung1, this.LabelPhasentrimmung2, this.LabelPhasentrimmungSchalter, this.txtPhasentrimmung6, this.txtPhasentrimmung5,
+                this.txtPhasentrimmung4, this.txtPhasentrimmung3, this.txtPhasentrimmung2, this.txtPhasentrimmung1, this.pPhasentrimmung2, this.pPhasentrimmung1});
             this.gbPhasentrimmung.Location = new System.Drawing.Point(192, 6);
             this.gbPhasentrimmung.Name = "gbPhasentrimmung";
-            this.gbPhasentrimmung.Size = new System.Drawing.Size(713, 304);
+            this.gbPhasentrimmung.Size = new System.Drawing.Size(713, 152);
             this.gbPhasentrimmung.Text = "Phasentrimmung";
             // 
             // LabelPhasentrimmungWoelbklappe
             // 
             this.LabelPhasentrimmungWoelbklappe.AutoSize = true;
-            this.LabelPhasentrimmungWoelbklappe.Location = new System.Drawing.Point(8, 43);
+            this.LabelPhasentrimmungWoelbklappe.Location = new System.Drawing.Point(8, 23);
             this.LabelPhasentrimmungWoelbklappe.Name = "LabelPhasentrimmungWoelbklappe";
             this.LabelPhasentrimmungWoelbklappe.Text = "Phasentrimmung Wölbklappe";
             // 
             // nudPhasentrimmungWoelbklappe6
             // 
-            this.nudPhasentrimmungWoelbklappe6.Location = new System.Drawing.Point(623, 40);
+            this.nudPhasentrimmungWoelbklappe6.Location = new System.Drawing.Point(623, 20);
             this.nudPhasentrimmungWoelbklappe6.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungWoelbklappe6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungWoelbklappe6.Name = "nudPhasentrimmungWoelbklappe6";
@@ -4665,7 +4526,7 @@ namespace MC24View
             // 
             // nudPhasentrimmungWoelbklappe5
             // 
-            this.nudPhasentrimmungWoelbklappe5.Location = new System.Drawing.Point(537, 40);
+            this.nudPhasentrimmungWoelbklappe5.Location = new System.Drawing.Point(537, 20);
             this.nudPhasentrimmungWoelbklappe5.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungWoelbklappe5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungWoelbklappe5.Name = "nudPhasentrimmungWoelbklappe5";
@@ -4673,7 +4534,7 @@ namespace MC24View
             // 
             // nudPhasentrimmungWoelbklappe4
             // 
-            this.nudPhasentrimmungWoelbklappe4.Location = new System.Drawing.Point(451, 40);
+            this.nudPhasentrimmungWoelbklappe4.Location = new System.Drawing.Point(451, 20);
             this.nudPhasentrimmungWoelbklappe4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungWoelbklappe4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungWoelbklappe4.Name = "nudPhasentrimmungWoelbklappe4";
@@ -4681,7 +4542,7 @@ namespace MC24View
             // 
             // nudPhasentrimmungWoelbklappe3
             // 
-            this.nudPhasentrimmungWoelbklappe3.Location = new System.Drawing.Point(365, 40);
+            this.nudPhasentrimmungWoelbklappe3.Location = new System.Drawing.Point(365, 20);
             this.nudPhasentrimmungWoelbklappe3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungWoelbklappe3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungWoelbklappe3.Name = "nudPhasentrimmungWoelbklappe3";
@@ -4689,7 +4550,7 @@ namespace MC24View
             // 
             // nudPhasentrimmungWoelbklappe2
             // 
-            this.nudPhasentrimmungWoelbklappe2.Location = new System.Drawing.Point(279, 40);
+            this.nudPhasentrimmungWoelbklappe2.Location = new System.Drawing.Point(279, 20);
             this.nudPhasentrimmungWoelbklappe2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungWoelbklappe2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungWoelbklappe2.Name = "nudPhasentrimmungWoelbklappe2";
@@ -4697,7 +4558,7 @@ namespace MC24View
             // 
             // nudPhasentrimmungWoelbklappe1
             // 
-            this.nudPhasentrimmungWoelbklappe1.Location = new System.Drawing.Point(193, 40);
+            this.nudPhasentrimmungWoelbklappe1.Location = new System.Drawing.Point(193, 20);
             this.nudPhasentrimmungWoelbklappe1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungWoelbklappe1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungWoelbklappe1.Name = "nudPhasentrimmungWoelbklappe1";
@@ -4706,13 +4567,13 @@ namespace MC24View
             // LabelPhasentrimmungQuerruder
             // 
             this.LabelPhasentrimmungQuerruder.AutoSize = true;
-            this.LabelPhasentrimmungQuerruder.Location = new System.Drawing.Point(8, 69);
+            this.LabelPhasentrimmungQuerruder.Location = new System.Drawing.Point(8, 49);
             this.LabelPhasentrimmungQuerruder.Name = "LabelPhasentrimmungQuerruder";
             this.LabelPhasentrimmungQuerruder.Text = "Phasentrimmung Querruder";
             // 
             // nudPhasentrimmungQuerruder6
             // 
-            this.nudPhasentrimmungQuerruder6.Location = new System.Drawing.Point(623, 66);
+            this.nudPhasentrimmungQuerruder6.Location = new System.Drawing.Point(623, 46);
             this.nudPhasentrimmungQuerruder6.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungQuerruder6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungQuerruder6.Name = "nudPhasentrimmungQuerruder6";
@@ -4720,7 +4581,7 @@ namespace MC24View
             // 
             // nudPhasentrimmungQuerruder5
             // 
-            this.nudPhasentrimmungQuerruder5.Location = new System.Drawing.Point(537, 66);
+            this.nudPhasentrimmungQuerruder5.Location = new System.Drawing.Point(537, 46);
             this.nudPhasentrimmungQuerruder5.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungQuerruder5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungQuerruder5.Name = "nudPhasentrimmungQuerruder5";
@@ -4728,7 +4589,7 @@ namespace MC24View
             // 
             // nudPhasentrimmungQuerruder4
             // 
-            this.nudPhasentrimmungQuerruder4.Location = new System.Drawing.Point(451, 66);
+            this.nudPhasentrimmungQuerruder4.Location = new System.Drawing.Point(451, 46);
             this.nudPhasentrimmungQuerruder4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungQuerruder4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungQuerruder4.Name = "nudPhasentrimmungQuerruder4";
@@ -4736,7 +4597,7 @@ namespace MC24View
             // 
             // nudPhasentrimmungQuerruder3
             // 
-            this.nudPhasentrimmungQuerruder3.Location = new System.Drawing.Point(365, 66);
+            this.nudPhasentrimmungQuerruder3.Location = new System.Drawing.Point(365, 46);
             this.nudPhasentrimmungQuerruder3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungQuerruder3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungQuerruder3.Name = "nudPhasentrimmungQuerruder3";
@@ -4744,7 +4605,7 @@ namespace MC24View
             // 
             // nudPhasentrimmungQuerruder2
             // 
-            this.nudPhasentrimmungQuerruder2.Location = new System.Drawing.Point(279, 66);
+            this.nudPhasentrimmungQuerruder2.Location = new System.Drawing.Point(279, 46);
             this.nudPhasentrimmungQuerruder2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungQuerruder2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungQuerruder2.Name = "nudPhasentrimmungQuerruder2";
@@ -4752,7 +4613,7 @@ namespace MC24View
             // 
             // nudPhasentrimmungQuerruder1
             // 
-            this.nudPhasentrimmungQuerruder1.Location = new System.Drawing.Point(193, 66);
+            this.nudPhasentrimmungQuerruder1.Location = new System.Drawing.Point(193, 46);
             this.nudPhasentrimmungQuerruder1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungQuerruder1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungQuerruder1.Name = "nudPhasentrimmungQuerruder1";
@@ -4761,13 +4622,13 @@ namespace MC24View
             // LabelPhasentrimmungHoehenruder
             // 
             this.LabelPhasentrimmungHoehenruder.AutoSize = true;
-            this.LabelPhasentrimmungHoehenruder.Location = new System.Drawing.Point(8, 95);
+            this.LabelPhasentrimmungHoehenruder.Location = new System.Drawing.Point(8, 75);
             this.LabelPhasentrimmungHoehenruder.Name = "LabelPhasentrimmungHoehenruder";
             this.LabelPhasentrimmungHoehenruder.Text = "Phasentrimmung Höhenruder";
             // 
             // nudPhasentrimmungHoehenruder6
             // 
-            this.nudPhasentrimmungHoehenruder6.Location = new System.Drawing.Point(623, 92);
+            this.nudPhasentrimmungHoehenruder6.Location = new System.Drawing.Point(623, 72);
             this.nudPhasentrimmungHoehenruder6.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungHoehenruder6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungHoehenruder6.Name = "nudPhasentrimmungHoehenruder6";
@@ -4775,7 +4636,7 @@ namespace MC24View
             // 
             // nudPhasentrimmungHoehenruder5
             // 
-            this.nudPhasentrimmungHoehenruder5.Location = new System.Drawing.Point(537, 92);
+            this.nudPhasentrimmungHoehenruder5.Location = new System.Drawing.Point(537, 72);
             this.nudPhasentrimmungHoehenruder5.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungHoehenruder5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungHoehenruder5.Name = "nudPhasentrimmungHoehenruder5";
@@ -4783,7 +4644,7 @@ namespace MC24View
             // 
             // nudPhasentrimmungHoehenruder4
             // 
-            this.nudPhasentrimmungHoehenruder4.Location = new System.Drawing.Point(451, 92);
+            this.nudPhasentrimmungHoehenruder4.Location = new System.Drawing.Point(451, 72);
             this.nudPhasentrimmungHoehenruder4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungHoehenruder4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungHoehenruder4.Name = "nudPhasentrimmungHoehenruder4";
@@ -4791,7 +4652,7 @@ namespace MC24View
             // 
             // nudPhasentrimmungHoehenruder3
             // 
-            this.nudPhasentrimmungHoehenruder3.Location = new System.Drawing.Point(365, 92);
+            this.nudPhasentrimmungHoehenruder3.Location = new System.Drawing.Point(365, 72);
             this.nudPhasentrimmungHoehenruder3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungHoehenruder3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungHoehenruder3.Name = "nudPhasentrimmungHoehenruder3";
@@ -4799,7 +4660,7 @@ namespace MC24View
             // 
             // nudPhasentrimmungHoehenruder2
             // 
-            this.nudPhasentrimmungHoehenruder2.Location = new System.Drawing.Point(279, 92);
+            this.nudPhasentrimmungHoehenruder2.Location = new System.Drawing.Point(279, 72);
             this.nudPhasentrimmungHoehenruder2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungHoehenruder2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungHoehenruder2.Name = "nudPhasentrimmungHoehenruder2";
@@ -4807,313 +4668,96 @@ namespace MC24View
             // 
             // nudPhasentrimmungHoehenruder1
             // 
-            this.nudPhasentrimmungHoehenruder1.Location = new System.Drawing.Point(193, 92);
+            this.nudPhasentrimmungHoehenruder1.Location = new System.Drawing.Point(193, 72);
             this.nudPhasentrimmungHoehenruder1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudPhasentrimmungHoehenruder1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudPhasentrimmungHoehenruder1.Name = "nudPhasentrimmungHoehenruder1";
             this.nudPhasentrimmungHoehenruder1.Size = new System.Drawing.Size(50, 20);
             // 
-            // Label188
+            // LabelPhasentrimmung5
             // 
-            this.Label188.AutoSize = true;
-            this.Label188.Location = new System.Drawing.Point(8, 121);
-            this.Label188.Name = "Label188";
-            this.Label188.Text = "Phasentrimmung";
+            this.LabelPhasentrimmung5.AutoSize = true;
+            this.LabelPhasentrimmung5.Location = new System.Drawing.Point(537, 101);
+            this.LabelPhasentrimmung5.Name = "LabelPhasentrimmung5";
+            this.LabelPhasentrimmung5.Text = "Phase 5";
+            // 
+            // LabelPhasentrimmung6
+            // 
+            this.LabelPhasentrimmung6.AutoSize = true;
+            this.LabelPhasentrimmung6.Location = new System.Drawing.Point(623, 101);
+            this.LabelPhasentrimmung6.Name = "LabelPhasentrimmung6";
+            this.LabelPhasentrimmung6.Text = "Phase 6";
+            // 
+            // LabelPhasentrimmung4
+            // 
+            this.LabelPhasentrimmung4.AutoSize = true;
+            this.LabelPhasentrimmung4.Location = new System.Drawing.Point(451, 101);
+            this.LabelPhasentrimmung4.Name = "LabelPhasentrimmung4";
+            this.LabelPhasentrimmung4.Text = "Phase 4";
+            // 
+            // LabelPhasentrimmung3
+            // 
+            this.LabelPhasentrimmung3.AutoSize = true;
+            this.LabelPhasentrimmung3.Location = new System.Drawing.Point(365, 101);
+            this.LabelPhasentrimmung3.Name = "LabelPhasentrimmung3";
+            this.LabelPhasentrimmung3.Text = "Phase 3";
+            // 
+            // LabelPhasentrimmung1
+            // 
+            this.LabelPhasentrimmung1.AutoSize = true;
+            this.LabelPhasentrimmung1.Location = new System.Drawing.Point(193, 101);
+            this.LabelPhasentrimmung1.Name = "LabelPhasentrimmung1";
+            this.LabelPhasentrimmung1.Text = "Phase 1";
+            // 
+            // LabelPhasentrimmung2
+            // 
+            this.LabelPhasentrimmung2.AutoSize = true;
+            this.LabelPhasentrimmung2.Location = new System.Drawing.Point(279, 101);
+            this.LabelPhasentrimmung2.Name = "LabelPhasentrimmung2";
+            this.LabelPhasentrimmung2.Text = "Phase 2";
+            // 
+            // LabelPhasentrimmungSchalter
+            // 
+            this.LabelPhasentrimmungSchalter.AutoSize = true;
+            this.LabelPhasentrimmungSchalter.Location = new System.Drawing.Point(8, 123);
+            this.LabelPhasentrimmungSchalter.Name = "LabelPhasentrimmungSchalter";
+            this.LabelPhasentrimmungSchalter.Text = "Phasentrimmung";
             // 
             // txtPhasentrimmung6
             // 
-            this.txtPhasentrimmung6.Location = new System.Drawing.Point(623, 118);
+            this.txtPhasentrimmung6.Location = new System.Drawing.Point(623, 120);
             this.txtPhasentrimmung6.Name = "txtPhasentrimmung6";
             this.txtPhasentrimmung6.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasentrimmung5
             // 
-            this.txtPhasentrimmung5.Location = new System.Drawing.Point(537, 118);
+            this.txtPhasentrimmung5.Location = new System.Drawing.Point(537, 120);
             this.txtPhasentrimmung5.Name = "txtPhasentrimmung5";
             this.txtPhasentrimmung5.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasentrimmung4
             // 
-            this.txtPhasentrimmung4.Location = new System.Drawing.Point(451, 118);
+            this.txtPhasentrimmung4.Location = new System.Drawing.Point(451, 120);
             this.txtPhasentrimmung4.Name = "txtPhasentrimmung4";
             this.txtPhasentrimmung4.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasentrimmung3
             // 
-            this.txtPhasentrimmung3.Location = new System.Drawing.Point(365, 118);
+            this.txtPhasentrimmung3.Location = new System.Drawing.Point(365, 120);
             this.txtPhasentrimmung3.Name = "txtPhasentrimmung3";
             this.txtPhasentrimmung3.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasentrimmung2
             // 
-            this.txtPhasentrimmung2.Location = new System.Drawing.Point(279, 118);
+            this.txtPhasentrimmung2.Location = new System.Drawing.Point(279, 120);
             this.txtPhasentrimmung2.Name = "txtPhasentrimmung2";
             this.txtPhasentrimmung2.Size = new System.Drawing.Size(80, 20);
             // 
             // txtPhasentrimmung1
             // 
-            this.txtPhasentrimmung1.Location = new System.Drawing.Point(193, 118);
+            this.txtPhasentrimmung1.Location = new System.Drawing.Point(193, 120);
             this.txtPhasentrimmung1.Name = "txtPhasentrimmung1";
             this.txtPhasentrimmung1.Size = new System.Drawing.Size(80, 20);
-            // 
-            // LabelPhasentrimmung5
-            // 
-            this.LabelPhasentrimmung5.AutoSize = true;
-            this.LabelPhasentrimmung5.Location = new System.Drawing.Point(8, 147);
-            this.LabelPhasentrimmung5.Name = "LabelPhasentrimmung5";
-            this.LabelPhasentrimmung5.Text = "Phasentrimmung 5";
-            // 
-            // LabelPhasentrimmung6
-            // 
-            this.LabelPhasentrimmung6.AutoSize = true;
-            this.LabelPhasentrimmung6.Location = new System.Drawing.Point(8, 169);
-            this.LabelPhasentrimmung6.Name = "LabelPhasentrimmung6";
-            this.LabelPhasentrimmung6.Text = "Phasentrimmung 6";
-            // 
-            // LabelPhasentrimmung4
-            // 
-            this.LabelPhasentrimmung4.AutoSize = true;
-            this.LabelPhasentrimmung4.Location = new System.Drawing.Point(8, 191);
-            this.LabelPhasentrimmung4.Name = "LabelPhasentrimmung4";
-            this.LabelPhasentrimmung4.Text = "Phasentrimmung 4";
-            // 
-            // LabelPhasentrimmung3
-            // 
-            this.LabelPhasentrimmung3.AutoSize = true;
-            this.LabelPhasentrimmung3.Location = new System.Drawing.Point(8, 213);
-            this.LabelPhasentrimmung3.Name = "LabelPhasentrimmung3";
-            this.LabelPhasentrimmung3.Text = "Phasentrimmung 3";
-            // 
-            // LabelPhasentrimmung1
-            // 
-            this.LabelPhasentrimmung1.AutoSize = true;
-            this.LabelPhasentrimmung1.Location = new System.Drawing.Point(8, 235);
-            this.LabelPhasentrimmung1.Name = "LabelPhasentrimmung1";
-            this.LabelPhasentrimmung1.Text = "Phasentrimmung 1";
-            // 
-            // LabelPhasentrimmung2
-            // 
-            this.LabelPhasentrimmung2.AutoSize = true;
-            this.LabelPhasentrimmung2.Location = new System.Drawing.Point(8, 257);
-            this.LabelPhasentrimmung2.Name = "LabelPhasentrimmung2";
-            this.LabelPhasentrimmung2.Text = "Phasentrimmung 2";
-            // 
-            // LabelPhasentrimmungSchalter
-            // 
-            this.LabelPhasentrimmungSchalter.AutoSize = true;
-            this.LabelPhasentrimmungSchalter.Location = new System.Drawing.Point(8, 279);
-            this.LabelPhasentrimmungSchalter.Name = "LabelPhasentrimmungSchalter";
-            this.LabelPhasentrimmungSchalter.Text = "Phasentrimmung Schalter";
-            // 
-            // Label189
-            // 
-            this.Label189.AutoSize = true;
-            this.Label189.Location = new System.Drawing.Point(195, 22);
-            this.Label189.Name = "Label189";
-            this.Label189.Text = "1";
-            // 
-            // Label190
-            // 
-            this.Label190.AutoSize = true;
-            this.Label190.Location = new System.Drawing.Point(281, 22);
-            this.Label190.Name = "Label190";
-            this.Label190.Text = "2";
-            // 
-            // Label191
-            // 
-            this.Label191.AutoSize = true;
-            this.Label191.Location = new System.Drawing.Point(367, 22);
-            this.Label191.Name = "Label191";
-            this.Label191.Text = "3";
-            // 
-            // Label192
-            // 
-            this.Label192.AutoSize = true;
-            this.Label192.Location = new System.Drawing.Point(453, 22);
-            this.Label192.Name = "Label192";
-            this.Label192.Text = "4";
-            // 
-            // Label237
-            // 
-            this.Label237.AutoSize = true;
-            this.Label237.Location = new System.Drawing.Point(539, 22);
-            this.Label237.Name = "Label237";
-            this.Label237.Text = "5";
-            // 
-            // Label238
-            // 
-            this.Label238.AutoSize = true;
-            this.Label238.Location = new System.Drawing.Point(625, 22);
-            this.Label238.Name = "Label238";
-            this.Label238.Text = "6";
-            // 
-            // Label239
-            // 
-            this.Label239.AutoSize = true;
-            this.Label239.Location = new System.Drawing.Point(8, 298);
-            this.Label239.Name = "Label239";
-            this.Label239.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label240
-            // 
-            this.Label240.AutoSize = true;
-            this.Label240.Location = new System.Drawing.Point(8, 298);
-            this.Label240.Name = "Label240";
-            this.Label240.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label241
-            // 
-            this.Label241.AutoSize = true;
-            this.Label241.Location = new System.Drawing.Point(8, 298);
-            this.Label241.Name = "Label241";
-            this.Label241.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label242
-            // 
-            this.Label242.AutoSize = true;
-            this.Label242.Location = new System.Drawing.Point(8, 298);
-            this.Label242.Name = "Label242";
-            this.Label242.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label231
-            // 
-            this.Label231.AutoSize = true;
-            this.Label231.Location = new System.Drawing.Point(8, 298);
-            this.Label231.Name = "Label231";
-            this.Label231.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label232
-            // 
-            this.Label232.AutoSize = true;
-            this.Label232.Location = new System.Drawing.Point(8, 298);
-            this.Label232.Name = "Label232";
-            this.Label232.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label233
-            // 
-            this.Label233.AutoSize = true;
-            this.Label233.Location = new System.Drawing.Point(8, 298);
-            this.Label233.Name = "Label233";
-            this.Label233.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label234
-            // 
-            this.Label234.AutoSize = true;
-            this.Label234.Location = new System.Drawing.Point(8, 298);
-            this.Label234.Name = "Label234";
-            this.Label234.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label235
-            // 
-            this.Label235.AutoSize = true;
-            this.Label235.Location = new System.Drawing.Point(8, 298);
-            this.Label235.Name = "Label235";
-            this.Label235.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label236
-            // 
-            this.Label236.AutoSize = true;
-            this.Label236.Location = new System.Drawing.Point(8, 298);
-            this.Label236.Name = "Label236";
-            this.Label236.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label193
-            // 
-            this.Label193.AutoSize = true;
-            this.Label193.Location = new System.Drawing.Point(8, 298);
-            this.Label193.Name = "Label193";
-            this.Label193.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label194
-            // 
-            this.Label194.AutoSize = true;
-            this.Label194.Location = new System.Drawing.Point(8, 298);
-            this.Label194.Name = "Label194";
-            this.Label194.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label200
-            // 
-            this.Label200.AutoSize = true;
-            this.Label200.Location = new System.Drawing.Point(8, 298);
-            this.Label200.Name = "Label200";
-            this.Label200.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label201
-            // 
-            this.Label201.AutoSize = true;
-            this.Label201.Location = new System.Drawing.Point(8, 298);
-            this.Label201.Name = "Label201";
-            this.Label201.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label203
-            // 
-            this.Label203.AutoSize = true;
-            this.Label203.Location = new System.Drawing.Point(8, 298);
-            this.Label203.Name = "Label203";
-            this.Label203.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label212
-            // 
-            this.Label212.AutoSize = true;
-            this.Label212.Location = new System.Drawing.Point(8, 298);
-            this.Label212.Name = "Label212";
-            this.Label212.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label254
-            // 
-            this.Label254.AutoSize = true;
-            this.Label254.Location = new System.Drawing.Point(8, 298);
-            this.Label254.Name = "Label254";
-            this.Label254.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label257
-            // 
-            this.Label257.AutoSize = true;
-            this.Label257.Location = new System.Drawing.Point(8, 298);
-            this.Label257.Name = "Label257";
-            this.Label257.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label258
-            // 
-            this.Label258.AutoSize = true;
-            this.Label258.Location = new System.Drawing.Point(8, 298);
-            this.Label258.Name = "Label258";
-            this.Label258.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label259
-            // 
-            this.Label259.AutoSize = true;
-            this.Label259.Location = new System.Drawing.Point(8, 298);
-            this.Label259.Name = "Label259";
-            this.Label259.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label260
-            // 
-            this.Label260.AutoSize = true;
-            this.Label260.Location = new System.Drawing.Point(8, 298);
-            this.Label260.Name = "Label260";
-            this.Label260.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label261
-            // 
-            this.Label261.AutoSize = true;
-            this.Label261.Location = new System.Drawing.Point(8, 298);
-            this.Label261.Name = "Label261";
-            this.Label261.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label187
-            // 
-            this.Label187.AutoSize = true;
-            this.Label187.Location = new System.Drawing.Point(8, 298);
-            this.Label187.Name = "Label187";
-            this.Label187.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label195
-            // 
-            this.Label195.AutoSize = true;
-            this.Label195.Location = new System.Drawing.Point(8, 298);
-            this.Label195.Name = "Label195";
-            this.Label195.Size = new System.Drawing.Size(50, 13);
             // 
             // pPhasentrimmung2
             // 
@@ -5129,35 +4773,14 @@ namespace MC24View
             // 
             // gbProgrammautomatik
             // 
-            this.gbProgrammautomatik.Controls.Add(this.Label230);
-            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikQRP4);
-            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikQRP3);
-            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikQRP2);
-            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikQRP1);
-            this.gbProgrammautomatik.Controls.Add(this.Label214);
-            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikHRP4);
-            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikHRP3);
-            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikHRP2);
-            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikHRP1);
-            this.gbProgrammautomatik.Controls.Add(this.Label215);
-            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikSRP4);
-            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikSRP3);
-            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikSRP2);
-            this.gbProgrammautomatik.Controls.Add(this.nudProgAutomatikSRP1);
-            this.gbProgrammautomatik.Controls.Add(this.Label221);
-            this.gbProgrammautomatik.Controls.Add(this.Label223);
-            this.gbProgrammautomatik.Controls.Add(this.Label243);
-            this.gbProgrammautomatik.Controls.Add(this.Label244);
-            this.gbProgrammautomatik.Controls.Add(this.Label245);
-            this.gbProgrammautomatik.Controls.Add(this.Label246);
-            this.gbProgrammautomatik.Controls.Add(this.Label249);
-            this.gbProgrammautomatik.Controls.Add(this.Label250);
-            this.gbProgrammautomatik.Controls.Add(this.Label251);
-            this.gbProgrammautomatik.Controls.Add(this.Label252);
-            this.gbProgrammautomatik.Controls.Add(this.Label253);
-            this.gbProgrammautomatik.Location = new System.Drawing.Point(911, 6);
+            this.gbProgrammautomatik.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.Label230, this.nudProgAutomatikQRP4, this.nudProgAutomatikQRP3, this.nudProgAutomatikQRP2, this.nudProgAutomatikQRP1, this.Label214,
+                this.nudProgAutomatikHRP4, this.nudProgAutomatikHRP3, this.nudProgAutomatikHRP2, this.nudProgAutomatikHRP1, this.Label215, this.nudProgAutomatikSRP4,
+                this.nudProgAutomatikSRP3, this.nudProgAutomatikSRP2, this.nudProgAutomatikSRP1, this.Label221, this.Label223, this.Label243,
+                this.Label244});
+            this.gbProgrammautomatik.Location = new System.Drawing.Point(6, 164);
             this.gbProgrammautomatik.Name = "gbProgrammautomatik";
-            this.gbProgrammautomatik.Size = new System.Drawing.Size(407, 124);
+            this.gbProgrammautomatik.Size = new System.Drawing.Size(449, 124);
             this.gbProgrammautomatik.Text = "Programmautomatik";
             // 
             // Label230
@@ -5165,11 +4788,11 @@ namespace MC24View
             this.Label230.AutoSize = true;
             this.Label230.Location = new System.Drawing.Point(8, 43);
             this.Label230.Name = "Label230";
-            this.Label230.Text = "Programmautomatik Q R P";
+            this.Label230.Text = "Programmautomatik Querruder";
             // 
             // nudProgAutomatikQRP4
             // 
-            this.nudProgAutomatikQRP4.Location = new System.Drawing.Point(347, 40);
+            this.nudProgAutomatikQRP4.Location = new System.Drawing.Point(389, 40);
             this.nudProgAutomatikQRP4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudProgAutomatikQRP4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudProgAutomatikQRP4.Name = "nudProgAutomatikQRP4";
@@ -5177,7 +4800,7 @@ namespace MC24View
             // 
             // nudProgAutomatikQRP3
             // 
-            this.nudProgAutomatikQRP3.Location = new System.Drawing.Point(291, 40);
+            this.nudProgAutomatikQRP3.Location = new System.Drawing.Point(333, 40);
             this.nudProgAutomatikQRP3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudProgAutomatikQRP3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudProgAutomatikQRP3.Name = "nudProgAutomatikQRP3";
@@ -5185,7 +4808,7 @@ namespace MC24View
             // 
             // nudProgAutomatikQRP2
             // 
-            this.nudProgAutomatikQRP2.Location = new System.Drawing.Point(235, 40);
+            this.nudProgAutomatikQRP2.Location = new System.Drawing.Point(277, 40);
             this.nudProgAutomatikQRP2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudProgAutomatikQRP2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudProgAutomatikQRP2.Name = "nudProgAutomatikQRP2";
@@ -5193,7 +4816,7 @@ namespace MC24View
             // 
             // nudProgAutomatikQRP1
             // 
-            this.nudProgAutomatikQRP1.Location = new System.Drawing.Point(179, 40);
+            this.nudProgAutomatikQRP1.Location = new System.Drawing.Point(221, 40);
             this.nudProgAutomatikQRP1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudProgAutomatikQRP1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudProgAutomatikQRP1.Name = "nudProgAutomatikQRP1";
@@ -5204,11 +4827,11 @@ namespace MC24View
             this.Label214.AutoSize = true;
             this.Label214.Location = new System.Drawing.Point(8, 69);
             this.Label214.Name = "Label214";
-            this.Label214.Text = "Programmautomatik H R P";
+            this.Label214.Text = "Programmautomatik Höhenruder";
             // 
             // nudProgAutomatikHRP4
             // 
-            this.nudProgAutomatikHRP4.Location = new System.Drawing.Point(347, 66);
+            this.nudProgAutomatikHRP4.Location = new System.Drawing.Point(389, 66);
             this.nudProgAutomatikHRP4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudProgAutomatikHRP4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudProgAutomatikHRP4.Name = "nudProgAutomatikHRP4";
@@ -5216,7 +4839,7 @@ namespace MC24View
             // 
             // nudProgAutomatikHRP3
             // 
-            this.nudProgAutomatikHRP3.Location = new System.Drawing.Point(291, 66);
+            this.nudProgAutomatikHRP3.Location = new System.Drawing.Point(333, 66);
             this.nudProgAutomatikHRP3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudProgAutomatikHRP3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudProgAutomatikHRP3.Name = "nudProgAutomatikHRP3";
@@ -5224,7 +4847,7 @@ namespace MC24View
             // 
             // nudProgAutomatikHRP2
             // 
-            this.nudProgAutomatikHRP2.Location = new System.Drawing.Point(235, 66);
+            this.nudProgAutomatikHRP2.Location = new System.Drawing.Point(277, 66);
             this.nudProgAutomatikHRP2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudProgAutomatikHRP2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudProgAutomatikHRP2.Name = "nudProgAutomatikHRP2";
@@ -5232,7 +4855,7 @@ namespace MC24View
             // 
             // nudProgAutomatikHRP1
             // 
-            this.nudProgAutomatikHRP1.Location = new System.Drawing.Point(179, 66);
+            this.nudProgAutomatikHRP1.Location = new System.Drawing.Point(221, 66);
             this.nudProgAutomatikHRP1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudProgAutomatikHRP1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudProgAutomatikHRP1.Name = "nudProgAutomatikHRP1";
@@ -5243,11 +4866,11 @@ namespace MC24View
             this.Label215.AutoSize = true;
             this.Label215.Location = new System.Drawing.Point(8, 95);
             this.Label215.Name = "Label215";
-            this.Label215.Text = "Programmautomatik S R P";
+            this.Label215.Text = "Programmautomatik Seitenruder";
             // 
             // nudProgAutomatikSRP4
             // 
-            this.nudProgAutomatikSRP4.Location = new System.Drawing.Point(347, 92);
+            this.nudProgAutomatikSRP4.Location = new System.Drawing.Point(389, 92);
             this.nudProgAutomatikSRP4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudProgAutomatikSRP4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudProgAutomatikSRP4.Name = "nudProgAutomatikSRP4";
@@ -5255,7 +4878,7 @@ namespace MC24View
             // 
             // nudProgAutomatikSRP3
             // 
-            this.nudProgAutomatikSRP3.Location = new System.Drawing.Point(291, 92);
+            this.nudProgAutomatikSRP3.Location = new System.Drawing.Point(333, 92);
             this.nudProgAutomatikSRP3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudProgAutomatikSRP3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudProgAutomatikSRP3.Name = "nudProgAutomatikSRP3";
@@ -5263,7 +4886,7 @@ namespace MC24View
             // 
             // nudProgAutomatikSRP2
             // 
-            this.nudProgAutomatikSRP2.Location = new System.Drawing.Point(235, 92);
+            this.nudProgAutomatikSRP2.Location = new System.Drawing.Point(277, 92);
             this.nudProgAutomatikSRP2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudProgAutomatikSRP2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudProgAutomatikSRP2.Name = "nudProgAutomatikSRP2";
@@ -5271,7 +4894,7 @@ namespace MC24View
             // 
             // nudProgAutomatikSRP1
             // 
-            this.nudProgAutomatikSRP1.Location = new System.Drawing.Point(179, 92);
+            this.nudProgAutomatikSRP1.Location = new System.Drawing.Point(221, 92);
             this.nudProgAutomatikSRP1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudProgAutomatikSRP1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudProgAutomatikSRP1.Name = "nudProgAutomatikSRP1";
@@ -5280,84 +4903,35 @@ namespace MC24View
             // Label221
             // 
             this.Label221.AutoSize = true;
-            this.Label221.Location = new System.Drawing.Point(181, 22);
+            this.Label221.Location = new System.Drawing.Point(223, 22);
             this.Label221.Name = "Label221";
             this.Label221.Text = "1";
             // 
             // Label223
             // 
             this.Label223.AutoSize = true;
-            this.Label223.Location = new System.Drawing.Point(237, 22);
+            this.Label223.Location = new System.Drawing.Point(279, 22);
             this.Label223.Name = "Label223";
             this.Label223.Text = "2";
             // 
             // Label243
             // 
             this.Label243.AutoSize = true;
-            this.Label243.Location = new System.Drawing.Point(293, 22);
+            this.Label243.Location = new System.Drawing.Point(335, 22);
             this.Label243.Name = "Label243";
             this.Label243.Text = "3";
             // 
             // Label244
             // 
             this.Label244.AutoSize = true;
-            this.Label244.Location = new System.Drawing.Point(349, 22);
+            this.Label244.Location = new System.Drawing.Point(391, 22);
             this.Label244.Name = "Label244";
             this.Label244.Text = "4";
             // 
-            // Label245
-            // 
-            this.Label245.AutoSize = true;
-            this.Label245.Location = new System.Drawing.Point(8, 118);
-            this.Label245.Name = "Label245";
-            this.Label245.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label246
-            // 
-            this.Label246.AutoSize = true;
-            this.Label246.Location = new System.Drawing.Point(8, 118);
-            this.Label246.Name = "Label246";
-            this.Label246.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label249
-            // 
-            this.Label249.AutoSize = true;
-            this.Label249.Location = new System.Drawing.Point(8, 118);
-            this.Label249.Name = "Label249";
-            this.Label249.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label250
-            // 
-            this.Label250.AutoSize = true;
-            this.Label250.Location = new System.Drawing.Point(8, 118);
-            this.Label250.Name = "Label250";
-            this.Label250.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label251
-            // 
-            this.Label251.AutoSize = true;
-            this.Label251.Location = new System.Drawing.Point(8, 118);
-            this.Label251.Name = "Label251";
-            this.Label251.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label252
-            // 
-            this.Label252.AutoSize = true;
-            this.Label252.Location = new System.Drawing.Point(8, 118);
-            this.Label252.Name = "Label252";
-            this.Label252.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label253
-            // 
-            this.Label253.AutoSize = true;
-            this.Label253.Location = new System.Drawing.Point(8, 118);
-            this.Label253.Name = "Label253";
-            this.Label253.Size = new System.Drawing.Size(50, 13);
-            // 
             // tabEinstellungen5
             // 
-            this.tabEinstellungen5.Controls.Add(this.gbUhren);
-            this.tabEinstellungen5.Controls.Add(this.gbFlugphasenuhren);
+            this.tabEinstellungen5.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.gbUhren, this.gbFlugphasenuhren});
             this.tabEinstellungen5.AutoScroll = true;
             this.tabEinstellungen5.Name = "tabEinstellungen5";
             this.tabEinstellungen5.Text = "Uhren";
@@ -5371,15 +4945,9 @@ namespace MC24View
             // 
             // gbFlugphasenuhren
             // 
-            this.gbFlugphasenuhren.Controls.Add(this.Label109);
-            this.gbFlugphasenuhren.Controls.Add(this.txtFlugphaseUhr2);
-            this.gbFlugphasenuhren.Controls.Add(this.txtFlugphaseUhr1);
-            this.gbFlugphasenuhren.Controls.Add(this.txtFlugphaseUhr6);
-            this.gbFlugphasenuhren.Controls.Add(this.txtFlugphaseUhr5);
-            this.gbFlugphasenuhren.Controls.Add(this.Label585);
-            this.gbFlugphasenuhren.Controls.Add(this.nudFlugphaseUhr6);
-            this.gbFlugphasenuhren.Controls.Add(this.nudFlugphaseUhr5);
-            this.gbFlugphasenuhren.Controls.Add(this.Label128);
+            this.gbFlugphasenuhren.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.Label109, this.txtFlugphaseUhr2, this.txtFlugphaseUhr1, this.txtFlugphaseUhr6, this.txtFlugphaseUhr5, this.Label585,
+                this.nudFlugphaseUhr6, this.nudFlugphaseUhr5, this.Label128});
             this.gbFlugphasenuhren.Location = new System.Drawing.Point(192, 6);
             this.gbFlugphasenuhren.Name = "gbFlugphasenuhren";
             this.gbFlugphasenuhren.Size = new System.Drawing.Size(457, 98);
@@ -5453,1221 +5021,908 @@ namespace MC24View
             // 
             // gbFesteMischer
             // 
-            this.gbFesteMischer.Controls.Add(this.LabelEinheitTaumelscheibendreh1);
-            this.gbFesteMischer.Controls.Add(this.LabelEinheitTaumelscheibendreh2);
-            this.gbFesteMischer.Controls.Add(this.LabelEinheitTaumelscheibendreh3);
-            this.gbFesteMischer.Controls.Add(this.LabelEinheitTaumelscheibendreh4);
-            this.gbFesteMischer.Controls.Add(this.LabelEinheitTaumelscheibendreh5);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer1);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer10);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer11);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer12);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer2);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer3);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer4);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer5);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer6);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer7);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer8);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer9);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischerPhase1);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischerPhase2);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischerPhase3);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischerPhase4);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischerPhase5);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischerPhase6);
-            this.gbFesteMischer.Controls.Add(this.Label782);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_10);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_11);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_12);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_4);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_5);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_6);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_7);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_8);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_9);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_3);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_2);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer1_1);
-            this.gbFesteMischer.Controls.Add(this.Label783);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_10);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_11);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_12);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_4);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_5);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_6);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_7);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_8);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_9);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_3);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_2);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer2_1);
-            this.gbFesteMischer.Controls.Add(this.Label785);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_10);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_11);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_12);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_4);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_5);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_6);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_7);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_8);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_9);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_3);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_2);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer3_1);
-            this.gbFesteMischer.Controls.Add(this.Label757);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_10);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_11);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_12);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_4);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_5);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_6);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_7);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_8);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_9);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_3);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_2);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer4_1);
-            this.gbFesteMischer.Controls.Add(this.Label768);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_10);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_11);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_12);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_4);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_5);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_6);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_7);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_8);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_9);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_3);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_2);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer5_1);
-            this.gbFesteMischer.Controls.Add(this.Label781);
-            this.gbFesteMischer.Controls.Add(this.txtNamePhase4);
-            this.gbFesteMischer.Controls.Add(this.txtNamePhase3);
-            this.gbFesteMischer.Controls.Add(this.txtNamePhase2);
-            this.gbFesteMischer.Controls.Add(this.txtNamePhase1);
-            this.gbFesteMischer.Controls.Add(this.txtNamePhase6);
-            this.gbFesteMischer.Controls.Add(this.txtNamePhase5);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer1_3);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer1_2);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischer1_1);
-            this.gbFesteMischer.Controls.Add(this.Label357);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_3);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_2);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_1);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_12);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_11);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_10);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_9);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_8);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_7);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_6);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_5);
-            this.gbFesteMischer.Controls.Add(this.nudFlaechenMischer6_4);
-            this.gbFesteMischer.Controls.Add(this.LabelFlaechenMischerSchalter);
-            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter12);
-            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter11);
-            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter10);
-            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter9);
-            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter8);
-            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter7);
-            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter6);
-            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter5);
-            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter4);
-            this.gbFesteMischer.Controls.Add(this.txtFlaechenMischerSchalter3);
-            this.gbFesteMischer.Controls.Add(this.LabelGaspositionAR);
-            this.gbFesteMischer.Controls.Add(this.Label370);
-            this.gbFesteMischer.Controls.Add(this.Label756);
-            this.gbFesteMischer.Controls.Add(this.Label213);
-            this.gbFesteMischer.Controls.Add(this.Label323);
-            this.gbFesteMischer.Controls.Add(this.Label344);
-            this.gbFesteMischer.Controls.Add(this.Label793);
-            this.gbFesteMischer.Controls.Add(this.Label794);
-            this.gbFesteMischer.Controls.Add(this.Label795);
-            this.gbFesteMischer.Controls.Add(this.Label796);
-            this.gbFesteMischer.Controls.Add(this.Label797);
-            this.gbFesteMischer.Controls.Add(this.Label798);
-            this.gbFesteMischer.Controls.Add(this.Label799);
-            this.gbFesteMischer.Controls.Add(this.Label800);
-            this.gbFesteMischer.Controls.Add(this.Label801);
-            this.gbFesteMischer.Controls.Add(this.Label802);
-            this.gbFesteMischer.Controls.Add(this.Label803);
-            this.gbFesteMischer.Controls.Add(this.Label804);
-            this.gbFesteMischer.Controls.Add(this.Label805);
-            this.gbFesteMischer.Controls.Add(this.Label178);
-            this.gbFesteMischer.Controls.Add(this.pFesteMischer1);
-            this.gbFesteMischer.Controls.Add(this.pFesteMischer2);
-            this.gbFesteMischer.Controls.Add(this.pFesteMischer3);
+            this.gbFesteMischer.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelFlaechenMischer1, this.nudFlaechenMischer5_1, this.nudFlaechenMischer4_1, this.nudFlaechenMischer3_1, this.nudFlaechenMischer2_1, this.nudFlaechenMischer1_1,
+                this.nudFlaechenMischer6_1, this.LabelFlaechenMischer2, this.nudFlaechenMischer5_2, this.nudFlaechenMischer4_2, this.nudFlaechenMischer3_2, this.nudFlaechenMischer2_2,
+                this.nudFlaechenMischer1_2, this.nudFlaechenMischer6_2, this.LabelFlaechenMischer3, this.nudFlaechenMischer5_3, this.nudFlaechenMischer4_3, this.nudFlaechenMischer3_3,
+                this.nudFlaechenMischer2_3, this.nudFlaechenMischer1_3, this.nudFlaechenMischer6_3, this.txtFlaechenMischerSchalter3, this.LabelFlaechenMischer4, this.nudFlaechenMischer1_4,
+                this.nudFlaechenMischer2_4, this.nudFlaechenMischer3_4, this.nudFlaechenMischer4_4, this.nudFlaechenMischer5_4, this.nudFlaechenMischer6_4, this.txtFlaechenMischerSchalter4,
+                this.LabelFlaechenMischer5, this.nudFlaechenMischer1_5, this.nudFlaechenMischer2_5, this.nudFlaechenMischer3_5, this.nudFlaechenMischer4_5, this.nudFlaechenMischer5_5,
+                this.nudFlaechenMischer6_5, this.txtFlaechenMischerSchalter5, this.LabelFlaechenMischer6, this.nudFlaechenMischer1_6, this.nudFlaechenMischer2_6, this.nudFlaechenMischer3_6,
+                this.nudFlaechenMischer4_6, this.nudFlaechenMischer5_6, this.nudFlaechenMischer6_6, this.txtFlaechenMischerSchalter6, this.LabelFlaechenMischer7, this.nudFlaechenMischer1_7,
+                this.nudFlaechenMischer2_7, this.nudFlaechenMischer3_7, this.nudFlaechenMischer4_7, this.nudFlaechenMischer5_7, this.nudFlaechenMischer6_7, this.txtFlaechenMischerSchalter7,
+                this.LabelFlaechenMischer8, this.nudFlaechenMischer1_8, this.nudFlaechenMischer2_8, this.nudFlaechenMischer3_8, this.nudFlaechenMischer4_8, this.nudFlaechenMischer5_8,
+                this.nudFlaechenMischer6_8, this.txtFlaechenMischerSchalter8, this.LabelFlaechenMischer9, this.nudFlaechenMischer1_9, this.nudFlaechenMischer2_9, this.nudFlaechenMischer3_9,
+                this.nudFlaechenMischer4_9, this.nudFlaechenMischer5_9, this.nudFlaechenMischer6_9, this.txtFlaechenMischerSchalter9, this.LabelFlaechenMischer10, this.nudFlaechenMischer1_10,
+                this.LabelEinheitTaumelscheibendreh1, this.nudFlaechenMischer2_10, this.LabelEinheitTaumelscheibendreh2, this.nudFlaechenMischer3_10, this.LabelEinheitTaumelscheibendreh3, this.nudFlaechenMischer4_10,
+                this.LabelEinheitTaumelscheibendreh4, this.nudFlaechenMischer5_10, this.LabelEinheitTaumelscheibendreh5, this.nudFlaechenMischer6_10, this.txtFlaechenMischerSchalter10, this.LabelFlaechenMischer11,
+                this.nudFlaechenMischer1_11, this.nudFlaechenMischer2_11, this.nudFlaechenMischer3_11, this.nudFlaechenMischer4_11, this.nudFlaechenMischer5_11, this.nudFlaechenMischer6_11,
+                this.txtFlaechenMischerSchalter11, this.LabelFlaechenMischer12, this.nudFlaechenMischer1_12, this.nudFlaechenMischer2_12, this.nudFlaechenMischer3_12, this.nudFlaechenMischer4_12,
+                this.nudFlaechenMischer5_12, this.nudFlaechenMischer6_12, this.txtFlaechenMischerSchalter12, this.LabelFlaechenMischerPhase1, this.LabelFlaechenMischerPhase2, this.LabelFlaechenMischerPhase3,
+                this.LabelFlaechenMischerPhase4, this.LabelFlaechenMischerPhase5, this.LabelFlaechenMischerPhase6, this.Label782, this.txtNamePhase4, this.txtNamePhase3,
+                this.txtNamePhase2, this.txtNamePhase1, this.txtNamePhase6, this.txtNamePhase5, this.LabelFlaechenMischerSchalter, this.LabelGaspositionAR,
+                this.Label783, this.pFesteMischer1, this.pFesteMischer2, this.pFesteMischer3});
             this.gbFesteMischer.Location = new System.Drawing.Point(6, 6);
             this.gbFesteMischer.Name = "gbFesteMischer";
-            this.gbFesteMischer.Size = new System.Drawing.Size(1166, 364);
+            this.gbFesteMischer.Size = new System.Drawing.Size(694, 430);
             this.gbFesteMischer.Text = "Feste Mischer";
-            // 
-            // LabelEinheitTaumelscheibendreh1
-            // 
-            this.LabelEinheitTaumelscheibendreh1.AutoSize = true;
-            this.LabelEinheitTaumelscheibendreh1.Location = new System.Drawing.Point(130, 43);
-            this.LabelEinheitTaumelscheibendreh1.Name = "LabelEinheitTaumelscheibendreh1";
-            this.LabelEinheitTaumelscheibendreh1.Size = new System.Drawing.Size(50, 13);
-            // 
-            // LabelEinheitTaumelscheibendreh2
-            // 
-            this.LabelEinheitTaumelscheibendreh2.AutoSize = true;
-            this.LabelEinheitTaumelscheibendreh2.Location = new System.Drawing.Point(216, 43);
-            this.LabelEinheitTaumelscheibendreh2.Name = "LabelEinheitTaumelscheibendreh2";
-            this.LabelEinheitTaumelscheibendreh2.Size = new System.Drawing.Size(50, 13);
-            // 
-            // LabelEinheitTaumelscheibendreh3
-            // 
-            this.LabelEinheitTaumelscheibendreh3.AutoSize = true;
-            this.LabelEinheitTaumelscheibendreh3.Location = new System.Drawing.Point(302, 43);
-            this.LabelEinheitTaumelscheibendreh3.Name = "LabelEinheitTaumelscheibendreh3";
-            this.LabelEinheitTaumelscheibendreh3.Size = new System.Drawing.Size(50, 13);
-            // 
-            // LabelEinheitTaumelscheibendreh4
-            // 
-            this.LabelEinheitTaumelscheibendreh4.AutoSize = true;
-            this.LabelEinheitTaumelscheibendreh4.Location = new System.Drawing.Point(388, 43);
-            this.LabelEinheitTaumelscheibendreh4.Name = "LabelEinheitTaumelscheibendreh4";
-            this.LabelEinheitTaumelscheibendreh4.Size = new System.Drawing.Size(50, 13);
-            // 
-            // LabelEinheitTaumelscheibendreh5
-            // 
-            this.LabelEinheitTaumelscheibendreh5.AutoSize = true;
-            this.LabelEinheitTaumelscheibendreh5.Location = new System.Drawing.Point(474, 43);
-            this.LabelEinheitTaumelscheibendreh5.Name = "LabelEinheitTaumelscheibendreh5";
-            this.LabelEinheitTaumelscheibendreh5.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelFlaechenMischer1
             // 
             this.LabelFlaechenMischer1.AutoSize = true;
-            this.LabelFlaechenMischer1.Location = new System.Drawing.Point(130, 65);
+            this.LabelFlaechenMischer1.Location = new System.Drawing.Point(8, 23);
             this.LabelFlaechenMischer1.Name = "LabelFlaechenMischer1";
             this.LabelFlaechenMischer1.Size = new System.Drawing.Size(50, 13);
             // 
-            // LabelFlaechenMischer10
+            // nudFlaechenMischer5_1
             // 
-            this.LabelFlaechenMischer10.AutoSize = true;
-            this.LabelFlaechenMischer10.Location = new System.Drawing.Point(904, 65);
-            this.LabelFlaechenMischer10.Name = "LabelFlaechenMischer10";
-            this.LabelFlaechenMischer10.Size = new System.Drawing.Size(50, 13);
+            this.nudFlaechenMischer5_1.Location = new System.Drawing.Point(432, 20);
+            this.nudFlaechenMischer5_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_1.Name = "nudFlaechenMischer5_1";
+            this.nudFlaechenMischer5_1.Size = new System.Drawing.Size(50, 20);
             // 
-            // LabelFlaechenMischer11
+            // nudFlaechenMischer4_1
             // 
-            this.LabelFlaechenMischer11.AutoSize = true;
-            this.LabelFlaechenMischer11.Location = new System.Drawing.Point(990, 65);
-            this.LabelFlaechenMischer11.Name = "LabelFlaechenMischer11";
-            this.LabelFlaechenMischer11.Size = new System.Drawing.Size(50, 13);
+            this.nudFlaechenMischer4_1.Location = new System.Drawing.Point(346, 20);
+            this.nudFlaechenMischer4_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_1.Name = "nudFlaechenMischer4_1";
+            this.nudFlaechenMischer4_1.Size = new System.Drawing.Size(50, 20);
             // 
-            // LabelFlaechenMischer12
+            // nudFlaechenMischer3_1
             // 
-            this.LabelFlaechenMischer12.AutoSize = true;
-            this.LabelFlaechenMischer12.Location = new System.Drawing.Point(1076, 65);
-            this.LabelFlaechenMischer12.Name = "LabelFlaechenMischer12";
-            this.LabelFlaechenMischer12.Size = new System.Drawing.Size(50, 13);
+            this.nudFlaechenMischer3_1.Location = new System.Drawing.Point(260, 20);
+            this.nudFlaechenMischer3_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_1.Name = "nudFlaechenMischer3_1";
+            this.nudFlaechenMischer3_1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_1
+            // 
+            this.nudFlaechenMischer2_1.Location = new System.Drawing.Point(174, 20);
+            this.nudFlaechenMischer2_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_1.Name = "nudFlaechenMischer2_1";
+            this.nudFlaechenMischer2_1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer1_1
+            // 
+            this.nudFlaechenMischer1_1.Location = new System.Drawing.Point(88, 20);
+            this.nudFlaechenMischer1_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_1.Name = "nudFlaechenMischer1_1";
+            this.nudFlaechenMischer1_1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_1
+            // 
+            this.nudFlaechenMischer6_1.Location = new System.Drawing.Point(518, 20);
+            this.nudFlaechenMischer6_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_1.Name = "nudFlaechenMischer6_1";
+            this.nudFlaechenMischer6_1.Size = new System.Drawing.Size(50, 20);
             // 
             // LabelFlaechenMischer2
             // 
             this.LabelFlaechenMischer2.AutoSize = true;
-            this.LabelFlaechenMischer2.Location = new System.Drawing.Point(216, 65);
+            this.LabelFlaechenMischer2.Location = new System.Drawing.Point(8, 49);
             this.LabelFlaechenMischer2.Name = "LabelFlaechenMischer2";
             this.LabelFlaechenMischer2.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer5_2
+            // 
+            this.nudFlaechenMischer5_2.Location = new System.Drawing.Point(432, 46);
+            this.nudFlaechenMischer5_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_2.Name = "nudFlaechenMischer5_2";
+            this.nudFlaechenMischer5_2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_2
+            // 
+            this.nudFlaechenMischer4_2.Location = new System.Drawing.Point(346, 46);
+            this.nudFlaechenMischer4_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_2.Name = "nudFlaechenMischer4_2";
+            this.nudFlaechenMischer4_2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_2
+            // 
+            this.nudFlaechenMischer3_2.Location = new System.Drawing.Point(260, 46);
+            this.nudFlaechenMischer3_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_2.Name = "nudFlaechenMischer3_2";
+            this.nudFlaechenMischer3_2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_2
+            // 
+            this.nudFlaechenMischer2_2.Location = new System.Drawing.Point(174, 46);
+            this.nudFlaechenMischer2_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_2.Name = "nudFlaechenMischer2_2";
+            this.nudFlaechenMischer2_2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer1_2
+            // 
+            this.nudFlaechenMischer1_2.Location = new System.Drawing.Point(88, 46);
+            this.nudFlaechenMischer1_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_2.Name = "nudFlaechenMischer1_2";
+            this.nudFlaechenMischer1_2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_2
+            // 
+            this.nudFlaechenMischer6_2.Location = new System.Drawing.Point(518, 46);
+            this.nudFlaechenMischer6_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_2.Name = "nudFlaechenMischer6_2";
+            this.nudFlaechenMischer6_2.Size = new System.Drawing.Size(50, 20);
             // 
             // LabelFlaechenMischer3
             // 
             this.LabelFlaechenMischer3.AutoSize = true;
-            this.LabelFlaechenMischer3.Location = new System.Drawing.Point(302, 65);
+            this.LabelFlaechenMischer3.Location = new System.Drawing.Point(8, 75);
             this.LabelFlaechenMischer3.Name = "LabelFlaechenMischer3";
             this.LabelFlaechenMischer3.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer5_3
+            // 
+            this.nudFlaechenMischer5_3.Location = new System.Drawing.Point(432, 72);
+            this.nudFlaechenMischer5_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_3.Name = "nudFlaechenMischer5_3";
+            this.nudFlaechenMischer5_3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_3
+            // 
+            this.nudFlaechenMischer4_3.Location = new System.Drawing.Point(346, 72);
+            this.nudFlaechenMischer4_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_3.Name = "nudFlaechenMischer4_3";
+            this.nudFlaechenMischer4_3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_3
+            // 
+            this.nudFlaechenMischer3_3.Location = new System.Drawing.Point(260, 72);
+            this.nudFlaechenMischer3_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_3.Name = "nudFlaechenMischer3_3";
+            this.nudFlaechenMischer3_3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_3
+            // 
+            this.nudFlaechenMischer2_3.Location = new System.Drawing.Point(174, 72);
+            this.nudFlaechenMischer2_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_3.Name = "nudFlaechenMischer2_3";
+            this.nudFlaechenMischer2_3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer1_3
+            // 
+            this.nudFlaechenMischer1_3.Location = new System.Drawing.Point(88, 72);
+            this.nudFlaechenMischer1_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_3.Name = "nudFlaechenMischer1_3";
+            this.nudFlaechenMischer1_3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_3
+            // 
+            this.nudFlaechenMischer6_3.Location = new System.Drawing.Point(518, 72);
+            this.nudFlaechenMischer6_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_3.Name = "nudFlaechenMischer6_3";
+            this.nudFlaechenMischer6_3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txtFlaechenMischerSchalter3
+            // 
+            this.txtFlaechenMischerSchalter3.Location = new System.Drawing.Point(604, 72);
+            this.txtFlaechenMischerSchalter3.Name = "txtFlaechenMischerSchalter3";
+            this.txtFlaechenMischerSchalter3.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischer4
             // 
             this.LabelFlaechenMischer4.AutoSize = true;
-            this.LabelFlaechenMischer4.Location = new System.Drawing.Point(388, 65);
+            this.LabelFlaechenMischer4.Location = new System.Drawing.Point(8, 101);
             this.LabelFlaechenMischer4.Name = "LabelFlaechenMischer4";
             this.LabelFlaechenMischer4.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer1_4
+            // 
+            this.nudFlaechenMischer1_4.Location = new System.Drawing.Point(88, 98);
+            this.nudFlaechenMischer1_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_4.Name = "nudFlaechenMischer1_4";
+            this.nudFlaechenMischer1_4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_4
+            // 
+            this.nudFlaechenMischer2_4.Location = new System.Drawing.Point(174, 98);
+            this.nudFlaechenMischer2_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_4.Name = "nudFlaechenMischer2_4";
+            this.nudFlaechenMischer2_4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_4
+            // 
+            this.nudFlaechenMischer3_4.Location = new System.Drawing.Point(260, 98);
+            this.nudFlaechenMischer3_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_4.Name = "nudFlaechenMischer3_4";
+            this.nudFlaechenMischer3_4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_4
+            // 
+            this.nudFlaechenMischer4_4.Location = new System.Drawing.Point(346, 98);
+            this.nudFlaechenMischer4_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_4.Name = "nudFlaechenMischer4_4";
+            this.nudFlaechenMischer4_4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_4
+            // 
+            this.nudFlaechenMischer5_4.Location = new System.Drawing.Point(432, 98);
+            this.nudFlaechenMischer5_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_4.Name = "nudFlaechenMischer5_4";
+            this.nudFlaechenMischer5_4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_4
+            // 
+            this.nudFlaechenMischer6_4.Location = new System.Drawing.Point(518, 98);
+            this.nudFlaechenMischer6_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_4.Name = "nudFlaechenMischer6_4";
+            this.nudFlaechenMischer6_4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txtFlaechenMischerSchalter4
+            // 
+            this.txtFlaechenMischerSchalter4.Location = new System.Drawing.Point(604, 98);
+            this.txtFlaechenMischerSchalter4.Name = "txtFlaechenMischerSchalter4";
+            this.txtFlaechenMischerSchalter4.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischer5
             // 
             this.LabelFlaechenMischer5.AutoSize = true;
-            this.LabelFlaechenMischer5.Location = new System.Drawing.Point(474, 65);
+            this.LabelFlaechenMischer5.Location = new System.Drawing.Point(8, 127);
             this.LabelFlaechenMischer5.Name = "LabelFlaechenMischer5";
             this.LabelFlaechenMischer5.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer1_5
+            // 
+            this.nudFlaechenMischer1_5.Location = new System.Drawing.Point(88, 124);
+            this.nudFlaechenMischer1_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_5.Name = "nudFlaechenMischer1_5";
+            this.nudFlaechenMischer1_5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_5
+            // 
+            this.nudFlaechenMischer2_5.Location = new System.Drawing.Point(174, 124);
+            this.nudFlaechenMischer2_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_5.Name = "nudFlaechenMischer2_5";
+            this.nudFlaechenMischer2_5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_5
+            // 
+            this.nudFlaechenMischer3_5.Location = new System.Drawing.Point(260, 124);
+            this.nudFlaechenMischer3_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_5.Name = "nudFlaechenMischer3_5";
+            this.nudFlaechenMischer3_5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_5
+            // 
+            this.nudFlaechenMischer4_5.Location = new System.Drawing.Point(346, 124);
+            this.nudFlaechenMischer4_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_5.Name = "nudFlaechenMischer4_5";
+            this.nudFlaechenMischer4_5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_5
+            // 
+            this.nudFlaechenMischer5_5.Location = new System.Drawing.Point(432, 124);
+            this.nudFlaechenMischer5_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_5.Name = "nudFlaechenMischer5_5";
+            this.nudFlaechenMischer5_5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_5
+            // 
+            this.nudFlaechenMischer6_5.Location = new System.Drawing.Point(518, 124);
+            this.nudFlaechenMischer6_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_5.Name = "nudFlaechenMischer6_5";
+            this.nudFlaechenMischer6_5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txtFlaechenMischerSchalter5
+            // 
+            this.txtFlaechenMischerSchalter5.Location = new System.Drawing.Point(604, 124);
+            this.txtFlaechenMischerSchalter5.Name = "txtFlaechenMischerSchalter5";
+            this.txtFlaechenMischerSchalter5.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischer6
             // 
             this.LabelFlaechenMischer6.AutoSize = true;
-            this.LabelFlaechenMischer6.Location = new System.Drawing.Point(560, 65);
+            this.LabelFlaechenMischer6.Location = new System.Drawing.Point(8, 153);
             this.LabelFlaechenMischer6.Name = "LabelFlaechenMischer6";
             this.LabelFlaechenMischer6.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer1_6
+            // 
+            this.nudFlaechenMischer1_6.Location = new System.Drawing.Point(88, 150);
+            this.nudFlaechenMischer1_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_6.Name = "nudFlaechenMischer1_6";
+            this.nudFlaechenMischer1_6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_6
+            // 
+            this.nudFlaechenMischer2_6.Location = new System.Drawing.Point(174, 150);
+            this.nudFlaechenMischer2_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_6.Name = "nudFlaechenMischer2_6";
+            this.nudFlaechenMischer2_6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_6
+            // 
+            this.nudFlaechenMischer3_6.Location = new System.Drawing.Point(260, 150);
+            this.nudFlaechenMischer3_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_6.Name = "nudFlaechenMischer3_6";
+            this.nudFlaechenMischer3_6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_6
+            // 
+            this.nudFlaechenMischer4_6.Location = new System.Drawing.Point(346, 150);
+            this.nudFlaechenMischer4_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_6.Name = "nudFlaechenMischer4_6";
+            this.nudFlaechenMischer4_6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_6
+            // 
+            this.nudFlaechenMischer5_6.Location = new System.Drawing.Point(432, 150);
+            this.nudFlaechenMischer5_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_6.Name = "nudFlaechenMischer5_6";
+            this.nudFlaechenMischer5_6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_6
+            // 
+            this.nudFlaechenMischer6_6.Location = new System.Drawing.Point(518, 150);
+            this.nudFlaechenMischer6_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_6.Name = "nudFlaechenMischer6_6";
+            this.nudFlaechenMischer6_6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txtFlaechenMischerSchalter6
+            // 
+            this.txtFlaechenMischerSchalter6.Location = new System.Drawing.Point(604, 150);
+            this.txtFlaechenMischerSchalter6.Name = "txtFlaechenMischerSchalter6";
+            this.txtFlaechenMischerSchalter6.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischer7
             // 
             this.LabelFlaechenMischer7.AutoSize = true;
-            this.LabelFlaechenMischer7.Location = new System.Drawing.Point(646, 65);
+            this.LabelFlaechenMischer7.Location = new System.Drawing.Point(8, 179);
             this.LabelFlaechenMischer7.Name = "LabelFlaechenMischer7";
             this.LabelFlaechenMischer7.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer1_7
+            // 
+            this.nudFlaechenMischer1_7.Location = new System.Drawing.Point(88, 176);
+            this.nudFlaechenMischer1_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_7.Name = "nudFlaechenMischer1_7";
+            this.nudFlaechenMischer1_7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_7
+            // 
+            this.nudFlaechenMischer2_7.Location = new System.Drawing.Point(174, 176);
+            this.nudFlaechenMischer2_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_7.Name = "nudFlaechenMischer2_7";
+            this.nudFlaechenMischer2_7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_7
+            // 
+            this.nudFlaechenMischer3_7.Location = new System.Drawing.Point(260, 176);
+            this.nudFlaechenMischer3_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_7.Name = "nudFlaechenMischer3_7";
+            this.nudFlaechenMischer3_7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_7
+            // 
+            this.nudFlaechenMischer4_7.Location = new System.Drawing.Point(346, 176);
+            this.nudFlaechenMischer4_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_7.Name = "nudFlaechenMischer4_7";
+            this.nudFlaechenMischer4_7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_7
+            // 
+            this.nudFlaechenMischer5_7.Location = new System.Drawing.Point(432, 176);
+            this.nudFlaechenMischer5_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_7.Name = "nudFlaechenMischer5_7";
+            this.nudFlaechenMischer5_7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_7
+            // 
+            this.nudFlaechenMischer6_7.Location = new System.Drawing.Point(518, 176);
+            this.nudFlaechenMischer6_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_7.Name = "nudFlaechenMischer6_7";
+            this.nudFlaechenMischer6_7.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txtFlaechenMischerSchalter7
+            // 
+            this.txtFlaechenMischerSchalter7.Location = new System.Drawing.Point(604, 176);
+            this.txtFlaechenMischerSchalter7.Name = "txtFlaechenMischerSchalter7";
+            this.txtFlaechenMischerSchalter7.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischer8
             // 
             this.LabelFlaechenMischer8.AutoSize = true;
-            this.LabelFlaechenMischer8.Location = new System.Drawing.Point(732, 65);
+            this.LabelFlaechenMischer8.Location = new System.Drawing.Point(8, 205);
             this.LabelFlaechenMischer8.Name = "LabelFlaechenMischer8";
             this.LabelFlaechenMischer8.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer1_8
+            // 
+            this.nudFlaechenMischer1_8.Location = new System.Drawing.Point(88, 202);
+            this.nudFlaechenMischer1_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_8.Name = "nudFlaechenMischer1_8";
+            this.nudFlaechenMischer1_8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_8
+            // 
+            this.nudFlaechenMischer2_8.Location = new System.Drawing.Point(174, 202);
+            this.nudFlaechenMischer2_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_8.Name = "nudFlaechenMischer2_8";
+            this.nudFlaechenMischer2_8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_8
+            // 
+            this.nudFlaechenMischer3_8.Location = new System.Drawing.Point(260, 202);
+            this.nudFlaechenMischer3_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_8.Name = "nudFlaechenMischer3_8";
+            this.nudFlaechenMischer3_8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_8
+            // 
+            this.nudFlaechenMischer4_8.Location = new System.Drawing.Point(346, 202);
+            this.nudFlaechenMischer4_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_8.Name = "nudFlaechenMischer4_8";
+            this.nudFlaechenMischer4_8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_8
+            // 
+            this.nudFlaechenMischer5_8.Location = new System.Drawing.Point(432, 202);
+            this.nudFlaechenMischer5_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_8.Name = "nudFlaechenMischer5_8";
+            this.nudFlaechenMischer5_8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_8
+            // 
+            this.nudFlaechenMischer6_8.Location = new System.Drawing.Point(518, 202);
+            this.nudFlaechenMischer6_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_8.Name = "nudFlaechenMischer6_8";
+            this.nudFlaechenMischer6_8.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txtFlaechenMischerSchalter8
+            // 
+            this.txtFlaechenMischerSchalter8.Location = new System.Drawing.Point(604, 202);
+            this.txtFlaechenMischerSchalter8.Name = "txtFlaechenMischerSchalter8";
+            this.txtFlaechenMischerSchalter8.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischer9
             // 
             this.LabelFlaechenMischer9.AutoSize = true;
-            this.LabelFlaechenMischer9.Location = new System.Drawing.Point(818, 65);
+            this.LabelFlaechenMischer9.Location = new System.Drawing.Point(8, 231);
             this.LabelFlaechenMischer9.Name = "LabelFlaechenMischer9";
             this.LabelFlaechenMischer9.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer1_9
+            // 
+            this.nudFlaechenMischer1_9.Location = new System.Drawing.Point(88, 228);
+            this.nudFlaechenMischer1_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_9.Name = "nudFlaechenMischer1_9";
+            this.nudFlaechenMischer1_9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_9
+            // 
+            this.nudFlaechenMischer2_9.Location = new System.Drawing.Point(174, 228);
+            this.nudFlaechenMischer2_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_9.Name = "nudFlaechenMischer2_9";
+            this.nudFlaechenMischer2_9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_9
+            // 
+            this.nudFlaechenMischer3_9.Location = new System.Drawing.Point(260, 228);
+            this.nudFlaechenMischer3_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_9.Name = "nudFlaechenMischer3_9";
+            this.nudFlaechenMischer3_9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_9
+            // 
+            this.nudFlaechenMischer4_9.Location = new System.Drawing.Point(346, 228);
+            this.nudFlaechenMischer4_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_9.Name = "nudFlaechenMischer4_9";
+            this.nudFlaechenMischer4_9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_9
+            // 
+            this.nudFlaechenMischer5_9.Location = new System.Drawing.Point(432, 228);
+            this.nudFlaechenMischer5_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_9.Name = "nudFlaechenMischer5_9";
+            this.nudFlaechenMischer5_9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_9
+            // 
+            this.nudFlaechenMischer6_9.Location = new System.Drawing.Point(518, 228);
+            this.nudFlaechenMischer6_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_9.Name = "nudFlaechenMischer6_9";
+            this.nudFlaechenMischer6_9.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txtFlaechenMischerSchalter9
+            // 
+            this.txtFlaechenMischerSchalter9.Location = new System.Drawing.Point(604, 228);
+            this.txtFlaechenMischerSchalter9.Name = "txtFlaechenMischerSchalter9";
+            this.txtFlaechenMischerSchalter9.Size = new System.Drawing.Size(80, 20);
+            // 
+            // LabelFlaechenMischer10
+            // 
+            this.LabelFlaechenMischer10.AutoSize = true;
+            this.LabelFlaechenMischer10.Location = new System.Drawing.Point(8, 257);
+            this.LabelFlaechenMischer10.Name = "LabelFlaechenMischer10";
+            this.LabelFlaechenMischer10.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer1_10
+            // 
+            this.nudFlaechenMischer1_10.Location = new System.Drawing.Point(88, 254);
+            this.nudFlaechenMischer1_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_10.Name = "nudFlaechenMischer1_10";
+            this.nudFlaechenMischer1_10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelEinheitTaumelscheibendreh1
+            // 
+            this.LabelEinheitTaumelscheibendreh1.AutoSize = true;
+            this.LabelEinheitTaumelscheibendreh1.Location = new System.Drawing.Point(140, 257);
+            this.LabelEinheitTaumelscheibendreh1.Name = "LabelEinheitTaumelscheibendreh1";
+            this.LabelEinheitTaumelscheibendreh1.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer2_10
+            // 
+            this.nudFlaechenMischer2_10.Location = new System.Drawing.Point(174, 254);
+            this.nudFlaechenMischer2_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_10.Name = "nudFlaechenMischer2_10";
+            this.nudFlaechenMischer2_10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelEinheitTaumelscheibendreh2
+            // 
+            this.LabelEinheitTaumelscheibendreh2.AutoSize = true;
+            this.LabelEinheitTaumelscheibendreh2.Location = new System.Drawing.Point(226, 257);
+            this.LabelEinheitTaumelscheibendreh2.Name = "LabelEinheitTaumelscheibendreh2";
+            this.LabelEinheitTaumelscheibendreh2.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer3_10
+            // 
+            this.nudFlaechenMischer3_10.Location = new System.Drawing.Point(260, 254);
+            this.nudFlaechenMischer3_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_10.Name = "nudFlaechenMischer3_10";
+            this.nudFlaechenMischer3_10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelEinheitTaumelscheibendreh3
+            // 
+            this.LabelEinheitTaumelscheibendreh3.AutoSize = true;
+            this.LabelEinheitTaumelscheibendreh3.Location = new System.Drawing.Point(312, 257);
+            this.LabelEinheitTaumelscheibendreh3.Name = "LabelEinheitTaumelscheibendreh3";
+            this.LabelEinheitTaumelscheibendreh3.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer4_10
+            // 
+            this.nudFlaechenMischer4_10.Location = new System.Drawing.Point(346, 254);
+            this.nudFlaechenMischer4_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_10.Name = "nudFlaechenMischer4_10";
+            this.nudFlaechenMischer4_10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelEinheitTaumelscheibendreh4
+            // 
+            this.LabelEinheitTaumelscheibendreh4.AutoSize = true;
+            this.LabelEinheitTaumelscheibendreh4.Location = new System.Drawing.Point(398, 257);
+            this.LabelEinheitTaumelscheibendreh4.Name = "LabelEinheitTaumelscheibendreh4";
+            this.LabelEinheitTaumelscheibendreh4.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer5_10
+            // 
+            this.nudFlaechenMischer5_10.Location = new System.Drawing.Point(432, 254);
+            this.nudFlaechenMischer5_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_10.Name = "nudFlaechenMischer5_10";
+            this.nudFlaechenMischer5_10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // LabelEinheitTaumelscheibendreh5
+            // 
+            this.LabelEinheitTaumelscheibendreh5.AutoSize = true;
+            this.LabelEinheitTaumelscheibendreh5.Location = new System.Drawing.Point(484, 257);
+            this.LabelEinheitTaumelscheibendreh5.Name = "LabelEinheitTaumelscheibendreh5";
+            this.LabelEinheitTaumelscheibendreh5.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer6_10
+            // 
+            this.nudFlaechenMischer6_10.Location = new System.Drawing.Point(518, 254);
+            this.nudFlaechenMischer6_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_10.Name = "nudFlaechenMischer6_10";
+            this.nudFlaechenMischer6_10.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txtFlaechenMischerSchalter10
+            // 
+            this.txtFlaechenMischerSchalter10.Location = new System.Drawing.Point(604, 254);
+            this.txtFlaechenMischerSchalter10.Name = "txtFlaechenMischerSchalter10";
+            this.txtFlaechenMischerSchalter10.Size = new System.Drawing.Size(80, 20);
+            // 
+            // LabelFlaechenMischer11
+            // 
+            this.LabelFlaechenMischer11.AutoSize = true;
+            this.LabelFlaechenMischer11.Location = new System.Drawing.Point(8, 283);
+            this.LabelFlaechenMischer11.Name = "LabelFlaechenMischer11";
+            this.LabelFlaechenMischer11.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer1_11
+            // 
+            this.nudFlaechenMischer1_11.Location = new System.Drawing.Point(88, 280);
+            this.nudFlaechenMischer1_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_11.Name = "nudFlaechenMischer1_11";
+            this.nudFlaechenMischer1_11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_11
+            // 
+            this.nudFlaechenMischer2_11.Location = new System.Drawing.Point(174, 280);
+            this.nudFlaechenMischer2_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_11.Name = "nudFlaechenMischer2_11";
+            this.nudFlaechenMischer2_11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_11
+            // 
+            this.nudFlaechenMischer3_11.Location = new System.Drawing.Point(260, 280);
+            this.nudFlaechenMischer3_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_11.Name = "nudFlaechenMischer3_11";
+            this.nudFlaechenMischer3_11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_11
+            // 
+            this.nudFlaechenMischer4_11.Location = new System.Drawing.Point(346, 280);
+            this.nudFlaechenMischer4_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_11.Name = "nudFlaechenMischer4_11";
+            this.nudFlaechenMischer4_11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_11
+            // 
+            this.nudFlaechenMischer5_11.Location = new System.Drawing.Point(432, 280);
+            this.nudFlaechenMischer5_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_11.Name = "nudFlaechenMischer5_11";
+            this.nudFlaechenMischer5_11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_11
+            // 
+            this.nudFlaechenMischer6_11.Location = new System.Drawing.Point(518, 280);
+            this.nudFlaechenMischer6_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_11.Name = "nudFlaechenMischer6_11";
+            this.nudFlaechenMischer6_11.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txtFlaechenMischerSchalter11
+            // 
+            this.txtFlaechenMischerSchalter11.Location = new System.Drawing.Point(604, 280);
+            this.txtFlaechenMischerSchalter11.Name = "txtFlaechenMischerSchalter11";
+            this.txtFlaechenMischerSchalter11.Size = new System.Drawing.Size(80, 20);
+            // 
+            // LabelFlaechenMischer12
+            // 
+            this.LabelFlaechenMischer12.AutoSize = true;
+            this.LabelFlaechenMischer12.Location = new System.Drawing.Point(8, 309);
+            this.LabelFlaechenMischer12.Name = "LabelFlaechenMischer12";
+            this.LabelFlaechenMischer12.Size = new System.Drawing.Size(50, 13);
+            // 
+            // nudFlaechenMischer1_12
+            // 
+            this.nudFlaechenMischer1_12.Location = new System.Drawing.Point(88, 306);
+            this.nudFlaechenMischer1_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer1_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer1_12.Name = "nudFlaechenMischer1_12";
+            this.nudFlaechenMischer1_12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer2_12
+            // 
+            this.nudFlaechenMischer2_12.Location = new System.Drawing.Point(174, 306);
+            this.nudFlaechenMischer2_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer2_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer2_12.Name = "nudFlaechenMischer2_12";
+            this.nudFlaechenMischer2_12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer3_12
+            // 
+            this.nudFlaechenMischer3_12.Location = new System.Drawing.Point(260, 306);
+            this.nudFlaechenMischer3_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer3_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer3_12.Name = "nudFlaechenMischer3_12";
+            this.nudFlaechenMischer3_12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer4_12
+            // 
+            this.nudFlaechenMischer4_12.Location = new System.Drawing.Point(346, 306);
+            this.nudFlaechenMischer4_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer4_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer4_12.Name = "nudFlaechenMischer4_12";
+            this.nudFlaechenMischer4_12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer5_12
+            // 
+            this.nudFlaechenMischer5_12.Location = new System.Drawing.Point(432, 306);
+            this.nudFlaechenMischer5_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer5_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer5_12.Name = "nudFlaechenMischer5_12";
+            this.nudFlaechenMischer5_12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudFlaechenMischer6_12
+            // 
+            this.nudFlaechenMischer6_12.Location = new System.Drawing.Point(518, 306);
+            this.nudFlaechenMischer6_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.nudFlaechenMischer6_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
+            this.nudFlaechenMischer6_12.Name = "nudFlaechenMischer6_12";
+            this.nudFlaechenMischer6_12.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txtFlaechenMischerSchalter12
+            // 
+            this.txtFlaechenMischerSchalter12.Location = new System.Drawing.Point(604, 306);
+            this.txtFlaechenMischerSchalter12.Name = "txtFlaechenMischerSchalter12";
+            this.txtFlaechenMischerSchalter12.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischerPhase1
             // 
             this.LabelFlaechenMischerPhase1.AutoSize = true;
-            this.LabelFlaechenMischerPhase1.Location = new System.Drawing.Point(130, 87);
+            this.LabelFlaechenMischerPhase1.Location = new System.Drawing.Point(88, 335);
             this.LabelFlaechenMischerPhase1.Name = "LabelFlaechenMischerPhase1";
             this.LabelFlaechenMischerPhase1.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelFlaechenMischerPhase2
             // 
             this.LabelFlaechenMischerPhase2.AutoSize = true;
-            this.LabelFlaechenMischerPhase2.Location = new System.Drawing.Point(216, 87);
+            this.LabelFlaechenMischerPhase2.Location = new System.Drawing.Point(174, 335);
             this.LabelFlaechenMischerPhase2.Name = "LabelFlaechenMischerPhase2";
             this.LabelFlaechenMischerPhase2.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelFlaechenMischerPhase3
             // 
             this.LabelFlaechenMischerPhase3.AutoSize = true;
-            this.LabelFlaechenMischerPhase3.Location = new System.Drawing.Point(302, 87);
+            this.LabelFlaechenMischerPhase3.Location = new System.Drawing.Point(260, 335);
             this.LabelFlaechenMischerPhase3.Name = "LabelFlaechenMischerPhase3";
             this.LabelFlaechenMischerPhase3.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelFlaechenMischerPhase4
             // 
             this.LabelFlaechenMischerPhase4.AutoSize = true;
-            this.LabelFlaechenMischerPhase4.Location = new System.Drawing.Point(388, 87);
+            this.LabelFlaechenMischerPhase4.Location = new System.Drawing.Point(346, 335);
             this.LabelFlaechenMischerPhase4.Name = "LabelFlaechenMischerPhase4";
             this.LabelFlaechenMischerPhase4.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelFlaechenMischerPhase5
             // 
             this.LabelFlaechenMischerPhase5.AutoSize = true;
-            this.LabelFlaechenMischerPhase5.Location = new System.Drawing.Point(474, 87);
+            this.LabelFlaechenMischerPhase5.Location = new System.Drawing.Point(432, 335);
             this.LabelFlaechenMischerPhase5.Name = "LabelFlaechenMischerPhase5";
             this.LabelFlaechenMischerPhase5.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelFlaechenMischerPhase6
             // 
             this.LabelFlaechenMischerPhase6.AutoSize = true;
-            this.LabelFlaechenMischerPhase6.Location = new System.Drawing.Point(560, 87);
+            this.LabelFlaechenMischerPhase6.Location = new System.Drawing.Point(518, 335);
             this.LabelFlaechenMischerPhase6.Name = "LabelFlaechenMischerPhase6";
             this.LabelFlaechenMischerPhase6.Size = new System.Drawing.Size(50, 13);
             // 
             // Label782
             // 
             this.Label782.AutoSize = true;
-            this.Label782.Location = new System.Drawing.Point(8, 109);
+            this.Label782.Location = new System.Drawing.Point(8, 357);
             this.Label782.Name = "Label782";
-            this.Label782.Text = "Mischer 1";
-            // 
-            // nudFlaechenMischer1_10
-            // 
-            this.nudFlaechenMischer1_10.Location = new System.Drawing.Point(904, 106);
-            this.nudFlaechenMischer1_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer1_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer1_10.Name = "nudFlaechenMischer1_10";
-            this.nudFlaechenMischer1_10.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer1_11
-            // 
-            this.nudFlaechenMischer1_11.Location = new System.Drawing.Point(990, 106);
-            this.nudFlaechenMischer1_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer1_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer1_11.Name = "nudFlaechenMischer1_11";
-            this.nudFlaechenMischer1_11.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer1_12
-            // 
-            this.nudFlaechenMischer1_12.Location = new System.Drawing.Point(1076, 106);
-            this.nudFlaechenMischer1_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer1_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer1_12.Name = "nudFlaechenMischer1_12";
-            this.nudFlaechenMischer1_12.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer1_4
-            // 
-            this.nudFlaechenMischer1_4.Location = new System.Drawing.Point(388, 106);
-            this.nudFlaechenMischer1_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer1_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer1_4.Name = "nudFlaechenMischer1_4";
-            this.nudFlaechenMischer1_4.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer1_5
-            // 
-            this.nudFlaechenMischer1_5.Location = new System.Drawing.Point(474, 106);
-            this.nudFlaechenMischer1_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer1_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer1_5.Name = "nudFlaechenMischer1_5";
-            this.nudFlaechenMischer1_5.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer1_6
-            // 
-            this.nudFlaechenMischer1_6.Location = new System.Drawing.Point(560, 106);
-            this.nudFlaechenMischer1_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer1_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer1_6.Name = "nudFlaechenMischer1_6";
-            this.nudFlaechenMischer1_6.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer1_7
-            // 
-            this.nudFlaechenMischer1_7.Location = new System.Drawing.Point(646, 106);
-            this.nudFlaechenMischer1_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer1_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer1_7.Name = "nudFlaechenMischer1_7";
-            this.nudFlaechenMischer1_7.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer1_8
-            // 
-            this.nudFlaechenMischer1_8.Location = new System.Drawing.Point(732, 106);
-            this.nudFlaechenMischer1_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer1_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer1_8.Name = "nudFlaechenMischer1_8";
-            this.nudFlaechenMischer1_8.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer1_9
-            // 
-            this.nudFlaechenMischer1_9.Location = new System.Drawing.Point(818, 106);
-            this.nudFlaechenMischer1_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer1_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer1_9.Name = "nudFlaechenMischer1_9";
-            this.nudFlaechenMischer1_9.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer1_3
-            // 
-            this.nudFlaechenMischer1_3.Location = new System.Drawing.Point(302, 106);
-            this.nudFlaechenMischer1_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer1_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer1_3.Name = "nudFlaechenMischer1_3";
-            this.nudFlaechenMischer1_3.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer1_2
-            // 
-            this.nudFlaechenMischer1_2.Location = new System.Drawing.Point(216, 106);
-            this.nudFlaechenMischer1_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer1_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer1_2.Name = "nudFlaechenMischer1_2";
-            this.nudFlaechenMischer1_2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer1_1
-            // 
-            this.nudFlaechenMischer1_1.Location = new System.Drawing.Point(130, 106);
-            this.nudFlaechenMischer1_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer1_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer1_1.Name = "nudFlaechenMischer1_1";
-            this.nudFlaechenMischer1_1.Size = new System.Drawing.Size(50, 20);
-            // 
-            // Label783
-            // 
-            this.Label783.AutoSize = true;
-            this.Label783.Location = new System.Drawing.Point(8, 135);
-            this.Label783.Name = "Label783";
-            this.Label783.Text = "Mischer 2";
-            // 
-            // nudFlaechenMischer2_10
-            // 
-            this.nudFlaechenMischer2_10.Location = new System.Drawing.Point(904, 132);
-            this.nudFlaechenMischer2_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer2_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer2_10.Name = "nudFlaechenMischer2_10";
-            this.nudFlaechenMischer2_10.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer2_11
-            // 
-            this.nudFlaechenMischer2_11.Location = new System.Drawing.Point(990, 132);
-            this.nudFlaechenMischer2_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer2_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer2_11.Name = "nudFlaechenMischer2_11";
-            this.nudFlaechenMischer2_11.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer2_12
-            // 
-            this.nudFlaechenMischer2_12.Location = new System.Drawing.Point(1076, 132);
-            this.nudFlaechenMischer2_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer2_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer2_12.Name = "nudFlaechenMischer2_12";
-            this.nudFlaechenMischer2_12.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer2_4
-            // 
-            this.nudFlaechenMischer2_4.Location = new System.Drawing.Point(388, 132);
-            this.nudFlaechenMischer2_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer2_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer2_4.Name = "nudFlaechenMischer2_4";
-            this.nudFlaechenMischer2_4.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer2_5
-            // 
-            this.nudFlaechenMischer2_5.Location = new System.Drawing.Point(474, 132);
-            this.nudFlaechenMischer2_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer2_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer2_5.Name = "nudFlaechenMischer2_5";
-            this.nudFlaechenMischer2_5.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer2_6
-            // 
-            this.nudFlaechenMischer2_6.Location = new System.Drawing.Point(560, 132);
-            this.nudFlaechenMischer2_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer2_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer2_6.Name = "nudFlaechenMischer2_6";
-            this.nudFlaechenMischer2_6.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer2_7
-            // 
-            this.nudFlaechenMischer2_7.Location = new System.Drawing.Point(646, 132);
-            this.nudFlaechenMischer2_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer2_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer2_7.Name = "nudFlaechenMischer2_7";
-            this.nudFlaechenMischer2_7.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer2_8
-            // 
-            this.nudFlaechenMischer2_8.Location = new System.Drawing.Point(732, 132);
-            this.nudFlaechenMischer2_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer2_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer2_8.Name = "nudFlaechenMischer2_8";
-            this.nudFlaechenMischer2_8.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer2_9
-            // 
-            this.nudFlaechenMischer2_9.Location = new System.Drawing.Point(818, 132);
-            this.nudFlaechenMischer2_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer2_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer2_9.Name = "nudFlaechenMischer2_9";
-            this.nudFlaechenMischer2_9.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer2_3
-            // 
-            this.nudFlaechenMischer2_3.Location = new System.Drawing.Point(302, 132);
-            this.nudFlaechenMischer2_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer2_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer2_3.Name = "nudFlaechenMischer2_3";
-            this.nudFlaechenMischer2_3.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer2_2
-            // 
-            this.nudFlaechenMischer2_2.Location = new System.Drawing.Point(216, 132);
-            this.nudFlaechenMischer2_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer2_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer2_2.Name = "nudFlaechenMischer2_2";
-            this.nudFlaechenMischer2_2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer2_1
-            // 
-            this.nudFlaechenMischer2_1.Location = new System.Drawing.Point(130, 132);
-            this.nudFlaechenMischer2_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer2_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer2_1.Name = "nudFlaechenMischer2_1";
-            this.nudFlaechenMischer2_1.Size = new System.Drawing.Size(50, 20);
-            // 
-            // Label785
-            // 
-            this.Label785.AutoSize = true;
-            this.Label785.Location = new System.Drawing.Point(8, 161);
-            this.Label785.Name = "Label785";
-            this.Label785.Text = "Mischer 3";
-            // 
-            // nudFlaechenMischer3_10
-            // 
-            this.nudFlaechenMischer3_10.Location = new System.Drawing.Point(904, 158);
-            this.nudFlaechenMischer3_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer3_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer3_10.Name = "nudFlaechenMischer3_10";
-            this.nudFlaechenMischer3_10.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer3_11
-            // 
-            this.nudFlaechenMischer3_11.Location = new System.Drawing.Point(990, 158);
-            this.nudFlaechenMischer3_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer3_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer3_11.Name = "nudFlaechenMischer3_11";
-            this.nudFlaechenMischer3_11.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer3_12
-            // 
-            this.nudFlaechenMischer3_12.Location = new System.Drawing.Point(1076, 158);
-            this.nudFlaechenMischer3_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer3_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer3_12.Name = "nudFlaechenMischer3_12";
-            this.nudFlaechenMischer3_12.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer3_4
-            // 
-            this.nudFlaechenMischer3_4.Location = new System.Drawing.Point(388, 158);
-            this.nudFlaechenMischer3_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer3_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer3_4.Name = "nudFlaechenMischer3_4";
-            this.nudFlaechenMischer3_4.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer3_5
-            // 
-            this.nudFlaechenMischer3_5.Location = new System.Drawing.Point(474, 158);
-            this.nudFlaechenMischer3_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer3_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer3_5.Name = "nudFlaechenMischer3_5";
-            this.nudFlaechenMischer3_5.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer3_6
-            // 
-            this.nudFlaechenMischer3_6.Location = new System.Drawing.Point(560, 158);
-            this.nudFlaechenMischer3_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer3_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer3_6.Name = "nudFlaechenMischer3_6";
-            this.nudFlaechenMischer3_6.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer3_7
-            // 
-            this.nudFlaechenMischer3_7.Location = new System.Drawing.Point(646, 158);
-            this.nudFlaechenMischer3_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer3_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer3_7.Name = "nudFlaechenMischer3_7";
-            this.nudFlaechenMischer3_7.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer3_8
-            // 
-            this.nudFlaechenMischer3_8.Location = new System.Drawing.Point(732, 158);
-            this.nudFlaechenMischer3_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer3_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer3_8.Name = "nudFlaechenMischer3_8";
-            this.nudFlaechenMischer3_8.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer3_9
-            // 
-            this.nudFlaechenMischer3_9.Location = new System.Drawing.Point(818, 158);
-            this.nudFlaechenMischer3_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer3_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer3_9.Name = "nudFlaechenMischer3_9";
-            this.nudFlaechenMischer3_9.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer3_3
-            // 
-            this.nudFlaechenMischer3_3.Location = new System.Drawing.Point(302, 158);
-            this.nudFlaechenMischer3_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer3_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer3_3.Name = "nudFlaechenMischer3_3";
-            this.nudFlaechenMischer3_3.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer3_2
-            // 
-            this.nudFlaechenMischer3_2.Location = new System.Drawing.Point(216, 158);
-            this.nudFlaechenMischer3_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer3_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer3_2.Name = "nudFlaechenMischer3_2";
-            this.nudFlaechenMischer3_2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer3_1
-            // 
-            this.nudFlaechenMischer3_1.Location = new System.Drawing.Point(130, 158);
-            this.nudFlaechenMischer3_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer3_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer3_1.Name = "nudFlaechenMischer3_1";
-            this.nudFlaechenMischer3_1.Size = new System.Drawing.Size(50, 20);
-            // 
-            // Label757
-            // 
-            this.Label757.AutoSize = true;
-            this.Label757.Location = new System.Drawing.Point(8, 187);
-            this.Label757.Name = "Label757";
-            this.Label757.Text = "Mischer 4";
-            // 
-            // nudFlaechenMischer4_10
-            // 
-            this.nudFlaechenMischer4_10.Location = new System.Drawing.Point(904, 184);
-            this.nudFlaechenMischer4_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer4_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer4_10.Name = "nudFlaechenMischer4_10";
-            this.nudFlaechenMischer4_10.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer4_11
-            // 
-            this.nudFlaechenMischer4_11.Location = new System.Drawing.Point(990, 184);
-            this.nudFlaechenMischer4_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer4_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer4_11.Name = "nudFlaechenMischer4_11";
-            this.nudFlaechenMischer4_11.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer4_12
-            // 
-            this.nudFlaechenMischer4_12.Location = new System.Drawing.Point(1076, 184);
-            this.nudFlaechenMischer4_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer4_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer4_12.Name = "nudFlaechenMischer4_12";
-            this.nudFlaechenMischer4_12.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer4_4
-            // 
-            this.nudFlaechenMischer4_4.Location = new System.Drawing.Point(388, 184);
-            this.nudFlaechenMischer4_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer4_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer4_4.Name = "nudFlaechenMischer4_4";
-            this.nudFlaechenMischer4_4.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer4_5
-            // 
-            this.nudFlaechenMischer4_5.Location = new System.Drawing.Point(474, 184);
-            this.nudFlaechenMischer4_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer4_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer4_5.Name = "nudFlaechenMischer4_5";
-            this.nudFlaechenMischer4_5.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer4_6
-            // 
-            this.nudFlaechenMischer4_6.Location = new System.Drawing.Point(560, 184);
-            this.nudFlaechenMischer4_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer4_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer4_6.Name = "nudFlaechenMischer4_6";
-            this.nudFlaechenMischer4_6.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer4_7
-            // 
-            this.nudFlaechenMischer4_7.Location = new System.Drawing.Point(646, 184);
-            this.nudFlaechenMischer4_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer4_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer4_7.Name = "nudFlaechenMischer4_7";
-            this.nudFlaechenMischer4_7.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer4_8
-            // 
-            this.nudFlaechenMischer4_8.Location = new System.Drawing.Point(732, 184);
-            this.nudFlaechenMischer4_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer4_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer4_8.Name = "nudFlaechenMischer4_8";
-            this.nudFlaechenMischer4_8.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer4_9
-            // 
-            this.nudFlaechenMischer4_9.Location = new System.Drawing.Point(818, 184);
-            this.nudFlaechenMischer4_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer4_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer4_9.Name = "nudFlaechenMischer4_9";
-            this.nudFlaechenMischer4_9.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer4_3
-            // 
-            this.nudFlaechenMischer4_3.Location = new System.Drawing.Point(302, 184);
-            this.nudFlaechenMischer4_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer4_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer4_3.Name = "nudFlaechenMischer4_3";
-            this.nudFlaechenMischer4_3.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer4_2
-            // 
-            this.nudFlaechenMischer4_2.Location = new System.Drawing.Point(216, 184);
-            this.nudFlaechenMischer4_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer4_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer4_2.Name = "nudFlaechenMischer4_2";
-            this.nudFlaechenMischer4_2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer4_1
-            // 
-            this.nudFlaechenMischer4_1.Location = new System.Drawing.Point(130, 184);
-            this.nudFlaechenMischer4_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer4_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer4_1.Name = "nudFlaechenMischer4_1";
-            this.nudFlaechenMischer4_1.Size = new System.Drawing.Size(50, 20);
-            // 
-            // Label768
-            // 
-            this.Label768.AutoSize = true;
-            this.Label768.Location = new System.Drawing.Point(8, 213);
-            this.Label768.Name = "Label768";
-            this.Label768.Text = "Mischer 5";
-            // 
-            // nudFlaechenMischer5_10
-            // 
-            this.nudFlaechenMischer5_10.Location = new System.Drawing.Point(904, 210);
-            this.nudFlaechenMischer5_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer5_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer5_10.Name = "nudFlaechenMischer5_10";
-            this.nudFlaechenMischer5_10.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer5_11
-            // 
-            this.nudFlaechenMischer5_11.Location = new System.Drawing.Point(990, 210);
-            this.nudFlaechenMischer5_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer5_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer5_11.Name = "nudFlaechenMischer5_11";
-            this.nudFlaechenMischer5_11.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer5_12
-            // 
-            this.nudFlaechenMischer5_12.Location = new System.Drawing.Point(1076, 210);
-            this.nudFlaechenMischer5_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer5_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer5_12.Name = "nudFlaechenMischer5_12";
-            this.nudFlaechenMischer5_12.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer5_4
-            // 
-            this.nudFlaechenMischer5_4.Location = new System.Drawing.Point(388, 210);
-            this.nudFlaechenMischer5_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer5_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer5_4.Name = "nudFlaechenMischer5_4";
-            this.nudFlaechenMischer5_4.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer5_5
-            // 
-            this.nudFlaechenMischer5_5.Location = new System.Drawing.Point(474, 210);
-            this.nudFlaechenMischer5_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer5_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer5_5.Name = "nudFlaechenMischer5_5";
-            this.nudFlaechenMischer5_5.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer5_6
-            // 
-            this.nudFlaechenMischer5_6.Location = new System.Drawing.Point(560, 210);
-            this.nudFlaechenMischer5_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer5_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer5_6.Name = "nudFlaechenMischer5_6";
-            this.nudFlaechenMischer5_6.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer5_7
-            // 
-            this.nudFlaechenMischer5_7.Location = new System.Drawing.Point(646, 210);
-            this.nudFlaechenMischer5_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer5_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer5_7.Name = "nudFlaechenMischer5_7";
-            this.nudFlaechenMischer5_7.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer5_8
-            // 
-            this.nudFlaechenMischer5_8.Location = new System.Drawing.Point(732, 210);
-            this.nudFlaechenMischer5_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer5_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer5_8.Name = "nudFlaechenMischer5_8";
-            this.nudFlaechenMischer5_8.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer5_9
-            // 
-            this.nudFlaechenMischer5_9.Location = new System.Drawing.Point(818, 210);
-            this.nudFlaechenMischer5_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer5_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer5_9.Name = "nudFlaechenMischer5_9";
-            this.nudFlaechenMischer5_9.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer5_3
-            // 
-            this.nudFlaechenMischer5_3.Location = new System.Drawing.Point(302, 210);
-            this.nudFlaechenMischer5_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer5_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer5_3.Name = "nudFlaechenMischer5_3";
-            this.nudFlaechenMischer5_3.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer5_2
-            // 
-            this.nudFlaechenMischer5_2.Location = new System.Drawing.Point(216, 210);
-            this.nudFlaechenMischer5_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer5_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer5_2.Name = "nudFlaechenMischer5_2";
-            this.nudFlaechenMischer5_2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer5_1
-            // 
-            this.nudFlaechenMischer5_1.Location = new System.Drawing.Point(130, 210);
-            this.nudFlaechenMischer5_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer5_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer5_1.Name = "nudFlaechenMischer5_1";
-            this.nudFlaechenMischer5_1.Size = new System.Drawing.Size(50, 20);
-            // 
-            // Label781
-            // 
-            this.Label781.AutoSize = true;
-            this.Label781.Location = new System.Drawing.Point(8, 239);
-            this.Label781.Name = "Label781";
-            this.Label781.Text = "Name Phase";
+            this.Label782.Text = "Name Phase";
             // 
             // txtNamePhase4
             // 
-            this.txtNamePhase4.Location = new System.Drawing.Point(388, 236);
+            this.txtNamePhase4.Location = new System.Drawing.Point(346, 354);
             this.txtNamePhase4.Name = "txtNamePhase4";
             this.txtNamePhase4.Size = new System.Drawing.Size(80, 20);
             // 
             // txtNamePhase3
             // 
-            this.txtNamePhase3.Location = new System.Drawing.Point(302, 236);
+            this.txtNamePhase3.Location = new System.Drawing.Point(260, 354);
             this.txtNamePhase3.Name = "txtNamePhase3";
             this.txtNamePhase3.Size = new System.Drawing.Size(80, 20);
             // 
             // txtNamePhase2
             // 
-            this.txtNamePhase2.Location = new System.Drawing.Point(216, 236);
+            this.txtNamePhase2.Location = new System.Drawing.Point(174, 354);
             this.txtNamePhase2.Name = "txtNamePhase2";
             this.txtNamePhase2.Size = new System.Drawing.Size(80, 20);
             // 
             // txtNamePhase1
             // 
-            this.txtNamePhase1.Location = new System.Drawing.Point(130, 236);
+            this.txtNamePhase1.Location = new System.Drawing.Point(88, 354);
             this.txtNamePhase1.Name = "txtNamePhase1";
             this.txtNamePhase1.Size = new System.Drawing.Size(80, 20);
             // 
             // txtNamePhase6
             // 
-            this.txtNamePhase6.Location = new System.Drawing.Point(560, 236);
+            this.txtNamePhase6.Location = new System.Drawing.Point(518, 354);
             this.txtNamePhase6.Name = "txtNamePhase6";
             this.txtNamePhase6.Size = new System.Drawing.Size(80, 20);
             // 
             // txtNamePhase5
             // 
-            this.txtNamePhase5.Location = new System.Drawing.Point(474, 236);
+            this.txtNamePhase5.Location = new System.Drawing.Point(432, 354);
             this.txtNamePhase5.Name = "txtNamePhase5";
             this.txtNamePhase5.Size = new System.Drawing.Size(80, 20);
-            // 
-            // LabelFlaechenMischer1_3
-            // 
-            this.LabelFlaechenMischer1_3.AutoSize = true;
-            this.LabelFlaechenMischer1_3.Location = new System.Drawing.Point(302, 265);
-            this.LabelFlaechenMischer1_3.Name = "LabelFlaechenMischer1_3";
-            this.LabelFlaechenMischer1_3.Text = "3";
-            // 
-            // LabelFlaechenMischer1_2
-            // 
-            this.LabelFlaechenMischer1_2.AutoSize = true;
-            this.LabelFlaechenMischer1_2.Location = new System.Drawing.Point(216, 265);
-            this.LabelFlaechenMischer1_2.Name = "LabelFlaechenMischer1_2";
-            this.LabelFlaechenMischer1_2.Text = "2";
-            // 
-            // LabelFlaechenMischer1_1
-            // 
-            this.LabelFlaechenMischer1_1.AutoSize = true;
-            this.LabelFlaechenMischer1_1.Location = new System.Drawing.Point(130, 265);
-            this.LabelFlaechenMischer1_1.Name = "LabelFlaechenMischer1_1";
-            this.LabelFlaechenMischer1_1.Text = "1";
-            // 
-            // Label357
-            // 
-            this.Label357.AutoSize = true;
-            this.Label357.Location = new System.Drawing.Point(8, 287);
-            this.Label357.Name = "Label357";
-            this.Label357.Text = "Mischer 6";
-            // 
-            // nudFlaechenMischer6_3
-            // 
-            this.nudFlaechenMischer6_3.Location = new System.Drawing.Point(302, 284);
-            this.nudFlaechenMischer6_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer6_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer6_3.Name = "nudFlaechenMischer6_3";
-            this.nudFlaechenMischer6_3.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer6_2
-            // 
-            this.nudFlaechenMischer6_2.Location = new System.Drawing.Point(216, 284);
-            this.nudFlaechenMischer6_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer6_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer6_2.Name = "nudFlaechenMischer6_2";
-            this.nudFlaechenMischer6_2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer6_1
-            // 
-            this.nudFlaechenMischer6_1.Location = new System.Drawing.Point(130, 284);
-            this.nudFlaechenMischer6_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer6_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer6_1.Name = "nudFlaechenMischer6_1";
-            this.nudFlaechenMischer6_1.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer6_12
-            // 
-            this.nudFlaechenMischer6_12.Location = new System.Drawing.Point(1076, 284);
-            this.nudFlaechenMischer6_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer6_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer6_12.Name = "nudFlaechenMischer6_12";
-            this.nudFlaechenMischer6_12.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer6_11
-            // 
-            this.nudFlaechenMischer6_11.Location = new System.Drawing.Point(990, 284);
-            this.nudFlaechenMischer6_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer6_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer6_11.Name = "nudFlaechenMischer6_11";
-            this.nudFlaechenMischer6_11.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer6_10
-            // 
-            this.nudFlaechenMischer6_10.Location = new System.Drawing.Point(904, 284);
-            this.nudFlaechenMischer6_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer6_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer6_10.Name = "nudFlaechenMischer6_10";
-            this.nudFlaechenMischer6_10.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer6_9
-            // 
-            this.nudFlaechenMischer6_9.Location = new System.Drawing.Point(818, 284);
-            this.nudFlaechenMischer6_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer6_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer6_9.Name = "nudFlaechenMischer6_9";
-            this.nudFlaechenMischer6_9.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer6_8
-            // 
-            this.nudFlaechenMischer6_8.Location = new System.Drawing.Point(732, 284);
-            this.nudFlaechenMischer6_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer6_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer6_8.Name = "nudFlaechenMischer6_8";
-            this.nudFlaechenMischer6_8.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer6_7
-            // 
-            this.nudFlaechenMischer6_7.Location = new System.Drawing.Point(646, 284);
-            this.nudFlaechenMischer6_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer6_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer6_7.Name = "nudFlaechenMischer6_7";
-            this.nudFlaechenMischer6_7.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer6_6
-            // 
-            this.nudFlaechenMischer6_6.Location = new System.Drawing.Point(560, 284);
-            this.nudFlaechenMischer6_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer6_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer6_6.Name = "nudFlaechenMischer6_6";
-            this.nudFlaechenMischer6_6.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer6_5
-            // 
-            this.nudFlaechenMischer6_5.Location = new System.Drawing.Point(474, 284);
-            this.nudFlaechenMischer6_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer6_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer6_5.Name = "nudFlaechenMischer6_5";
-            this.nudFlaechenMischer6_5.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudFlaechenMischer6_4
-            // 
-            this.nudFlaechenMischer6_4.Location = new System.Drawing.Point(388, 284);
-            this.nudFlaechenMischer6_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
-            this.nudFlaechenMischer6_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
-            this.nudFlaechenMischer6_4.Name = "nudFlaechenMischer6_4";
-            this.nudFlaechenMischer6_4.Size = new System.Drawing.Size(50, 20);
             // 
             // LabelFlaechenMischerSchalter
             // 
             this.LabelFlaechenMischerSchalter.AutoSize = true;
-            this.LabelFlaechenMischerSchalter.Location = new System.Drawing.Point(8, 313);
+            this.LabelFlaechenMischerSchalter.Location = new System.Drawing.Point(8, 383);
             this.LabelFlaechenMischerSchalter.Name = "LabelFlaechenMischerSchalter";
             this.LabelFlaechenMischerSchalter.Text = "Mischer Schalter";
-            // 
-            // txtFlaechenMischerSchalter12
-            // 
-            this.txtFlaechenMischerSchalter12.Location = new System.Drawing.Point(1076, 310);
-            this.txtFlaechenMischerSchalter12.Name = "txtFlaechenMischerSchalter12";
-            this.txtFlaechenMischerSchalter12.Size = new System.Drawing.Size(80, 20);
-            // 
-            // txtFlaechenMischerSchalter11
-            // 
-            this.txtFlaechenMischerSchalter11.Location = new System.Drawing.Point(990, 310);
-            this.txtFlaechenMischerSchalter11.Name = "txtFlaechenMischerSchalter11";
-            this.txtFlaechenMischerSchalter11.Size = new System.Drawing.Size(80, 20);
-            // 
-            // txtFlaechenMischerSchalter10
-            // 
-            this.txtFlaechenMischerSchalter10.Location = new System.Drawing.Point(904, 310);
-            this.txtFlaechenMischerSchalter10.Name = "txtFlaechenMischerSchalter10";
-            this.txtFlaechenMischerSchalter10.Size = new System.Drawing.Size(80, 20);
-            // 
-            // txtFlaechenMischerSchalter9
-            // 
-            this.txtFlaechenMischerSchalter9.Location = new System.Drawing.Point(818, 310);
-            this.txtFlaechenMischerSchalter9.Name = "txtFlaechenMischerSchalter9";
-            this.txtFlaechenMischerSchalter9.Size = new System.Drawing.Size(80, 20);
-            // 
-            // txtFlaechenMischerSchalter8
-            // 
-            this.txtFlaechenMischerSchalter8.Location = new System.Drawing.Point(732, 310);
-            this.txtFlaechenMischerSchalter8.Name = "txtFlaechenMischerSchalter8";
-            this.txtFlaechenMischerSchalter8.Size = new System.Drawing.Size(80, 20);
-            // 
-            // txtFlaechenMischerSchalter7
-            // 
-            this.txtFlaechenMischerSchalter7.Location = new System.Drawing.Point(646, 310);
-            this.txtFlaechenMischerSchalter7.Name = "txtFlaechenMischerSchalter7";
-            this.txtFlaechenMischerSchalter7.Size = new System.Drawing.Size(80, 20);
-            // 
-            // txtFlaechenMischerSchalter6
-            // 
-            this.txtFlaechenMischerSchalter6.Location = new System.Drawing.Point(560, 310);
-            this.txtFlaechenMischerSchalter6.Name = "txtFlaechenMischerSchalter6";
-            this.txtFlaechenMischerSchalter6.Size = new System.Drawing.Size(80, 20);
-            // 
-            // txtFlaechenMischerSchalter5
-            // 
-            this.txtFlaechenMischerSchalter5.Location = new System.Drawing.Point(474, 310);
-            this.txtFlaechenMischerSchalter5.Name = "txtFlaechenMischerSchalter5";
-            this.txtFlaechenMischerSchalter5.Size = new System.Drawing.Size(80, 20);
-            // 
-            // txtFlaechenMischerSchalter4
-            // 
-            this.txtFlaechenMischerSchalter4.Location = new System.Drawing.Point(388, 310);
-            this.txtFlaechenMischerSchalter4.Name = "txtFlaechenMischerSchalter4";
-            this.txtFlaechenMischerSchalter4.Size = new System.Drawing.Size(80, 20);
-            // 
-            // txtFlaechenMischerSchalter3
-            // 
-            this.txtFlaechenMischerSchalter3.Location = new System.Drawing.Point(302, 310);
-            this.txtFlaechenMischerSchalter3.Name = "txtFlaechenMischerSchalter3";
-            this.txtFlaechenMischerSchalter3.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelGaspositionAR
             // 
             this.LabelGaspositionAR.AutoSize = true;
-            this.LabelGaspositionAR.Location = new System.Drawing.Point(8, 339);
+            this.LabelGaspositionAR.Location = new System.Drawing.Point(8, 405);
             this.LabelGaspositionAR.Name = "LabelGaspositionAR";
             this.LabelGaspositionAR.Text = "Gasposition A R";
             // 
-            // Label370
+            // Label783
             // 
-            this.Label370.AutoSize = true;
-            this.Label370.Location = new System.Drawing.Point(132, 22);
-            this.Label370.Name = "Label370";
-            this.Label370.Text = "1";
-            // 
-            // Label756
-            // 
-            this.Label756.AutoSize = true;
-            this.Label756.Location = new System.Drawing.Point(218, 22);
-            this.Label756.Name = "Label756";
-            this.Label756.Text = "2";
-            // 
-            // Label213
-            // 
-            this.Label213.AutoSize = true;
-            this.Label213.Location = new System.Drawing.Point(304, 22);
-            this.Label213.Name = "Label213";
-            this.Label213.Text = "3";
-            // 
-            // Label323
-            // 
-            this.Label323.AutoSize = true;
-            this.Label323.Location = new System.Drawing.Point(390, 22);
-            this.Label323.Name = "Label323";
-            this.Label323.Text = "4";
-            // 
-            // Label344
-            // 
-            this.Label344.AutoSize = true;
-            this.Label344.Location = new System.Drawing.Point(476, 22);
-            this.Label344.Name = "Label344";
-            this.Label344.Text = "5";
-            // 
-            // Label793
-            // 
-            this.Label793.AutoSize = true;
-            this.Label793.Location = new System.Drawing.Point(562, 22);
-            this.Label793.Name = "Label793";
-            this.Label793.Text = "6";
-            // 
-            // Label794
-            // 
-            this.Label794.AutoSize = true;
-            this.Label794.Location = new System.Drawing.Point(648, 22);
-            this.Label794.Name = "Label794";
-            this.Label794.Text = "7";
-            // 
-            // Label795
-            // 
-            this.Label795.AutoSize = true;
-            this.Label795.Location = new System.Drawing.Point(734, 22);
-            this.Label795.Name = "Label795";
-            this.Label795.Text = "8";
-            // 
-            // Label796
-            // 
-            this.Label796.AutoSize = true;
-            this.Label796.Location = new System.Drawing.Point(820, 22);
-            this.Label796.Name = "Label796";
-            this.Label796.Text = "9";
-            // 
-            // Label797
-            // 
-            this.Label797.AutoSize = true;
-            this.Label797.Location = new System.Drawing.Point(906, 22);
-            this.Label797.Name = "Label797";
-            this.Label797.Text = "10";
-            // 
-            // Label798
-            // 
-            this.Label798.AutoSize = true;
-            this.Label798.Location = new System.Drawing.Point(992, 22);
-            this.Label798.Name = "Label798";
-            this.Label798.Text = "11";
-            // 
-            // Label799
-            // 
-            this.Label799.AutoSize = true;
-            this.Label799.Location = new System.Drawing.Point(1078, 22);
-            this.Label799.Name = "Label799";
-            this.Label799.Text = "12";
-            // 
-            // Label800
-            // 
-            this.Label800.AutoSize = true;
-            this.Label800.Location = new System.Drawing.Point(8, 358);
-            this.Label800.Name = "Label800";
-            this.Label800.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label801
-            // 
-            this.Label801.AutoSize = true;
-            this.Label801.Location = new System.Drawing.Point(8, 358);
-            this.Label801.Name = "Label801";
-            this.Label801.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label802
-            // 
-            this.Label802.AutoSize = true;
-            this.Label802.Location = new System.Drawing.Point(8, 358);
-            this.Label802.Name = "Label802";
-            this.Label802.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label803
-            // 
-            this.Label803.AutoSize = true;
-            this.Label803.Location = new System.Drawing.Point(8, 358);
-            this.Label803.Name = "Label803";
-            this.Label803.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label804
-            // 
-            this.Label804.AutoSize = true;
-            this.Label804.Location = new System.Drawing.Point(8, 358);
-            this.Label804.Name = "Label804";
-            this.Label804.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label805
-            // 
-            this.Label805.AutoSize = true;
-            this.Label805.Location = new System.Drawing.Point(8, 358);
-            this.Label805.Name = "Label805";
-            this.Label805.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label178
-            // 
-            this.Label178.AutoSize = true;
-            this.Label178.Location = new System.Drawing.Point(8, 358);
-            this.Label178.Name = "Label178";
-            this.Label178.Size = new System.Drawing.Size(50, 13);
+            this.Label783.AutoSize = true;
+            this.Label783.Location = new System.Drawing.Point(606, 2);
+            this.Label783.Name = "Label783";
+            this.Label783.Text = "Schalter";
             // 
             // pFesteMischer1
             // 
-            this.pFesteMischer1.Location = new System.Drawing.Point(1136, 8);
+            this.pFesteMischer1.Location = new System.Drawing.Point(664, 8);
             this.pFesteMischer1.Name = "pFesteMischer1";
             this.pFesteMischer1.Size = new System.Drawing.Size(16, 8);
             // 
             // pFesteMischer2
             // 
-            this.pFesteMischer2.Location = new System.Drawing.Point(1136, 8);
+            this.pFesteMischer2.Location = new System.Drawing.Point(664, 8);
             this.pFesteMischer2.Name = "pFesteMischer2";
             this.pFesteMischer2.Size = new System.Drawing.Size(16, 8);
             // 
             // pFesteMischer3
             // 
-            this.pFesteMischer3.Location = new System.Drawing.Point(1136, 8);
+            this.pFesteMischer3.Location = new System.Drawing.Point(664, 8);
             this.pFesteMischer3.Name = "pFesteMischer3";
             this.pFesteMischer3.Size = new System.Drawing.Size(16, 8);
             // 
@@ -6680,145 +5935,22 @@ namespace MC24View
             // 
             // gbFreieMischer
             // 
-            this.gbFreieMischer.Controls.Add(this.Label584);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9P6);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9PH);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9P3);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9P2);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9P5);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9P1);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9P4);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA9PL);
-            this.gbFreieMischer.Controls.Add(this.Label328);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10P6);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10PH);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10P3);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10P2);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10P5);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10P1);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10P4);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA10PL);
-            this.gbFreieMischer.Controls.Add(this.Label606);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10P6);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10PH);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10P3);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10P2);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10P5);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10P1);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10P4);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE10PL);
-            this.gbFreieMischer.Controls.Add(this.Label602);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12P6);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12PH);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12P3);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12P2);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12P5);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12P1);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12P4);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA12PL);
-            this.gbFreieMischer.Controls.Add(this.Label598);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12P6);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12PH);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12P3);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12P2);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12P5);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12P1);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12P4);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE12PL);
-            this.gbFreieMischer.Controls.Add(this.Label590);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11P6);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11PH);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11P3);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11P2);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11P5);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11P1);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11P4);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixA11PL);
-            this.gbFreieMischer.Controls.Add(this.Label586);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11P6);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11PH);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11P3);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11P2);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11P5);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11P1);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11P4);
-            this.gbFreieMischer.Controls.Add(this.nudKurvenMixE11PL);
-            this.gbFreieMischer.Controls.Add(this.Label400);
-            this.gbFreieMischer.Controls.Add(this.Label399);
-            this.gbFreieMischer.Controls.Add(this.Label366);
-            this.gbFreieMischer.Controls.Add(this.Label365);
-            this.gbFreieMischer.Controls.Add(this.Label364);
-            this.gbFreieMischer.Controls.Add(this.Label354);
-            this.gbFreieMischer.Controls.Add(this.Label353);
-            this.gbFreieMischer.Controls.Add(this.Label614);
-            this.gbFreieMischer.Controls.Add(this.Label610);
-            this.gbFreieMischer.Controls.Add(this.Label621);
-            this.gbFreieMischer.Controls.Add(this.Label620);
-            this.gbFreieMischer.Controls.Add(this.Label289);
-            this.gbFreieMischer.Controls.Add(this.Label295);
-            this.gbFreieMischer.Controls.Add(this.Label311);
-            this.gbFreieMischer.Controls.Add(this.Label615);
-            this.gbFreieMischer.Controls.Add(this.Label616);
-            this.gbFreieMischer.Controls.Add(this.Label617);
-            this.gbFreieMischer.Controls.Add(this.Label618);
-            this.gbFreieMischer.Controls.Add(this.Label619);
-            this.gbFreieMischer.Controls.Add(this.Label305);
-            this.gbFreieMischer.Controls.Add(this.Label427);
-            this.gbFreieMischer.Controls.Add(this.Label589);
-            this.gbFreieMischer.Controls.Add(this.Label593);
-            this.gbFreieMischer.Controls.Add(this.Label601);
-            this.gbFreieMischer.Controls.Add(this.Label605);
-            this.gbFreieMischer.Controls.Add(this.Label609);
-            this.gbFreieMischer.Controls.Add(this.Label613);
-            this.gbFreieMischer.Controls.Add(this.Label622);
-            this.gbFreieMischer.Controls.Add(this.Label623);
-            this.gbFreieMischer.Controls.Add(this.Label624);
-            this.gbFreieMischer.Controls.Add(this.Label625);
-            this.gbFreieMischer.Controls.Add(this.Label626);
-            this.gbFreieMischer.Controls.Add(this.Label627);
-            this.gbFreieMischer.Controls.Add(this.Label628);
-            this.gbFreieMischer.Controls.Add(this.Label629);
-            this.gbFreieMischer.Controls.Add(this.Label630);
-            this.gbFreieMischer.Controls.Add(this.Label631);
-            this.gbFreieMischer.Controls.Add(this.Label327);
-            this.gbFreieMischer.Controls.Add(this.Label401);
-            this.gbFreieMischer.Controls.Add(this.Label587);
-            this.gbFreieMischer.Controls.Add(this.Label591);
-            this.gbFreieMischer.Controls.Add(this.Label599);
-            this.gbFreieMischer.Controls.Add(this.Label603);
-            this.gbFreieMischer.Controls.Add(this.Label607);
-            this.gbFreieMischer.Controls.Add(this.Label611);
-            this.gbFreieMischer.Controls.Add(this.Label642);
-            this.gbFreieMischer.Controls.Add(this.Label643);
-            this.gbFreieMischer.Controls.Add(this.Label644);
-            this.gbFreieMischer.Controls.Add(this.Label645);
-            this.gbFreieMischer.Controls.Add(this.Label646);
-            this.gbFreieMischer.Controls.Add(this.Label647);
-            this.gbFreieMischer.Controls.Add(this.Label648);
-            this.gbFreieMischer.Controls.Add(this.Label649);
-            this.gbFreieMischer.Controls.Add(this.Label650);
-            this.gbFreieMischer.Controls.Add(this.Label651);
-            this.gbFreieMischer.Controls.Add(this.Label326);
-            this.gbFreieMischer.Controls.Add(this.Label426);
-            this.gbFreieMischer.Controls.Add(this.Label588);
-            this.gbFreieMischer.Controls.Add(this.Label592);
-            this.gbFreieMischer.Controls.Add(this.Label600);
-            this.gbFreieMischer.Controls.Add(this.Label604);
-            this.gbFreieMischer.Controls.Add(this.Label608);
-            this.gbFreieMischer.Controls.Add(this.Label612);
-            this.gbFreieMischer.Controls.Add(this.Label632);
-            this.gbFreieMischer.Controls.Add(this.Label633);
-            this.gbFreieMischer.Controls.Add(this.Label634);
-            this.gbFreieMischer.Controls.Add(this.Label635);
-            this.gbFreieMischer.Controls.Add(this.Label636);
-            this.gbFreieMischer.Controls.Add(this.Label637);
-            this.gbFreieMischer.Controls.Add(this.Label638);
-            this.gbFreieMischer.Controls.Add(this.Label639);
-            this.gbFreieMischer.Controls.Add(this.Label640);
-            this.gbFreieMischer.Controls.Add(this.Label641);
+            this.gbFreieMischer.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.Label584, this.nudKurvenMixA9P6, this.nudKurvenMixA9PH, this.nudKurvenMixA9P3, this.nudKurvenMixA9P2, this.nudKurvenMixA9P5,
+                this.nudKurvenMixA9P1, this.nudKurvenMixA9P4, this.nudKurvenMixA9PL, this.Label328, this.nudKurvenMixA10P6, this.nudKurvenMixA10PH,
+                this.nudKurvenMixA10P3, this.nudKurvenMixA10P2, this.nudKurvenMixA10P5, this.nudKurvenMixA10P1, this.nudKurvenMixA10P4, this.nudKurvenMixA10PL,
+                this.Label606, this.nudKurvenMixE10P6, this.nudKurvenMixE10PH, this.nudKurvenMixE10P3, this.nudKurvenMixE10P2, this.nudKurvenMixE10P5,
+                this.nudKurvenMixE10P1, this.nudKurvenMixE10P4, this.nudKurvenMixE10PL, this.Label602, this.nudKurvenMixA11P6, this.nudKurvenMixA11PH,
+                this.nudKurvenMixA11P3, this.nudKurvenMixA11P2, this.nudKurvenMixA11P5, this.nudKurvenMixA11P1, this.nudKurvenMixA11P4, this.nudKurvenMixA11PL,
+                this.Label598, this.nudKurvenMixE11P6, this.nudKurvenMixE11PH, this.nudKurvenMixE11P3, this.nudKurvenMixE11P2, this.nudKurvenMixE11P5,
+                this.nudKurvenMixE11P1, this.nudKurvenMixE11P4, this.nudKurvenMixE11PL, this.Label590, this.nudKurvenMixA12P6, this.nudKurvenMixA12PH,
+                this.nudKurvenMixA12P3, this.nudKurvenMixA12P2, this.nudKurvenMixA12P5, this.nudKurvenMixA12P1, this.nudKurvenMixA12P4, this.nudKurvenMixA12PL,
+                this.Label586, this.nudKurvenMixE12P6, this.nudKurvenMixE12PH, this.nudKurvenMixE12P3, this.nudKurvenMixE12P2, this.nudKurvenMixE12P5,
+                this.nudKurvenMixE12P1, this.nudKurvenMixE12P4, this.nudKurvenMixE12PL, this.Label400, this.Label399, this.Label366,
+                this.Label365, this.Label364, this.Label354, this.Label353, this.Label614});
             this.gbFreieMischer.Location = new System.Drawing.Point(6, 6);
             this.gbFreieMischer.Name = "gbFreieMischer";
-            this.gbFreieMischer.Size = new System.Drawing.Size(596, 228);
+            this.gbFreieMischer.Size = new System.Drawing.Size(589, 228);
             this.gbFreieMischer.Text = "Freie Mischer";
             // 
             // Label584
@@ -6826,11 +5958,11 @@ namespace MC24View
             this.Label584.AutoSize = true;
             this.Label584.Location = new System.Drawing.Point(8, 43);
             this.Label584.Name = "Label584";
-            this.Label584.Text = "Kurvenmischer A 9";
+            this.Label584.Text = "Kurvenmischer A9";
             // 
             // nudKurvenMixA9P6
             // 
-            this.nudKurvenMixA9P6.Location = new System.Drawing.Point(480, 40);
+            this.nudKurvenMixA9P6.Location = new System.Drawing.Point(473, 40);
             this.nudKurvenMixA9P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA9P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA9P6.Name = "nudKurvenMixA9P6";
@@ -6838,7 +5970,7 @@ namespace MC24View
             // 
             // nudKurvenMixA9PH
             // 
-            this.nudKurvenMixA9PH.Location = new System.Drawing.Point(536, 40);
+            this.nudKurvenMixA9PH.Location = new System.Drawing.Point(529, 40);
             this.nudKurvenMixA9PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA9PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA9PH.Name = "nudKurvenMixA9PH";
@@ -6846,7 +5978,7 @@ namespace MC24View
             // 
             // nudKurvenMixA9P3
             // 
-            this.nudKurvenMixA9P3.Location = new System.Drawing.Point(312, 40);
+            this.nudKurvenMixA9P3.Location = new System.Drawing.Point(305, 40);
             this.nudKurvenMixA9P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA9P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA9P3.Name = "nudKurvenMixA9P3";
@@ -6854,7 +5986,7 @@ namespace MC24View
             // 
             // nudKurvenMixA9P2
             // 
-            this.nudKurvenMixA9P2.Location = new System.Drawing.Point(256, 40);
+            this.nudKurvenMixA9P2.Location = new System.Drawing.Point(249, 40);
             this.nudKurvenMixA9P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA9P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA9P2.Name = "nudKurvenMixA9P2";
@@ -6862,7 +5994,7 @@ namespace MC24View
             // 
             // nudKurvenMixA9P5
             // 
-            this.nudKurvenMixA9P5.Location = new System.Drawing.Point(424, 40);
+            this.nudKurvenMixA9P5.Location = new System.Drawing.Point(417, 40);
             this.nudKurvenMixA9P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA9P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA9P5.Name = "nudKurvenMixA9P5";
@@ -6870,7 +6002,7 @@ namespace MC24View
             // 
             // nudKurvenMixA9P1
             // 
-            this.nudKurvenMixA9P1.Location = new System.Drawing.Point(200, 40);
+            this.nudKurvenMixA9P1.Location = new System.Drawing.Point(193, 40);
             this.nudKurvenMixA9P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA9P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA9P1.Name = "nudKurvenMixA9P1";
@@ -6878,7 +6010,7 @@ namespace MC24View
             // 
             // nudKurvenMixA9P4
             // 
-            this.nudKurvenMixA9P4.Location = new System.Drawing.Point(368, 40);
+            this.nudKurvenMixA9P4.Location = new System.Drawing.Point(361, 40);
             this.nudKurvenMixA9P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA9P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA9P4.Name = "nudKurvenMixA9P4";
@@ -6886,7 +6018,7 @@ namespace MC24View
             // 
             // nudKurvenMixA9PL
             // 
-            this.nudKurvenMixA9PL.Location = new System.Drawing.Point(144, 40);
+            this.nudKurvenMixA9PL.Location = new System.Drawing.Point(137, 40);
             this.nudKurvenMixA9PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA9PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA9PL.Name = "nudKurvenMixA9PL";
@@ -6897,11 +6029,11 @@ namespace MC24View
             this.Label328.AutoSize = true;
             this.Label328.Location = new System.Drawing.Point(8, 69);
             this.Label328.Name = "Label328";
-            this.Label328.Text = "Kurvenmischer A 10";
+            this.Label328.Text = "Kurvenmischer A10";
             // 
             // nudKurvenMixA10P6
             // 
-            this.nudKurvenMixA10P6.Location = new System.Drawing.Point(480, 66);
+            this.nudKurvenMixA10P6.Location = new System.Drawing.Point(473, 66);
             this.nudKurvenMixA10P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA10P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA10P6.Name = "nudKurvenMixA10P6";
@@ -6909,7 +6041,7 @@ namespace MC24View
             // 
             // nudKurvenMixA10PH
             // 
-            this.nudKurvenMixA10PH.Location = new System.Drawing.Point(536, 66);
+            this.nudKurvenMixA10PH.Location = new System.Drawing.Point(529, 66);
             this.nudKurvenMixA10PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA10PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA10PH.Name = "nudKurvenMixA10PH";
@@ -6917,7 +6049,7 @@ namespace MC24View
             // 
             // nudKurvenMixA10P3
             // 
-            this.nudKurvenMixA10P3.Location = new System.Drawing.Point(312, 66);
+            this.nudKurvenMixA10P3.Location = new System.Drawing.Point(305, 66);
             this.nudKurvenMixA10P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA10P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA10P3.Name = "nudKurvenMixA10P3";
@@ -6925,7 +6057,7 @@ namespace MC24View
             // 
             // nudKurvenMixA10P2
             // 
-            this.nudKurvenMixA10P2.Location = new System.Drawing.Point(256, 66);
+            this.nudKurvenMixA10P2.Location = new System.Drawing.Point(249, 66);
             this.nudKurvenMixA10P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA10P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA10P2.Name = "nudKurvenMixA10P2";
@@ -6933,7 +6065,7 @@ namespace MC24View
             // 
             // nudKurvenMixA10P5
             // 
-            this.nudKurvenMixA10P5.Location = new System.Drawing.Point(424, 66);
+            this.nudKurvenMixA10P5.Location = new System.Drawing.Point(417, 66);
             this.nudKurvenMixA10P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA10P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA10P5.Name = "nudKurvenMixA10P5";
@@ -6941,7 +6073,7 @@ namespace MC24View
             // 
             // nudKurvenMixA10P1
             // 
-            this.nudKurvenMixA10P1.Location = new System.Drawing.Point(200, 66);
+            this.nudKurvenMixA10P1.Location = new System.Drawing.Point(193, 66);
             this.nudKurvenMixA10P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA10P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA10P1.Name = "nudKurvenMixA10P1";
@@ -6949,7 +6081,7 @@ namespace MC24View
             // 
             // nudKurvenMixA10P4
             // 
-            this.nudKurvenMixA10P4.Location = new System.Drawing.Point(368, 66);
+            this.nudKurvenMixA10P4.Location = new System.Drawing.Point(361, 66);
             this.nudKurvenMixA10P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA10P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA10P4.Name = "nudKurvenMixA10P4";
@@ -6957,7 +6089,7 @@ namespace MC24View
             // 
             // nudKurvenMixA10PL
             // 
-            this.nudKurvenMixA10PL.Location = new System.Drawing.Point(144, 66);
+            this.nudKurvenMixA10PL.Location = new System.Drawing.Point(137, 66);
             this.nudKurvenMixA10PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA10PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA10PL.Name = "nudKurvenMixA10PL";
@@ -6968,11 +6100,11 @@ namespace MC24View
             this.Label606.AutoSize = true;
             this.Label606.Location = new System.Drawing.Point(8, 95);
             this.Label606.Name = "Label606";
-            this.Label606.Text = "Kurvenmischer E 10";
+            this.Label606.Text = "Kurvenmischer E10";
             // 
             // nudKurvenMixE10P6
             // 
-            this.nudKurvenMixE10P6.Location = new System.Drawing.Point(480, 92);
+            this.nudKurvenMixE10P6.Location = new System.Drawing.Point(473, 92);
             this.nudKurvenMixE10P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE10P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE10P6.Name = "nudKurvenMixE10P6";
@@ -6980,7 +6112,7 @@ namespace MC24View
             // 
             // nudKurvenMixE10PH
             // 
-            this.nudKurvenMixE10PH.Location = new System.Drawing.Point(536, 92);
+            this.nudKurvenMixE10PH.Location = new System.Drawing.Point(529, 92);
             this.nudKurvenMixE10PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE10PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE10PH.Name = "nudKurvenMixE10PH";
@@ -6988,7 +6120,7 @@ namespace MC24View
             // 
             // nudKurvenMixE10P3
             // 
-            this.nudKurvenMixE10P3.Location = new System.Drawing.Point(312, 92);
+            this.nudKurvenMixE10P3.Location = new System.Drawing.Point(305, 92);
             this.nudKurvenMixE10P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE10P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE10P3.Name = "nudKurvenMixE10P3";
@@ -6996,7 +6128,7 @@ namespace MC24View
             // 
             // nudKurvenMixE10P2
             // 
-            this.nudKurvenMixE10P2.Location = new System.Drawing.Point(256, 92);
+            this.nudKurvenMixE10P2.Location = new System.Drawing.Point(249, 92);
             this.nudKurvenMixE10P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE10P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE10P2.Name = "nudKurvenMixE10P2";
@@ -7004,7 +6136,7 @@ namespace MC24View
             // 
             // nudKurvenMixE10P5
             // 
-            this.nudKurvenMixE10P5.Location = new System.Drawing.Point(424, 92);
+            this.nudKurvenMixE10P5.Location = new System.Drawing.Point(417, 92);
             this.nudKurvenMixE10P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE10P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE10P5.Name = "nudKurvenMixE10P5";
@@ -7012,7 +6144,7 @@ namespace MC24View
             // 
             // nudKurvenMixE10P1
             // 
-            this.nudKurvenMixE10P1.Location = new System.Drawing.Point(200, 92);
+            this.nudKurvenMixE10P1.Location = new System.Drawing.Point(193, 92);
             this.nudKurvenMixE10P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE10P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE10P1.Name = "nudKurvenMixE10P1";
@@ -7020,7 +6152,7 @@ namespace MC24View
             // 
             // nudKurvenMixE10P4
             // 
-            this.nudKurvenMixE10P4.Location = new System.Drawing.Point(368, 92);
+            this.nudKurvenMixE10P4.Location = new System.Drawing.Point(361, 92);
             this.nudKurvenMixE10P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE10P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE10P4.Name = "nudKurvenMixE10P4";
@@ -7028,7 +6160,7 @@ namespace MC24View
             // 
             // nudKurvenMixE10PL
             // 
-            this.nudKurvenMixE10PL.Location = new System.Drawing.Point(144, 92);
+            this.nudKurvenMixE10PL.Location = new System.Drawing.Point(137, 92);
             this.nudKurvenMixE10PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE10PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE10PL.Name = "nudKurvenMixE10PL";
@@ -7039,153 +6171,11 @@ namespace MC24View
             this.Label602.AutoSize = true;
             this.Label602.Location = new System.Drawing.Point(8, 121);
             this.Label602.Name = "Label602";
-            this.Label602.Text = "Kurvenmischer A 12";
-            // 
-            // nudKurvenMixA12P6
-            // 
-            this.nudKurvenMixA12P6.Location = new System.Drawing.Point(480, 118);
-            this.nudKurvenMixA12P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixA12P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixA12P6.Name = "nudKurvenMixA12P6";
-            this.nudKurvenMixA12P6.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKurvenMixA12PH
-            // 
-            this.nudKurvenMixA12PH.Location = new System.Drawing.Point(536, 118);
-            this.nudKurvenMixA12PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixA12PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixA12PH.Name = "nudKurvenMixA12PH";
-            this.nudKurvenMixA12PH.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKurvenMixA12P3
-            // 
-            this.nudKurvenMixA12P3.Location = new System.Drawing.Point(312, 118);
-            this.nudKurvenMixA12P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixA12P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixA12P3.Name = "nudKurvenMixA12P3";
-            this.nudKurvenMixA12P3.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKurvenMixA12P2
-            // 
-            this.nudKurvenMixA12P2.Location = new System.Drawing.Point(256, 118);
-            this.nudKurvenMixA12P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixA12P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixA12P2.Name = "nudKurvenMixA12P2";
-            this.nudKurvenMixA12P2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKurvenMixA12P5
-            // 
-            this.nudKurvenMixA12P5.Location = new System.Drawing.Point(424, 118);
-            this.nudKurvenMixA12P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixA12P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixA12P5.Name = "nudKurvenMixA12P5";
-            this.nudKurvenMixA12P5.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKurvenMixA12P1
-            // 
-            this.nudKurvenMixA12P1.Location = new System.Drawing.Point(200, 118);
-            this.nudKurvenMixA12P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixA12P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixA12P1.Name = "nudKurvenMixA12P1";
-            this.nudKurvenMixA12P1.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKurvenMixA12P4
-            // 
-            this.nudKurvenMixA12P4.Location = new System.Drawing.Point(368, 118);
-            this.nudKurvenMixA12P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixA12P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixA12P4.Name = "nudKurvenMixA12P4";
-            this.nudKurvenMixA12P4.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKurvenMixA12PL
-            // 
-            this.nudKurvenMixA12PL.Location = new System.Drawing.Point(144, 118);
-            this.nudKurvenMixA12PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixA12PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixA12PL.Name = "nudKurvenMixA12PL";
-            this.nudKurvenMixA12PL.Size = new System.Drawing.Size(50, 20);
-            // 
-            // Label598
-            // 
-            this.Label598.AutoSize = true;
-            this.Label598.Location = new System.Drawing.Point(8, 147);
-            this.Label598.Name = "Label598";
-            this.Label598.Text = "Kurvenmischer E 12";
-            // 
-            // nudKurvenMixE12P6
-            // 
-            this.nudKurvenMixE12P6.Location = new System.Drawing.Point(480, 144);
-            this.nudKurvenMixE12P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixE12P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixE12P6.Name = "nudKurvenMixE12P6";
-            this.nudKurvenMixE12P6.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKurvenMixE12PH
-            // 
-            this.nudKurvenMixE12PH.Location = new System.Drawing.Point(536, 144);
-            this.nudKurvenMixE12PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixE12PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixE12PH.Name = "nudKurvenMixE12PH";
-            this.nudKurvenMixE12PH.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKurvenMixE12P3
-            // 
-            this.nudKurvenMixE12P3.Location = new System.Drawing.Point(312, 144);
-            this.nudKurvenMixE12P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixE12P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixE12P3.Name = "nudKurvenMixE12P3";
-            this.nudKurvenMixE12P3.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKurvenMixE12P2
-            // 
-            this.nudKurvenMixE12P2.Location = new System.Drawing.Point(256, 144);
-            this.nudKurvenMixE12P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixE12P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixE12P2.Name = "nudKurvenMixE12P2";
-            this.nudKurvenMixE12P2.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKurvenMixE12P5
-            // 
-            this.nudKurvenMixE12P5.Location = new System.Drawing.Point(424, 144);
-            this.nudKurvenMixE12P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixE12P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixE12P5.Name = "nudKurvenMixE12P5";
-            this.nudKurvenMixE12P5.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKurvenMixE12P1
-            // 
-            this.nudKurvenMixE12P1.Location = new System.Drawing.Point(200, 144);
-            this.nudKurvenMixE12P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixE12P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixE12P1.Name = "nudKurvenMixE12P1";
-            this.nudKurvenMixE12P1.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKurvenMixE12P4
-            // 
-            this.nudKurvenMixE12P4.Location = new System.Drawing.Point(368, 144);
-            this.nudKurvenMixE12P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixE12P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixE12P4.Name = "nudKurvenMixE12P4";
-            this.nudKurvenMixE12P4.Size = new System.Drawing.Size(50, 20);
-            // 
-            // nudKurvenMixE12PL
-            // 
-            this.nudKurvenMixE12PL.Location = new System.Drawing.Point(144, 144);
-            this.nudKurvenMixE12PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
-            this.nudKurvenMixE12PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
-            this.nudKurvenMixE12PL.Name = "nudKurvenMixE12PL";
-            this.nudKurvenMixE12PL.Size = new System.Drawing.Size(50, 20);
-            // 
-            // Label590
-            // 
-            this.Label590.AutoSize = true;
-            this.Label590.Location = new System.Drawing.Point(8, 173);
-            this.Label590.Name = "Label590";
-            this.Label590.Text = "Kurvenmischer A 11";
+            this.Label602.Text = "Kurvenmischer A11";
             // 
             // nudKurvenMixA11P6
             // 
-            this.nudKurvenMixA11P6.Location = new System.Drawing.Point(480, 170);
+            this.nudKurvenMixA11P6.Location = new System.Drawing.Point(473, 118);
             this.nudKurvenMixA11P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA11P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA11P6.Name = "nudKurvenMixA11P6";
@@ -7193,7 +6183,7 @@ namespace MC24View
             // 
             // nudKurvenMixA11PH
             // 
-            this.nudKurvenMixA11PH.Location = new System.Drawing.Point(536, 170);
+            this.nudKurvenMixA11PH.Location = new System.Drawing.Point(529, 118);
             this.nudKurvenMixA11PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA11PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA11PH.Name = "nudKurvenMixA11PH";
@@ -7201,7 +6191,7 @@ namespace MC24View
             // 
             // nudKurvenMixA11P3
             // 
-            this.nudKurvenMixA11P3.Location = new System.Drawing.Point(312, 170);
+            this.nudKurvenMixA11P3.Location = new System.Drawing.Point(305, 118);
             this.nudKurvenMixA11P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA11P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA11P3.Name = "nudKurvenMixA11P3";
@@ -7209,7 +6199,7 @@ namespace MC24View
             // 
             // nudKurvenMixA11P2
             // 
-            this.nudKurvenMixA11P2.Location = new System.Drawing.Point(256, 170);
+            this.nudKurvenMixA11P2.Location = new System.Drawing.Point(249, 118);
             this.nudKurvenMixA11P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA11P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA11P2.Name = "nudKurvenMixA11P2";
@@ -7217,7 +6207,7 @@ namespace MC24View
             // 
             // nudKurvenMixA11P5
             // 
-            this.nudKurvenMixA11P5.Location = new System.Drawing.Point(424, 170);
+            this.nudKurvenMixA11P5.Location = new System.Drawing.Point(417, 118);
             this.nudKurvenMixA11P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA11P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA11P5.Name = "nudKurvenMixA11P5";
@@ -7225,7 +6215,7 @@ namespace MC24View
             // 
             // nudKurvenMixA11P1
             // 
-            this.nudKurvenMixA11P1.Location = new System.Drawing.Point(200, 170);
+            this.nudKurvenMixA11P1.Location = new System.Drawing.Point(193, 118);
             this.nudKurvenMixA11P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA11P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA11P1.Name = "nudKurvenMixA11P1";
@@ -7233,7 +6223,7 @@ namespace MC24View
             // 
             // nudKurvenMixA11P4
             // 
-            this.nudKurvenMixA11P4.Location = new System.Drawing.Point(368, 170);
+            this.nudKurvenMixA11P4.Location = new System.Drawing.Point(361, 118);
             this.nudKurvenMixA11P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA11P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA11P4.Name = "nudKurvenMixA11P4";
@@ -7241,22 +6231,22 @@ namespace MC24View
             // 
             // nudKurvenMixA11PL
             // 
-            this.nudKurvenMixA11PL.Location = new System.Drawing.Point(144, 170);
+            this.nudKurvenMixA11PL.Location = new System.Drawing.Point(137, 118);
             this.nudKurvenMixA11PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixA11PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixA11PL.Name = "nudKurvenMixA11PL";
             this.nudKurvenMixA11PL.Size = new System.Drawing.Size(50, 20);
             // 
-            // Label586
+            // Label598
             // 
-            this.Label586.AutoSize = true;
-            this.Label586.Location = new System.Drawing.Point(8, 199);
-            this.Label586.Name = "Label586";
-            this.Label586.Text = "Kurvenmischer E 11";
+            this.Label598.AutoSize = true;
+            this.Label598.Location = new System.Drawing.Point(8, 147);
+            this.Label598.Name = "Label598";
+            this.Label598.Text = "Kurvenmischer E11";
             // 
             // nudKurvenMixE11P6
             // 
-            this.nudKurvenMixE11P6.Location = new System.Drawing.Point(480, 196);
+            this.nudKurvenMixE11P6.Location = new System.Drawing.Point(473, 144);
             this.nudKurvenMixE11P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE11P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE11P6.Name = "nudKurvenMixE11P6";
@@ -7264,7 +6254,7 @@ namespace MC24View
             // 
             // nudKurvenMixE11PH
             // 
-            this.nudKurvenMixE11PH.Location = new System.Drawing.Point(536, 196);
+            this.nudKurvenMixE11PH.Location = new System.Drawing.Point(529, 144);
             this.nudKurvenMixE11PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE11PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE11PH.Name = "nudKurvenMixE11PH";
@@ -7272,7 +6262,7 @@ namespace MC24View
             // 
             // nudKurvenMixE11P3
             // 
-            this.nudKurvenMixE11P3.Location = new System.Drawing.Point(312, 196);
+            this.nudKurvenMixE11P3.Location = new System.Drawing.Point(305, 144);
             this.nudKurvenMixE11P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE11P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE11P3.Name = "nudKurvenMixE11P3";
@@ -7280,7 +6270,7 @@ namespace MC24View
             // 
             // nudKurvenMixE11P2
             // 
-            this.nudKurvenMixE11P2.Location = new System.Drawing.Point(256, 196);
+            this.nudKurvenMixE11P2.Location = new System.Drawing.Point(249, 144);
             this.nudKurvenMixE11P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE11P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE11P2.Name = "nudKurvenMixE11P2";
@@ -7288,7 +6278,7 @@ namespace MC24View
             // 
             // nudKurvenMixE11P5
             // 
-            this.nudKurvenMixE11P5.Location = new System.Drawing.Point(424, 196);
+            this.nudKurvenMixE11P5.Location = new System.Drawing.Point(417, 144);
             this.nudKurvenMixE11P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE11P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE11P5.Name = "nudKurvenMixE11P5";
@@ -7296,7 +6286,7 @@ namespace MC24View
             // 
             // nudKurvenMixE11P1
             // 
-            this.nudKurvenMixE11P1.Location = new System.Drawing.Point(200, 196);
+            this.nudKurvenMixE11P1.Location = new System.Drawing.Point(193, 144);
             this.nudKurvenMixE11P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE11P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE11P1.Name = "nudKurvenMixE11P1";
@@ -7304,7 +6294,7 @@ namespace MC24View
             // 
             // nudKurvenMixE11P4
             // 
-            this.nudKurvenMixE11P4.Location = new System.Drawing.Point(368, 196);
+            this.nudKurvenMixE11P4.Location = new System.Drawing.Point(361, 144);
             this.nudKurvenMixE11P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE11P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE11P4.Name = "nudKurvenMixE11P4";
@@ -7312,1367 +6302,1029 @@ namespace MC24View
             // 
             // nudKurvenMixE11PL
             // 
-            this.nudKurvenMixE11PL.Location = new System.Drawing.Point(144, 196);
+            this.nudKurvenMixE11PL.Location = new System.Drawing.Point(137, 144);
             this.nudKurvenMixE11PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKurvenMixE11PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKurvenMixE11PL.Name = "nudKurvenMixE11PL";
             this.nudKurvenMixE11PL.Size = new System.Drawing.Size(50, 20);
             // 
+            // Label590
+            // 
+            this.Label590.AutoSize = true;
+            this.Label590.Location = new System.Drawing.Point(8, 173);
+            this.Label590.Name = "Label590";
+            this.Label590.Text = "Kurvenmischer A12";
+            // 
+            // nudKurvenMixA12P6
+            // 
+            this.nudKurvenMixA12P6.Location = new System.Drawing.Point(473, 170);
+            this.nudKurvenMixA12P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12P6.Name = "nudKurvenMixA12P6";
+            this.nudKurvenMixA12P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA12PH
+            // 
+            this.nudKurvenMixA12PH.Location = new System.Drawing.Point(529, 170);
+            this.nudKurvenMixA12PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12PH.Name = "nudKurvenMixA12PH";
+            this.nudKurvenMixA12PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA12P3
+            // 
+            this.nudKurvenMixA12P3.Location = new System.Drawing.Point(305, 170);
+            this.nudKurvenMixA12P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12P3.Name = "nudKurvenMixA12P3";
+            this.nudKurvenMixA12P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA12P2
+            // 
+            this.nudKurvenMixA12P2.Location = new System.Drawing.Point(249, 170);
+            this.nudKurvenMixA12P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12P2.Name = "nudKurvenMixA12P2";
+            this.nudKurvenMixA12P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA12P5
+            // 
+            this.nudKurvenMixA12P5.Location = new System.Drawing.Point(417, 170);
+            this.nudKurvenMixA12P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12P5.Name = "nudKurvenMixA12P5";
+            this.nudKurvenMixA12P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA12P1
+            // 
+            this.nudKurvenMixA12P1.Location = new System.Drawing.Point(193, 170);
+            this.nudKurvenMixA12P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12P1.Name = "nudKurvenMixA12P1";
+            this.nudKurvenMixA12P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA12P4
+            // 
+            this.nudKurvenMixA12P4.Location = new System.Drawing.Point(361, 170);
+            this.nudKurvenMixA12P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12P4.Name = "nudKurvenMixA12P4";
+            this.nudKurvenMixA12P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixA12PL
+            // 
+            this.nudKurvenMixA12PL.Location = new System.Drawing.Point(137, 170);
+            this.nudKurvenMixA12PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixA12PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixA12PL.Name = "nudKurvenMixA12PL";
+            this.nudKurvenMixA12PL.Size = new System.Drawing.Size(50, 20);
+            // 
+            // Label586
+            // 
+            this.Label586.AutoSize = true;
+            this.Label586.Location = new System.Drawing.Point(8, 199);
+            this.Label586.Name = "Label586";
+            this.Label586.Text = "Kurvenmischer E12";
+            // 
+            // nudKurvenMixE12P6
+            // 
+            this.nudKurvenMixE12P6.Location = new System.Drawing.Point(473, 196);
+            this.nudKurvenMixE12P6.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12P6.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12P6.Name = "nudKurvenMixE12P6";
+            this.nudKurvenMixE12P6.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE12PH
+            // 
+            this.nudKurvenMixE12PH.Location = new System.Drawing.Point(529, 196);
+            this.nudKurvenMixE12PH.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12PH.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12PH.Name = "nudKurvenMixE12PH";
+            this.nudKurvenMixE12PH.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE12P3
+            // 
+            this.nudKurvenMixE12P3.Location = new System.Drawing.Point(305, 196);
+            this.nudKurvenMixE12P3.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12P3.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12P3.Name = "nudKurvenMixE12P3";
+            this.nudKurvenMixE12P3.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE12P2
+            // 
+            this.nudKurvenMixE12P2.Location = new System.Drawing.Point(249, 196);
+            this.nudKurvenMixE12P2.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12P2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12P2.Name = "nudKurvenMixE12P2";
+            this.nudKurvenMixE12P2.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE12P5
+            // 
+            this.nudKurvenMixE12P5.Location = new System.Drawing.Point(417, 196);
+            this.nudKurvenMixE12P5.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12P5.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12P5.Name = "nudKurvenMixE12P5";
+            this.nudKurvenMixE12P5.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE12P1
+            // 
+            this.nudKurvenMixE12P1.Location = new System.Drawing.Point(193, 196);
+            this.nudKurvenMixE12P1.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12P1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12P1.Name = "nudKurvenMixE12P1";
+            this.nudKurvenMixE12P1.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE12P4
+            // 
+            this.nudKurvenMixE12P4.Location = new System.Drawing.Point(361, 196);
+            this.nudKurvenMixE12P4.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12P4.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12P4.Name = "nudKurvenMixE12P4";
+            this.nudKurvenMixE12P4.Size = new System.Drawing.Size(50, 20);
+            // 
+            // nudKurvenMixE12PL
+            // 
+            this.nudKurvenMixE12PL.Location = new System.Drawing.Point(137, 196);
+            this.nudKurvenMixE12PL.Maximum = new decimal(new int[] {150, 0, 0, 0});
+            this.nudKurvenMixE12PL.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
+            this.nudKurvenMixE12PL.Name = "nudKurvenMixE12PL";
+            this.nudKurvenMixE12PL.Size = new System.Drawing.Size(50, 20);
+            // 
             // Label400
             // 
             this.Label400.AutoSize = true;
-            this.Label400.Location = new System.Drawing.Point(146, 22);
+            this.Label400.Location = new System.Drawing.Point(139, 22);
             this.Label400.Name = "Label400";
             this.Label400.Text = "L";
             // 
             // Label399
             // 
             this.Label399.AutoSize = true;
-            this.Label399.Location = new System.Drawing.Point(202, 22);
+            this.Label399.Location = new System.Drawing.Point(195, 22);
             this.Label399.Name = "Label399";
             this.Label399.Text = "1";
             // 
             // Label366
             // 
             this.Label366.AutoSize = true;
-            this.Label366.Location = new System.Drawing.Point(258, 22);
+            this.Label366.Location = new System.Drawing.Point(251, 22);
             this.Label366.Name = "Label366";
             this.Label366.Text = "2";
             // 
             // Label365
             // 
             this.Label365.AutoSize = true;
-            this.Label365.Location = new System.Drawing.Point(314, 22);
+            this.Label365.Location = new System.Drawing.Point(307, 22);
             this.Label365.Name = "Label365";
             this.Label365.Text = "3";
             // 
             // Label364
             // 
             this.Label364.AutoSize = true;
-            this.Label364.Location = new System.Drawing.Point(370, 22);
+            this.Label364.Location = new System.Drawing.Point(363, 22);
             this.Label364.Name = "Label364";
             this.Label364.Text = "4";
             // 
             // Label354
             // 
             this.Label354.AutoSize = true;
-            this.Label354.Location = new System.Drawing.Point(426, 22);
+            this.Label354.Location = new System.Drawing.Point(419, 22);
             this.Label354.Name = "Label354";
             this.Label354.Text = "5";
             // 
             // Label353
             // 
             this.Label353.AutoSize = true;
-            this.Label353.Location = new System.Drawing.Point(482, 22);
+            this.Label353.Location = new System.Drawing.Point(475, 22);
             this.Label353.Name = "Label353";
             this.Label353.Text = "6";
             // 
             // Label614
             // 
             this.Label614.AutoSize = true;
-            this.Label614.Location = new System.Drawing.Point(538, 22);
+            this.Label614.Location = new System.Drawing.Point(531, 22);
             this.Label614.Name = "Label614";
             this.Label614.Text = "H";
             // 
-            // Label610
-            // 
-            this.Label610.AutoSize = true;
-            this.Label610.Location = new System.Drawing.Point(8, 222);
-            this.Label610.Name = "Label610";
-            this.Label610.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label621
-            // 
-            this.Label621.AutoSize = true;
-            this.Label621.Location = new System.Drawing.Point(8, 222);
-            this.Label621.Name = "Label621";
-            this.Label621.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label620
-            // 
-            this.Label620.AutoSize = true;
-            this.Label620.Location = new System.Drawing.Point(8, 222);
-            this.Label620.Name = "Label620";
-            this.Label620.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label289
-            // 
-            this.Label289.AutoSize = true;
-            this.Label289.Location = new System.Drawing.Point(8, 222);
-            this.Label289.Name = "Label289";
-            this.Label289.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label295
-            // 
-            this.Label295.AutoSize = true;
-            this.Label295.Location = new System.Drawing.Point(8, 222);
-            this.Label295.Name = "Label295";
-            this.Label295.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label311
-            // 
-            this.Label311.AutoSize = true;
-            this.Label311.Location = new System.Drawing.Point(8, 222);
-            this.Label311.Name = "Label311";
-            this.Label311.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label615
-            // 
-            this.Label615.AutoSize = true;
-            this.Label615.Location = new System.Drawing.Point(8, 222);
-            this.Label615.Name = "Label615";
-            this.Label615.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label616
-            // 
-            this.Label616.AutoSize = true;
-            this.Label616.Location = new System.Drawing.Point(8, 222);
-            this.Label616.Name = "Label616";
-            this.Label616.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label617
-            // 
-            this.Label617.AutoSize = true;
-            this.Label617.Location = new System.Drawing.Point(8, 222);
-            this.Label617.Name = "Label617";
-            this.Label617.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label618
-            // 
-            this.Label618.AutoSize = true;
-            this.Label618.Location = new System.Drawing.Point(8, 222);
-            this.Label618.Name = "Label618";
-            this.Label618.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label619
-            // 
-            this.Label619.AutoSize = true;
-            this.Label619.Location = new System.Drawing.Point(8, 222);
-            this.Label619.Name = "Label619";
-            this.Label619.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label305
-            // 
-            this.Label305.AutoSize = true;
-            this.Label305.Location = new System.Drawing.Point(8, 222);
-            this.Label305.Name = "Label305";
-            this.Label305.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label427
-            // 
-            this.Label427.AutoSize = true;
-            this.Label427.Location = new System.Drawing.Point(8, 222);
-            this.Label427.Name = "Label427";
-            this.Label427.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label589
-            // 
-            this.Label589.AutoSize = true;
-            this.Label589.Location = new System.Drawing.Point(8, 222);
-            this.Label589.Name = "Label589";
-            this.Label589.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label593
-            // 
-            this.Label593.AutoSize = true;
-            this.Label593.Location = new System.Drawing.Point(8, 222);
-            this.Label593.Name = "Label593";
-            this.Label593.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label601
-            // 
-            this.Label601.AutoSize = true;
-            this.Label601.Location = new System.Drawing.Point(8, 222);
-            this.Label601.Name = "Label601";
-            this.Label601.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label605
-            // 
-            this.Label605.AutoSize = true;
-            this.Label605.Location = new System.Drawing.Point(8, 222);
-            this.Label605.Name = "Label605";
-            this.Label605.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label609
-            // 
-            this.Label609.AutoSize = true;
-            this.Label609.Location = new System.Drawing.Point(8, 222);
-            this.Label609.Name = "Label609";
-            this.Label609.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label613
-            // 
-            this.Label613.AutoSize = true;
-            this.Label613.Location = new System.Drawing.Point(8, 222);
-            this.Label613.Name = "Label613";
-            this.Label613.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label622
-            // 
-            this.Label622.AutoSize = true;
-            this.Label622.Location = new System.Drawing.Point(8, 222);
-            this.Label622.Name = "Label622";
-            this.Label622.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label623
-            // 
-            this.Label623.AutoSize = true;
-            this.Label623.Location = new System.Drawing.Point(8, 222);
-            this.Label623.Name = "Label623";
-            this.Label623.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label624
-            // 
-            this.Label624.AutoSize = true;
-            this.Label624.Location = new System.Drawing.Point(8, 222);
-            this.Label624.Name = "Label624";
-            this.Label624.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label625
-            // 
-            this.Label625.AutoSize = true;
-            this.Label625.Location = new System.Drawing.Point(8, 222);
-            this.Label625.Name = "Label625";
-            this.Label625.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label626
-            // 
-            this.Label626.AutoSize = true;
-            this.Label626.Location = new System.Drawing.Point(8, 222);
-            this.Label626.Name = "Label626";
-            this.Label626.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label627
-            // 
-            this.Label627.AutoSize = true;
-            this.Label627.Location = new System.Drawing.Point(8, 222);
-            this.Label627.Name = "Label627";
-            this.Label627.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label628
-            // 
-            this.Label628.AutoSize = true;
-            this.Label628.Location = new System.Drawing.Point(8, 222);
-            this.Label628.Name = "Label628";
-            this.Label628.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label629
-            // 
-            this.Label629.AutoSize = true;
-            this.Label629.Location = new System.Drawing.Point(8, 222);
-            this.Label629.Name = "Label629";
-            this.Label629.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label630
-            // 
-            this.Label630.AutoSize = true;
-            this.Label630.Location = new System.Drawing.Point(8, 222);
-            this.Label630.Name = "Label630";
-            this.Label630.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label631
-            // 
-            this.Label631.AutoSize = true;
-            this.Label631.Location = new System.Drawing.Point(8, 222);
-            this.Label631.Name = "Label631";
-            this.Label631.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label327
-            // 
-            this.Label327.AutoSize = true;
-            this.Label327.Location = new System.Drawing.Point(8, 222);
-            this.Label327.Name = "Label327";
-            this.Label327.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label401
-            // 
-            this.Label401.AutoSize = true;
-            this.Label401.Location = new System.Drawing.Point(8, 222);
-            this.Label401.Name = "Label401";
-            this.Label401.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label587
-            // 
-            this.Label587.AutoSize = true;
-            this.Label587.Location = new System.Drawing.Point(8, 222);
-            this.Label587.Name = "Label587";
-            this.Label587.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label591
-            // 
-            this.Label591.AutoSize = true;
-            this.Label591.Location = new System.Drawing.Point(8, 222);
-            this.Label591.Name = "Label591";
-            this.Label591.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label599
-            // 
-            this.Label599.AutoSize = true;
-            this.Label599.Location = new System.Drawing.Point(8, 222);
-            this.Label599.Name = "Label599";
-            this.Label599.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label603
-            // 
-            this.Label603.AutoSize = true;
-            this.Label603.Location = new System.Drawing.Point(8, 222);
-            this.Label603.Name = "Label603";
-            this.Label603.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label607
-            // 
-            this.Label607.AutoSize = true;
-            this.Label607.Location = new System.Drawing.Point(8, 222);
-            this.Label607.Name = "Label607";
-            this.Label607.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label611
-            // 
-            this.Label611.AutoSize = true;
-            this.Label611.Location = new System.Drawing.Point(8, 222);
-            this.Label611.Name = "Label611";
-            this.Label611.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label642
-            // 
-            this.Label642.AutoSize = true;
-            this.Label642.Location = new System.Drawing.Point(8, 222);
-            this.Label642.Name = "Label642";
-            this.Label642.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label643
-            // 
-            this.Label643.AutoSize = true;
-            this.Label643.Location = new System.Drawing.Point(8, 222);
-            this.Label643.Name = "Label643";
-            this.Label643.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label644
-            // 
-            this.Label644.AutoSize = true;
-            this.Label644.Location = new System.Drawing.Point(8, 222);
-            this.Label644.Name = "Label644";
-            this.Label644.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label645
-            // 
-            this.Label645.AutoSize = true;
-            this.Label645.Location = new System.Drawing.Point(8, 222);
-            this.Label645.Name = "Label645";
-            this.Label645.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label646
-            // 
-            this.Label646.AutoSize = true;
-            this.Label646.Location = new System.Drawing.Point(8, 222);
-            this.Label646.Name = "Label646";
-            this.Label646.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label647
-            // 
-            this.Label647.AutoSize = true;
-            this.Label647.Location = new System.Drawing.Point(8, 222);
-            this.Label647.Name = "Label647";
-            this.Label647.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label648
-            // 
-            this.Label648.AutoSize = true;
-            this.Label648.Location = new System.Drawing.Point(8, 222);
-            this.Label648.Name = "Label648";
-            this.Label648.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label649
-            // 
-            this.Label649.AutoSize = true;
-            this.Label649.Location = new System.Drawing.Point(8, 222);
-            this.Label649.Name = "Label649";
-            this.Label649.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label650
-            // 
-            this.Label650.AutoSize = true;
-            this.Label650.Location = new System.Drawing.Point(8, 222);
-            this.Label650.Name = "Label650";
-            this.Label650.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label651
-            // 
-            this.Label651.AutoSize = true;
-            this.Label651.Location = new System.Drawing.Point(8, 222);
-            this.Label651.Name = "Label651";
-            this.Label651.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label326
-            // 
-            this.Label326.AutoSize = true;
-            this.Label326.Location = new System.Drawing.Point(8, 222);
-            this.Label326.Name = "Label326";
-            this.Label326.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label426
-            // 
-            this.Label426.AutoSize = true;
-            this.Label426.Location = new System.Drawing.Point(8, 222);
-            this.Label426.Name = "Label426";
-            this.Label426.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label588
-            // 
-            this.Label588.AutoSize = true;
-            this.Label588.Location = new System.Drawing.Point(8, 222);
-            this.Label588.Name = "Label588";
-            this.Label588.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label592
-            // 
-            this.Label592.AutoSize = true;
-            this.Label592.Location = new System.Drawing.Point(8, 222);
-            this.Label592.Name = "Label592";
-            this.Label592.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label600
-            // 
-            this.Label600.AutoSize = true;
-            this.Label600.Location = new System.Drawing.Point(8, 222);
-            this.Label600.Name = "Label600";
-            this.Label600.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label604
-            // 
-            this.Label604.AutoSize = true;
-            this.Label604.Location = new System.Drawing.Point(8, 222);
-            this.Label604.Name = "Label604";
-            this.Label604.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label608
-            // 
-            this.Label608.AutoSize = true;
-            this.Label608.Location = new System.Drawing.Point(8, 222);
-            this.Label608.Name = "Label608";
-            this.Label608.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label612
-            // 
-            this.Label612.AutoSize = true;
-            this.Label612.Location = new System.Drawing.Point(8, 222);
-            this.Label612.Name = "Label612";
-            this.Label612.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label632
-            // 
-            this.Label632.AutoSize = true;
-            this.Label632.Location = new System.Drawing.Point(8, 222);
-            this.Label632.Name = "Label632";
-            this.Label632.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label633
-            // 
-            this.Label633.AutoSize = true;
-            this.Label633.Location = new System.Drawing.Point(8, 222);
-            this.Label633.Name = "Label633";
-            this.Label633.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label634
-            // 
-            this.Label634.AutoSize = true;
-            this.Label634.Location = new System.Drawing.Point(8, 222);
-            this.Label634.Name = "Label634";
-            this.Label634.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label635
-            // 
-            this.Label635.AutoSize = true;
-            this.Label635.Location = new System.Drawing.Point(8, 222);
-            this.Label635.Name = "Label635";
-            this.Label635.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label636
-            // 
-            this.Label636.AutoSize = true;
-            this.Label636.Location = new System.Drawing.Point(8, 222);
-            this.Label636.Name = "Label636";
-            this.Label636.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label637
-            // 
-            this.Label637.AutoSize = true;
-            this.Label637.Location = new System.Drawing.Point(8, 222);
-            this.Label637.Name = "Label637";
-            this.Label637.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label638
-            // 
-            this.Label638.AutoSize = true;
-            this.Label638.Location = new System.Drawing.Point(8, 222);
-            this.Label638.Name = "Label638";
-            this.Label638.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label639
-            // 
-            this.Label639.AutoSize = true;
-            this.Label639.Location = new System.Drawing.Point(8, 222);
-            this.Label639.Name = "Label639";
-            this.Label639.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label640
-            // 
-            this.Label640.AutoSize = true;
-            this.Label640.Location = new System.Drawing.Point(8, 222);
-            this.Label640.Name = "Label640";
-            this.Label640.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label641
-            // 
-            this.Label641.AutoSize = true;
-            this.Label641.Location = new System.Drawing.Point(8, 222);
-            this.Label641.Name = "Label641";
-            this.Label641.Size = new System.Drawing.Size(50, 13);
-            // 
             // tabEinstellungen8
             // 
-            this.tabEinstellungen8.Controls.Add(this.gbAktivInPhase);
-            this.tabEinstellungen8.Controls.Add(this.gbNurKanalMix);
-            this.tabEinstellungen8.Controls.Add(this.gbKreuzmischer);
-            this.tabEinstellungen8.Controls.Add(this.gbTSMischer);
+            this.tabEinstellungen8.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.gbAktivInPhase, this.gbNurKanalMix, this.gbKreuzmischer, this.gbTSMischer});
             this.tabEinstellungen8.AutoScroll = true;
             this.tabEinstellungen8.Name = "tabEinstellungen8";
             this.tabEinstellungen8.Text = "Mischer";
             // 
             // gbAktivInPhase
             // 
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_1);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_10);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_11);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_12);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_2);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_3);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_4);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_5);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_6);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_7);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_8);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase1_9);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_1);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_10);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_11);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_12);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_2);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_3);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_4);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_5);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_6);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_7);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_8);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase2_9);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_1);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_10);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_11);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_12);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_2);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_3);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_4);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_5);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_6);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_7);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_8);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase3_9);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_10);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_11);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_12);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_2);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_3);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_4);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_5);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_6);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_7);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_8);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_9);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase6_1);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach01);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach010);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach011);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach012);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach02);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach03);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach04);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach05);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach06);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach07);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach08);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixNach09);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon01);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon010);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon011);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon012);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon02);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon03);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon04);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon05);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon06);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon07);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon08);
-            this.gbAktivInPhase.Controls.Add(this.txtLinearMixVon09);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_12);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_11);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_10);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_9);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_8);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_7);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_6);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_5);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_4);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_3);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_2);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase5_1);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_12);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_11);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_10);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_9);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_8);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_7);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_6);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_5);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_4);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_3);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_2);
-            this.gbAktivInPhase.Controls.Add(this.cbAktivInPhase4_1);
-            this.gbAktivInPhase.Controls.Add(this.LabelNamePhase6);
-            this.gbAktivInPhase.Controls.Add(this.LabelNamePhase5);
-            this.gbAktivInPhase.Controls.Add(this.LabelNamePhase4);
-            this.gbAktivInPhase.Controls.Add(this.LabelNamePhase3);
-            this.gbAktivInPhase.Controls.Add(this.LabelNamePhase2);
-            this.gbAktivInPhase.Controls.Add(this.LabelNamePhase1);
+            this.gbAktivInPhase.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelAktivInPhase1, this.cbAktivInPhase1_1, this.cbAktivInPhase1_10, this.cbAktivInPhase1_11, this.cbAktivInPhase1_12, this.cbAktivInPhase1_2,
+                this.cbAktivInPhase1_3, this.cbAktivInPhase1_4, this.cbAktivInPhase1_5, this.cbAktivInPhase1_6, this.cbAktivInPhase1_7, this.cbAktivInPhase1_8,
+                this.cbAktivInPhase1_9, this.LabelAktivInPhase2, this.cbAktivInPhase2_1, this.cbAktivInPhase2_10, this.cbAktivInPhase2_11, this.cbAktivInPhase2_12,
+                this.cbAktivInPhase2_2, this.cbAktivInPhase2_3, this.cbAktivInPhase2_4, this.cbAktivInPhase2_5, this.cbAktivInPhase2_6, this.cbAktivInPhase2_7,
+                this.cbAktivInPhase2_8, this.cbAktivInPhase2_9, this.LabelAktivInPhase3, this.cbAktivInPhase3_1, this.cbAktivInPhase3_10, this.cbAktivInPhase3_11,
+                this.cbAktivInPhase3_12, this.cbAktivInPhase3_2, this.cbAktivInPhase3_3, this.cbAktivInPhase3_4, this.cbAktivInPhase3_5, this.cbAktivInPhase3_6,
+                this.cbAktivInPhase3_7, this.cbAktivInPhase3_8, this.cbAktivInPhase3_9, this.LabelAktivInPhase6, this.cbAktivInPhase6_10, this.cbAktivInPhase6_11,
+                this.cbAktivInPhase6_12, this.cbAktivInPhase6_2, this.cbAktivInPhase6_3, this.cbAktivInPhase6_4, this.cbAktivInPhase6_5, this.cbAktivInPhase6_6,
+                this.cbAktivInPhase6_7, this.cbAktivInPhase6_8, this.cbAktivInPhase6_9, this.cbAktivInPhase6_1, this.LabelLinearMixNach, this.txtLinearMixNach01,
+                this.txtLinearMixNach010, this.txtLinearMixNach011, this.txtLinearMixNach012, this.txtLinearMixNach02, this.txtLinearMixNach03, this.txtLinearMixNach04,
+                this.txtLinearMixNach05, this.txtLinearMixNach06, this.txtLinearMixNach07, this.txtLinearMixNach08, this.txtLinearMixNach09, this.LabelLinearMixVon,
+                this.txtLinearMixVon01, this.txtLinearMixVon010, this.txtLinearMixVon011, this.txtLinearMixVon012, this.txtLinearMixVon02, this.txtLinearMixVon03,
+                this.txtLinearMixVon04, this.txtLinearMixVon05, this.txtLinearMixVon06, this.txtLinearMixVon07, this.txtLinearMixVon08, this.txtLinearMixVon09,
+                this.LabelAktivInPhase5, this.cbAktivInPhase5_12, this.cbAktivInPhase5_11, this.cbAktivInPhase5_10, this.cbAktivInPhase5_9, this.cbAktivInPhase5_8,
+                this.cbAktivInPhase5_7, this.cbAktivInPhase5_6, this.cbAktivInPhase5_5, this.cbAktivInPhase5_4, this.cbAktivInPhase5_3, this.cbAktivInPhase5_2,
+                this.cbAktivInPhase5_1, this.LabelAktivInPhase4, this.cbAktivInPhase4_12, this.cbAktivInPhase4_11, this.cbAktivInPhase4_10, this.cbAktivInPhase4_9,
+                this.cbAktivInPhase4_8, this.cbAktivInPhase4_7, this.cbAktivInPhase4_6, this.cbAktivInPhase4_5, this.cbAktivInPhase4_4, this.cbAktivInPhase4_3,
+                this.cbAktivInPhase4_2, this.cbAktivInPhase4_1, this.LabelNamePhase6, this.LabelNamePhase5, this.LabelNamePhase4, this.LabelNamePhase3,
+                this.LabelNamePhase2, this.LabelNamePhase1});
             this.gbAktivInPhase.Location = new System.Drawing.Point(6, 6);
             this.gbAktivInPhase.Name = "gbAktivInPhase";
-            this.gbAktivInPhase.Size = new System.Drawing.Size(1044, 232);
+            this.gbAktivInPhase.Size = new System.Drawing.Size(1159, 232);
             this.gbAktivInPhase.Text = "Aktiv in Phase";
+            // 
+            // LabelAktivInPhase1
+            // 
+            this.LabelAktivInPhase1.AutoSize = true;
+            this.LabelAktivInPhase1.Location = new System.Drawing.Point(8, 23);
+            this.LabelAktivInPhase1.Name = "LabelAktivInPhase1";
+            this.LabelAktivInPhase1.Text = "Phase 1";
             // 
             // cbAktivInPhase1_1
             // 
-            this.cbAktivInPhase1_1.Location = new System.Drawing.Point(40, 20);
+            this.cbAktivInPhase1_1.Location = new System.Drawing.Point(155, 20);
             this.cbAktivInPhase1_1.Name = "cbAktivInPhase1_1";
             this.cbAktivInPhase1_1.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase1_10
             // 
-            this.cbAktivInPhase1_10.Location = new System.Drawing.Point(814, 20);
+            this.cbAktivInPhase1_10.Location = new System.Drawing.Point(929, 20);
             this.cbAktivInPhase1_10.Name = "cbAktivInPhase1_10";
             this.cbAktivInPhase1_10.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase1_11
             // 
-            this.cbAktivInPhase1_11.Location = new System.Drawing.Point(900, 20);
+            this.cbAktivInPhase1_11.Location = new System.Drawing.Point(1015, 20);
             this.cbAktivInPhase1_11.Name = "cbAktivInPhase1_11";
             this.cbAktivInPhase1_11.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase1_12
             // 
-            this.cbAktivInPhase1_12.Location = new System.Drawing.Point(986, 20);
+            this.cbAktivInPhase1_12.Location = new System.Drawing.Point(1101, 20);
             this.cbAktivInPhase1_12.Name = "cbAktivInPhase1_12";
             this.cbAktivInPhase1_12.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase1_2
             // 
-            this.cbAktivInPhase1_2.Location = new System.Drawing.Point(126, 20);
+            this.cbAktivInPhase1_2.Location = new System.Drawing.Point(241, 20);
             this.cbAktivInPhase1_2.Name = "cbAktivInPhase1_2";
             this.cbAktivInPhase1_2.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase1_3
             // 
-            this.cbAktivInPhase1_3.Location = new System.Drawing.Point(212, 20);
+            this.cbAktivInPhase1_3.Location = new System.Drawing.Point(327, 20);
             this.cbAktivInPhase1_3.Name = "cbAktivInPhase1_3";
             this.cbAktivInPhase1_3.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase1_4
             // 
-            this.cbAktivInPhase1_4.Location = new System.Drawing.Point(298, 20);
+            this.cbAktivInPhase1_4.Location = new System.Drawing.Point(413, 20);
             this.cbAktivInPhase1_4.Name = "cbAktivInPhase1_4";
             this.cbAktivInPhase1_4.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase1_5
             // 
-            this.cbAktivInPhase1_5.Location = new System.Drawing.Point(384, 20);
+            this.cbAktivInPhase1_5.Location = new System.Drawing.Point(499, 20);
             this.cbAktivInPhase1_5.Name = "cbAktivInPhase1_5";
             this.cbAktivInPhase1_5.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase1_6
             // 
-            this.cbAktivInPhase1_6.Location = new System.Drawing.Point(470, 20);
+            this.cbAktivInPhase1_6.Location = new System.Drawing.Point(585, 20);
             this.cbAktivInPhase1_6.Name = "cbAktivInPhase1_6";
             this.cbAktivInPhase1_6.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase1_7
             // 
-            this.cbAktivInPhase1_7.Location = new System.Drawing.Point(556, 20);
+            this.cbAktivInPhase1_7.Location = new System.Drawing.Point(671, 20);
             this.cbAktivInPhase1_7.Name = "cbAktivInPhase1_7";
             this.cbAktivInPhase1_7.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase1_8
             // 
-            this.cbAktivInPhase1_8.Location = new System.Drawing.Point(642, 20);
+            this.cbAktivInPhase1_8.Location = new System.Drawing.Point(757, 20);
             this.cbAktivInPhase1_8.Name = "cbAktivInPhase1_8";
             this.cbAktivInPhase1_8.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase1_9
             // 
-            this.cbAktivInPhase1_9.Location = new System.Drawing.Point(728, 20);
+            this.cbAktivInPhase1_9.Location = new System.Drawing.Point(843, 20);
             this.cbAktivInPhase1_9.Name = "cbAktivInPhase1_9";
             this.cbAktivInPhase1_9.Size = new System.Drawing.Size(15, 14);
             // 
+            // LabelAktivInPhase2
+            // 
+            this.LabelAktivInPhase2.AutoSize = true;
+            this.LabelAktivInPhase2.Location = new System.Drawing.Point(8, 45);
+            this.LabelAktivInPhase2.Name = "LabelAktivInPhase2";
+            this.LabelAktivInPhase2.Text = "Phase 2";
+            // 
             // cbAktivInPhase2_1
             // 
-            this.cbAktivInPhase2_1.Location = new System.Drawing.Point(40, 42);
+            this.cbAktivInPhase2_1.Location = new System.Drawing.Point(155, 42);
             this.cbAktivInPhase2_1.Name = "cbAktivInPhase2_1";
             this.cbAktivInPhase2_1.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase2_10
             // 
-            this.cbAktivInPhase2_10.Location = new System.Drawing.Point(814, 42);
+            this.cbAktivInPhase2_10.Location = new System.Drawing.Point(929, 42);
             this.cbAktivInPhase2_10.Name = "cbAktivInPhase2_10";
             this.cbAktivInPhase2_10.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase2_11
             // 
-            this.cbAktivInPhase2_11.Location = new System.Drawing.Point(900, 42);
+            this.cbAktivInPhase2_11.Location = new System.Drawing.Point(1015, 42);
             this.cbAktivInPhase2_11.Name = "cbAktivInPhase2_11";
             this.cbAktivInPhase2_11.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase2_12
             // 
-            this.cbAktivInPhase2_12.Location = new System.Drawing.Point(986, 42);
+            this.cbAktivInPhase2_12.Location = new System.Drawing.Point(1101, 42);
             this.cbAktivInPhase2_12.Name = "cbAktivInPhase2_12";
             this.cbAktivInPhase2_12.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase2_2
             // 
-            this.cbAktivInPhase2_2.Location = new System.Drawing.Point(126, 42);
+            this.cbAktivInPhase2_2.Location = new System.Drawing.Point(241, 42);
             this.cbAktivInPhase2_2.Name = "cbAktivInPhase2_2";
             this.cbAktivInPhase2_2.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase2_3
             // 
-            this.cbAktivInPhase2_3.Location = new System.Drawing.Point(212, 42);
+            this.cbAktivInPhase2_3.Location = new System.Drawing.Point(327, 42);
             this.cbAktivInPhase2_3.Name = "cbAktivInPhase2_3";
             this.cbAktivInPhase2_3.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase2_4
             // 
-            this.cbAktivInPhase2_4.Location = new System.Drawing.Point(298, 42);
+            this.cbAktivInPhase2_4.Location = new System.Drawing.Point(413, 42);
             this.cbAktivInPhase2_4.Name = "cbAktivInPhase2_4";
             this.cbAktivInPhase2_4.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase2_5
             // 
-            this.cbAktivInPhase2_5.Location = new System.Drawing.Point(384, 42);
+            this.cbAktivInPhase2_5.Location = new System.Drawing.Point(499, 42);
             this.cbAktivInPhase2_5.Name = "cbAktivInPhase2_5";
             this.cbAktivInPhase2_5.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase2_6
             // 
-            this.cbAktivInPhase2_6.Location = new System.Drawing.Point(470, 42);
+            this.cbAktivInPhase2_6.Location = new System.Drawing.Point(585, 42);
             this.cbAktivInPhase2_6.Name = "cbAktivInPhase2_6";
             this.cbAktivInPhase2_6.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase2_7
             // 
-            this.cbAktivInPhase2_7.Location = new System.Drawing.Point(556, 42);
+            this.cbAktivInPhase2_7.Location = new System.Drawing.Point(671, 42);
             this.cbAktivInPhase2_7.Name = "cbAktivInPhase2_7";
             this.cbAktivInPhase2_7.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase2_8
             // 
-            this.cbAktivInPhase2_8.Location = new System.Drawing.Point(642, 42);
+            this.cbAktivInPhase2_8.Location = new System.Drawing.Point(757, 42);
             this.cbAktivInPhase2_8.Name = "cbAktivInPhase2_8";
             this.cbAktivInPhase2_8.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase2_9
             // 
-            this.cbAktivInPhase2_9.Location = new System.Drawing.Point(728, 42);
+            this.cbAktivInPhase2_9.Location = new System.Drawing.Point(843, 42);
             this.cbAktivInPhase2_9.Name = "cbAktivInPhase2_9";
             this.cbAktivInPhase2_9.Size = new System.Drawing.Size(15, 14);
             // 
+            // LabelAktivInPhase3
+            // 
+            this.LabelAktivInPhase3.AutoSize = true;
+            this.LabelAktivInPhase3.Location = new System.Drawing.Point(8, 67);
+            this.LabelAktivInPhase3.Name = "LabelAktivInPhase3";
+            this.LabelAktivInPhase3.Text = "Phase 3";
+            // 
             // cbAktivInPhase3_1
             // 
-            this.cbAktivInPhase3_1.Location = new System.Drawing.Point(40, 64);
+            this.cbAktivInPhase3_1.Location = new System.Drawing.Point(155, 64);
             this.cbAktivInPhase3_1.Name = "cbAktivInPhase3_1";
             this.cbAktivInPhase3_1.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase3_10
             // 
-            this.cbAktivInPhase3_10.Location = new System.Drawing.Point(814, 64);
+            this.cbAktivInPhase3_10.Location = new System.Drawing.Point(929, 64);
             this.cbAktivInPhase3_10.Name = "cbAktivInPhase3_10";
             this.cbAktivInPhase3_10.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase3_11
             // 
-            this.cbAktivInPhase3_11.Location = new System.Drawing.Point(900, 64);
+            this.cbAktivInPhase3_11.Location = new System.Drawing.Point(1015, 64);
             this.cbAktivInPhase3_11.Name = "cbAktivInPhase3_11";
             this.cbAktivInPhase3_11.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase3_12
             // 
-            this.cbAktivInPhase3_12.Location = new System.Drawing.Point(986, 64);
+            this.cbAktivInPhase3_12.Location = new System.Drawing.Point(1101, 64);
             this.cbAktivInPhase3_12.Name = "cbAktivInPhase3_12";
             this.cbAktivInPhase3_12.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase3_2
             // 
-            this.cbAktivInPhase3_2.Location = new System.Drawing.Point(126, 64);
+            this.cbAktivInPhase3_2.Location = new System.Drawing.Point(241, 64);
             this.cbAktivInPhase3_2.Name = "cbAktivInPhase3_2";
             this.cbAktivInPhase3_2.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase3_3
             // 
-            this.cbAktivInPhase3_3.Location = new System.Drawing.Point(212, 64);
+            this.cbAktivInPhase3_3.Location = new System.Drawing.Point(327, 64);
             this.cbAktivInPhase3_3.Name = "cbAktivInPhase3_3";
             this.cbAktivInPhase3_3.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase3_4
             // 
-            this.cbAktivInPhase3_4.Location = new System.Drawing.Point(298, 64);
+            this.cbAktivInPhase3_4.Location = new System.Drawing.Point(413, 64);
             this.cbAktivInPhase3_4.Name = "cbAktivInPhase3_4";
             this.cbAktivInPhase3_4.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase3_5
             // 
-            this.cbAktivInPhase3_5.Location = new System.Drawing.Point(384, 64);
+            this.cbAktivInPhase3_5.Location = new System.Drawing.Point(499, 64);
             this.cbAktivInPhase3_5.Name = "cbAktivInPhase3_5";
             this.cbAktivInPhase3_5.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase3_6
             // 
-            this.cbAktivInPhase3_6.Location = new System.Drawing.Point(470, 64);
+            this.cbAktivInPhase3_6.Location = new System.Drawing.Point(585, 64);
             this.cbAktivInPhase3_6.Name = "cbAktivInPhase3_6";
             this.cbAktivInPhase3_6.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase3_7
             // 
-            this.cbAktivInPhase3_7.Location = new System.Drawing.Point(556, 64);
+            this.cbAktivInPhase3_7.Location = new System.Drawing.Point(671, 64);
             this.cbAktivInPhase3_7.Name = "cbAktivInPhase3_7";
             this.cbAktivInPhase3_7.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase3_8
             // 
-            this.cbAktivInPhase3_8.Location = new System.Drawing.Point(642, 64);
+            this.cbAktivInPhase3_8.Location = new System.Drawing.Point(757, 64);
             this.cbAktivInPhase3_8.Name = "cbAktivInPhase3_8";
             this.cbAktivInPhase3_8.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase3_9
             // 
-            this.cbAktivInPhase3_9.Location = new System.Drawing.Point(728, 64);
+            this.cbAktivInPhase3_9.Location = new System.Drawing.Point(843, 64);
             this.cbAktivInPhase3_9.Name = "cbAktivInPhase3_9";
             this.cbAktivInPhase3_9.Size = new System.Drawing.Size(15, 14);
             // 
+            // LabelAktivInPhase6
+            // 
+            this.LabelAktivInPhase6.AutoSize = true;
+            this.LabelAktivInPhase6.Location = new System.Drawing.Point(8, 89);
+            this.LabelAktivInPhase6.Name = "LabelAktivInPhase6";
+            this.LabelAktivInPhase6.Text = "Phase 6";
+            // 
             // cbAktivInPhase6_10
             // 
-            this.cbAktivInPhase6_10.Location = new System.Drawing.Point(814, 86);
+            this.cbAktivInPhase6_10.Location = new System.Drawing.Point(929, 86);
             this.cbAktivInPhase6_10.Name = "cbAktivInPhase6_10";
             this.cbAktivInPhase6_10.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_11
             // 
-            this.cbAktivInPhase6_11.Location = new System.Drawing.Point(900, 86);
+            this.cbAktivInPhase6_11.Location = new System.Drawing.Point(1015, 86);
             this.cbAktivInPhase6_11.Name = "cbAktivInPhase6_11";
             this.cbAktivInPhase6_11.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_12
             // 
-            this.cbAktivInPhase6_12.Location = new System.Drawing.Point(986, 86);
+            this.cbAktivInPhase6_12.Location = new System.Drawing.Point(1101, 86);
             this.cbAktivInPhase6_12.Name = "cbAktivInPhase6_12";
             this.cbAktivInPhase6_12.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_2
             // 
-            this.cbAktivInPhase6_2.Location = new System.Drawing.Point(126, 86);
+            this.cbAktivInPhase6_2.Location = new System.Drawing.Point(241, 86);
             this.cbAktivInPhase6_2.Name = "cbAktivInPhase6_2";
             this.cbAktivInPhase6_2.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_3
             // 
-            this.cbAktivInPhase6_3.Location = new System.Drawing.Point(212, 86);
+            this.cbAktivInPhase6_3.Location = new System.Drawing.Point(327, 86);
             this.cbAktivInPhase6_3.Name = "cbAktivInPhase6_3";
             this.cbAktivInPhase6_3.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_4
             // 
-            this.cbAktivInPhase6_4.Location = new System.Drawing.Point(298, 86);
+            this.cbAktivInPhase6_4.Location = new System.Drawing.Point(413, 86);
             this.cbAktivInPhase6_4.Name = "cbAktivInPhase6_4";
             this.cbAktivInPhase6_4.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_5
             // 
-            this.cbAktivInPhase6_5.Location = new System.Drawing.Point(384, 86);
+            this.cbAktivInPhase6_5.Location = new System.Drawing.Point(499, 86);
             this.cbAktivInPhase6_5.Name = "cbAktivInPhase6_5";
             this.cbAktivInPhase6_5.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_6
             // 
-            this.cbAktivInPhase6_6.Location = new System.Drawing.Point(470, 86);
+            this.cbAktivInPhase6_6.Location = new System.Drawing.Point(585, 86);
             this.cbAktivInPhase6_6.Name = "cbAktivInPhase6_6";
             this.cbAktivInPhase6_6.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_7
             // 
-            this.cbAktivInPhase6_7.Location = new System.Drawing.Point(556, 86);
+            this.cbAktivInPhase6_7.Location = new System.Drawing.Point(671, 86);
             this.cbAktivInPhase6_7.Name = "cbAktivInPhase6_7";
             this.cbAktivInPhase6_7.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_8
             // 
-            this.cbAktivInPhase6_8.Location = new System.Drawing.Point(642, 86);
+            this.cbAktivInPhase6_8.Location = new System.Drawing.Point(757, 86);
             this.cbAktivInPhase6_8.Name = "cbAktivInPhase6_8";
             this.cbAktivInPhase6_8.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_9
             // 
-            this.cbAktivInPhase6_9.Location = new System.Drawing.Point(728, 86);
+            this.cbAktivInPhase6_9.Location = new System.Drawing.Point(843, 86);
             this.cbAktivInPhase6_9.Name = "cbAktivInPhase6_9";
             this.cbAktivInPhase6_9.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_1
             // 
-            this.cbAktivInPhase6_1.Location = new System.Drawing.Point(40, 86);
+            this.cbAktivInPhase6_1.Location = new System.Drawing.Point(155, 86);
             this.cbAktivInPhase6_1.Name = "cbAktivInPhase6_1";
             this.cbAktivInPhase6_1.Size = new System.Drawing.Size(15, 14);
             // 
+            // LabelLinearMixNach
+            // 
+            this.LabelLinearMixNach.AutoSize = true;
+            this.LabelLinearMixNach.Location = new System.Drawing.Point(8, 111);
+            this.LabelLinearMixNach.Name = "LabelLinearMixNach";
+            this.LabelLinearMixNach.Text = "Linear Mix Nach";
+            // 
             // txtLinearMixNach01
             // 
-            this.txtLinearMixNach01.Location = new System.Drawing.Point(8, 108);
+            this.txtLinearMixNach01.Location = new System.Drawing.Point(123, 108);
             this.txtLinearMixNach01.Name = "txtLinearMixNach01";
             this.txtLinearMixNach01.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach010
             // 
-            this.txtLinearMixNach010.Location = new System.Drawing.Point(782, 108);
+            this.txtLinearMixNach010.Location = new System.Drawing.Point(897, 108);
             this.txtLinearMixNach010.Name = "txtLinearMixNach010";
             this.txtLinearMixNach010.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach011
             // 
-            this.txtLinearMixNach011.Location = new System.Drawing.Point(868, 108);
+            this.txtLinearMixNach011.Location = new System.Drawing.Point(983, 108);
             this.txtLinearMixNach011.Name = "txtLinearMixNach011";
             this.txtLinearMixNach011.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach012
             // 
-            this.txtLinearMixNach012.Location = new System.Drawing.Point(954, 108);
+            this.txtLinearMixNach012.Location = new System.Drawing.Point(1069, 108);
             this.txtLinearMixNach012.Name = "txtLinearMixNach012";
             this.txtLinearMixNach012.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach02
             // 
-            this.txtLinearMixNach02.Location = new System.Drawing.Point(94, 108);
+            this.txtLinearMixNach02.Location = new System.Drawing.Point(209, 108);
             this.txtLinearMixNach02.Name = "txtLinearMixNach02";
             this.txtLinearMixNach02.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach03
             // 
-            this.txtLinearMixNach03.Location = new System.Drawing.Point(180, 108);
+            this.txtLinearMixNach03.Location = new System.Drawing.Point(295, 108);
             this.txtLinearMixNach03.Name = "txtLinearMixNach03";
             this.txtLinearMixNach03.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach04
             // 
-            this.txtLinearMixNach04.Location = new System.Drawing.Point(266, 108);
+            this.txtLinearMixNach04.Location = new System.Drawing.Point(381, 108);
             this.txtLinearMixNach04.Name = "txtLinearMixNach04";
             this.txtLinearMixNach04.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach05
             // 
-            this.txtLinearMixNach05.Location = new System.Drawing.Point(352, 108);
+            this.txtLinearMixNach05.Location = new System.Drawing.Point(467, 108);
             this.txtLinearMixNach05.Name = "txtLinearMixNach05";
             this.txtLinearMixNach05.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach06
             // 
-            this.txtLinearMixNach06.Location = new System.Drawing.Point(438, 108);
+            this.txtLinearMixNach06.Location = new System.Drawing.Point(553, 108);
             this.txtLinearMixNach06.Name = "txtLinearMixNach06";
             this.txtLinearMixNach06.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach07
             // 
-            this.txtLinearMixNach07.Location = new System.Drawing.Point(524, 108);
+            this.txtLinearMixNach07.Location = new System.Drawing.Point(639, 108);
             this.txtLinearMixNach07.Name = "txtLinearMixNach07";
             this.txtLinearMixNach07.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach08
             // 
-            this.txtLinearMixNach08.Location = new System.Drawing.Point(610, 108);
+            this.txtLinearMixNach08.Location = new System.Drawing.Point(725, 108);
             this.txtLinearMixNach08.Name = "txtLinearMixNach08";
             this.txtLinearMixNach08.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach09
             // 
-            this.txtLinearMixNach09.Location = new System.Drawing.Point(696, 108);
+            this.txtLinearMixNach09.Location = new System.Drawing.Point(811, 108);
             this.txtLinearMixNach09.Name = "txtLinearMixNach09";
             this.txtLinearMixNach09.Size = new System.Drawing.Size(80, 20);
             // 
+            // LabelLinearMixVon
+            // 
+            this.LabelLinearMixVon.AutoSize = true;
+            this.LabelLinearMixVon.Location = new System.Drawing.Point(8, 137);
+            this.LabelLinearMixVon.Name = "LabelLinearMixVon";
+            this.LabelLinearMixVon.Text = "Linear Mix Von";
+            // 
             // txtLinearMixVon01
             // 
-            this.txtLinearMixVon01.Location = new System.Drawing.Point(8, 134);
+            this.txtLinearMixVon01.Location = new System.Drawing.Point(123, 134);
             this.txtLinearMixVon01.Name = "txtLinearMixVon01";
             this.txtLinearMixVon01.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon010
             // 
-            this.txtLinearMixVon010.Location = new System.Drawing.Point(782, 134);
+            this.txtLinearMixVon010.Location = new System.Drawing.Point(897, 134);
             this.txtLinearMixVon010.Name = "txtLinearMixVon010";
             this.txtLinearMixVon010.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon011
             // 
-            this.txtLinearMixVon011.Location = new System.Drawing.Point(868, 134);
+            this.txtLinearMixVon011.Location = new System.Drawing.Point(983, 134);
             this.txtLinearMixVon011.Name = "txtLinearMixVon011";
             this.txtLinearMixVon011.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon012
             // 
-            this.txtLinearMixVon012.Location = new System.Drawing.Point(954, 134);
+            this.txtLinearMixVon012.Location = new System.Drawing.Point(1069, 134);
             this.txtLinearMixVon012.Name = "txtLinearMixVon012";
             this.txtLinearMixVon012.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon02
             // 
-            this.txtLinearMixVon02.Location = new System.Drawing.Point(94, 134);
+            this.txtLinearMixVon02.Location = new System.Drawing.Point(209, 134);
             this.txtLinearMixVon02.Name = "txtLinearMixVon02";
             this.txtLinearMixVon02.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon03
             // 
-            this.txtLinearMixVon03.Location = new System.Drawing.Point(180, 134);
+            this.txtLinearMixVon03.Location = new System.Drawing.Point(295, 134);
             this.txtLinearMixVon03.Name = "txtLinearMixVon03";
             this.txtLinearMixVon03.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon04
             // 
-            this.txtLinearMixVon04.Location = new System.Drawing.Point(266, 134);
+            this.txtLinearMixVon04.Location = new System.Drawing.Point(381, 134);
             this.txtLinearMixVon04.Name = "txtLinearMixVon04";
             this.txtLinearMixVon04.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon05
             // 
-            this.txtLinearMixVon05.Location = new System.Drawing.Point(352, 134);
+            this.txtLinearMixVon05.Location = new System.Drawing.Point(467, 134);
             this.txtLinearMixVon05.Name = "txtLinearMixVon05";
             this.txtLinearMixVon05.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon06
             // 
-            this.txtLinearMixVon06.Location = new System.Drawing.Point(438, 134);
+            this.txtLinearMixVon06.Location = new System.Drawing.Point(553, 134);
             this.txtLinearMixVon06.Name = "txtLinearMixVon06";
             this.txtLinearMixVon06.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon07
             // 
-            this.txtLinearMixVon07.Location = new System.Drawing.Point(524, 134);
+            this.txtLinearMixVon07.Location = new System.Drawing.Point(639, 134);
             this.txtLinearMixVon07.Name = "txtLinearMixVon07";
             this.txtLinearMixVon07.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon08
             // 
-            this.txtLinearMixVon08.Location = new System.Drawing.Point(610, 134);
+            this.txtLinearMixVon08.Location = new System.Drawing.Point(725, 134);
             this.txtLinearMixVon08.Name = "txtLinearMixVon08";
             this.txtLinearMixVon08.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon09
             // 
-            this.txtLinearMixVon09.Location = new System.Drawing.Point(696, 134);
+            this.txtLinearMixVon09.Location = new System.Drawing.Point(811, 134);
             this.txtLinearMixVon09.Name = "txtLinearMixVon09";
             this.txtLinearMixVon09.Size = new System.Drawing.Size(80, 20);
             // 
+            // LabelAktivInPhase5
+            // 
+            this.LabelAktivInPhase5.AutoSize = true;
+            this.LabelAktivInPhase5.Location = new System.Drawing.Point(8, 163);
+            this.LabelAktivInPhase5.Name = "LabelAktivInPhase5";
+            this.LabelAktivInPhase5.Text = "Phase 5";
+            // 
             // cbAktivInPhase5_12
             // 
-            this.cbAktivInPhase5_12.Location = new System.Drawing.Point(986, 160);
+            this.cbAktivInPhase5_12.Location = new System.Drawing.Point(1101, 160);
             this.cbAktivInPhase5_12.Name = "cbAktivInPhase5_12";
             this.cbAktivInPhase5_12.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase5_11
             // 
-            this.cbAktivInPhase5_11.Location = new System.Drawing.Point(900, 160);
+            this.cbAktivInPhase5_11.Location = new System.Drawing.Point(1015, 160);
             this.cbAktivInPhase5_11.Name = "cbAktivInPhase5_11";
             this.cbAktivInPhase5_11.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase5_10
             // 
-            this.cbAktivInPhase5_10.Location = new System.Drawing.Point(814, 160);
+            this.cbAktivInPhase5_10.Location = new System.Drawing.Point(929, 160);
             this.cbAktivInPhase5_10.Name = "cbAktivInPhase5_10";
             this.cbAktivInPhase5_10.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase5_9
             // 
-            this.cbAktivInPhase5_9.Location = new System.Drawing.Point(728, 160);
+            this.cbAktivInPhase5_9.Location = new System.Drawing.Point(843, 160);
             this.cbAktivInPhase5_9.Name = "cbAktivInPhase5_9";
             this.cbAktivInPhase5_9.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase5_8
             // 
-            this.cbAktivInPhase5_8.Location = new System.Drawing.Point(642, 160);
+            this.cbAktivInPhase5_8.Location = new System.Drawing.Point(757, 160);
             this.cbAktivInPhase5_8.Name = "cbAktivInPhase5_8";
             this.cbAktivInPhase5_8.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase5_7
             // 
-            this.cbAktivInPhase5_7.Location = new System.Drawing.Point(556, 160);
+            this.cbAktivInPhase5_7.Location = new System.Drawing.Point(671, 160);
             this.cbAktivInPhase5_7.Name = "cbAktivInPhase5_7";
             this.cbAktivInPhase5_7.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase5_6
             // 
-            this.cbAktivInPhase5_6.Location = new System.Drawing.Point(470, 160);
+            this.cbAktivInPhase5_6.Location = new System.Drawing.Point(585, 160);
             this.cbAktivInPhase5_6.Name = "cbAktivInPhase5_6";
             this.cbAktivInPhase5_6.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase5_5
             // 
-            this.cbAktivInPhase5_5.Location = new System.Drawing.Point(384, 160);
+            this.cbAktivInPhase5_5.Location = new System.Drawing.Point(499, 160);
             this.cbAktivInPhase5_5.Name = "cbAktivInPhase5_5";
             this.cbAktivInPhase5_5.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase5_4
             // 
-            this.cbAktivInPhase5_4.Location = new System.Drawing.Point(298, 160);
+            this.cbAktivInPhase5_4.Location = new System.Drawing.Point(413, 160);
             this.cbAktivInPhase5_4.Name = "cbAktivInPhase5_4";
             this.cbAktivInPhase5_4.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase5_3
             // 
-            this.cbAktivInPhase5_3.Location = new System.Drawing.Point(212, 160);
+            this.cbAktivInPhase5_3.Location = new System.Drawing.Point(327, 160);
             this.cbAktivInPhase5_3.Name = "cbAktivInPhase5_3";
             this.cbAktivInPhase5_3.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase5_2
             // 
-            this.cbAktivInPhase5_2.Location = new System.Drawing.Point(126, 160);
+            this.cbAktivInPhase5_2.Location = new System.Drawing.Point(241, 160);
             this.cbAktivInPhase5_2.Name = "cbAktivInPhase5_2";
             this.cbAktivInPhase5_2.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase5_1
             // 
-            this.cbAktivInPhase5_1.Location = new System.Drawing.Point(40, 160);
+            this.cbAktivInPhase5_1.Location = new System.Drawing.Point(155, 160);
             this.cbAktivInPhase5_1.Name = "cbAktivInPhase5_1";
             this.cbAktivInPhase5_1.Size = new System.Drawing.Size(15, 14);
             // 
+            // LabelAktivInPhase4
+            // 
+            this.LabelAktivInPhase4.AutoSize = true;
+            this.LabelAktivInPhase4.Location = new System.Drawing.Point(8, 185);
+            this.LabelAktivInPhase4.Name = "LabelAktivInPhase4";
+            this.LabelAktivInPhase4.Text = "Phase 4";
+            // 
             // cbAktivInPhase4_12
             // 
-            this.cbAktivInPhase4_12.Location = new System.Drawing.Point(986, 182);
+            this.cbAktivInPhase4_12.Location = new System.Drawing.Point(1101, 182);
             this.cbAktivInPhase4_12.Name = "cbAktivInPhase4_12";
             this.cbAktivInPhase4_12.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase4_11
             // 
-            this.cbAktivInPhase4_11.Location = new System.Drawing.Point(900, 182);
+            this.cbAktivInPhase4_11.Location = new System.Drawing.Point(1015, 182);
             this.cbAktivInPhase4_11.Name = "cbAktivInPhase4_11";
             this.cbAktivInPhase4_11.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase4_10
             // 
-            this.cbAktivInPhase4_10.Location = new System.Drawing.Point(814, 182);
+            this.cbAktivInPhase4_10.Location = new System.Drawing.Point(929, 182);
             this.cbAktivInPhase4_10.Name = "cbAktivInPhase4_10";
             this.cbAktivInPhase4_10.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase4_9
             // 
-            this.cbAktivInPhase4_9.Location = new System.Drawing.Point(728, 182);
+            this.cbAktivInPhase4_9.Location = new System.Drawing.Point(843, 182);
             this.cbAktivInPhase4_9.Name = "cbAktivInPhase4_9";
             this.cbAktivInPhase4_9.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase4_8
             // 
-            this.cbAktivInPhase4_8.Location = new System.Drawing.Point(642, 182);
+            this.cbAktivInPhase4_8.Location = new System.Drawing.Point(757, 182);
             this.cbAktivInPhase4_8.Name = "cbAktivInPhase4_8";
             this.cbAktivInPhase4_8.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase4_7
             // 
-            this.cbAktivInPhase4_7.Location = new System.Drawing.Point(556, 182);
+            this.cbAktivInPhase4_7.Location = new System.Drawing.Point(671, 182);
             this.cbAktivInPhase4_7.Name = "cbAktivInPhase4_7";
             this.cbAktivInPhase4_7.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase4_6
             // 
-            this.cbAktivInPhase4_6.Location = new System.Drawing.Point(470, 182);
+            this.cbAktivInPhase4_6.Location = new System.Drawing.Point(585, 182);
             this.cbAktivInPhase4_6.Name = "cbAktivInPhase4_6";
             this.cbAktivInPhase4_6.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase4_5
             // 
-            this.cbAktivInPhase4_5.Location = new System.Drawing.Point(384, 182);
+            this.cbAktivInPhase4_5.Location = new System.Drawing.Point(499, 182);
             this.cbAktivInPhase4_5.Name = "cbAktivInPhase4_5";
             this.cbAktivInPhase4_5.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase4_4
             // 
-            this.cbAktivInPhase4_4.Location = new System.Drawing.Point(298, 182);
+            this.cbAktivInPhase4_4.Location = new System.Drawing.Point(413, 182);
             this.cbAktivInPhase4_4.Name = "cbAktivInPhase4_4";
             this.cbAktivInPhase4_4.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase4_3
             // 
-            this.cbAktivInPhase4_3.Location = new System.Drawing.Point(212, 182);
+            this.cbAktivInPhase4_3.Location = new System.Drawing.Point(327, 182);
             this.cbAktivInPhase4_3.Name = "cbAktivInPhase4_3";
             this.cbAktivInPhase4_3.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase4_2
             // 
-            this.cbAktivInPhase4_2.Location = new System.Drawing.Point(126, 182);
+            this.cbAktivInPhase4_2.Location = new System.Drawing.Point(241, 182);
             this.cbAktivInPhase4_2.Name = "cbAktivInPhase4_2";
             this.cbAktivInPhase4_2.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase4_1
             // 
-            this.cbAktivInPhase4_1.Location = new System.Drawing.Point(40, 182);
+            this.cbAktivInPhase4_1.Location = new System.Drawing.Point(155, 182);
             this.cbAktivInPhase4_1.Name = "cbAktivInPhase4_1";
             this.cbAktivInPhase4_1.Size = new System.Drawing.Size(15, 14);
             // 
             // LabelNamePhase6
             // 
             this.LabelNamePhase6.AutoSize = true;
-            this.LabelNamePhase6.Location = new System.Drawing.Point(438, 207);
+            this.LabelNamePhase6.Location = new System.Drawing.Point(553, 207);
             this.LabelNamePhase6.Name = "LabelNamePhase6";
             this.LabelNamePhase6.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelNamePhase5
             // 
             this.LabelNamePhase5.AutoSize = true;
-            this.LabelNamePhase5.Location = new System.Drawing.Point(352, 207);
+            this.LabelNamePhase5.Location = new System.Drawing.Point(467, 207);
             this.LabelNamePhase5.Name = "LabelNamePhase5";
             this.LabelNamePhase5.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelNamePhase4
             // 
             this.LabelNamePhase4.AutoSize = true;
-            this.LabelNamePhase4.Location = new System.Drawing.Point(266, 207);
+            this.LabelNamePhase4.Location = new System.Drawing.Point(381, 207);
             this.LabelNamePhase4.Name = "LabelNamePhase4";
             this.LabelNamePhase4.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelNamePhase3
             // 
             this.LabelNamePhase3.AutoSize = true;
-            this.LabelNamePhase3.Location = new System.Drawing.Point(180, 207);
+            this.LabelNamePhase3.Location = new System.Drawing.Point(295, 207);
             this.LabelNamePhase3.Name = "LabelNamePhase3";
             this.LabelNamePhase3.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelNamePhase2
             // 
             this.LabelNamePhase2.AutoSize = true;
-            this.LabelNamePhase2.Location = new System.Drawing.Point(94, 207);
+            this.LabelNamePhase2.Location = new System.Drawing.Point(209, 207);
             this.LabelNamePhase2.Name = "LabelNamePhase2";
             this.LabelNamePhase2.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelNamePhase1
             // 
             this.LabelNamePhase1.AutoSize = true;
-            this.LabelNamePhase1.Location = new System.Drawing.Point(8, 207);
+            this.LabelNamePhase1.Location = new System.Drawing.Point(123, 207);
             this.LabelNamePhase1.Name = "LabelNamePhase1";
             this.LabelNamePhase1.Size = new System.Drawing.Size(50, 13);
             // 
             // gbNurKanalMix
             // 
-            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal1);
-            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal10);
-            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal11);
-            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal12);
-            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal2);
-            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal3);
-            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal4);
-            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal5);
-            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal6);
-            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal7);
-            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal8);
-            this.gbNurKanalMix.Controls.Add(this.cbNurMixKanal9);
-            this.gbNurKanalMix.Location = new System.Drawing.Point(1056, 6);
+            this.gbNurKanalMix.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelNurMixKanal, this.cbNurMixKanal1, this.cbNurMixKanal10, this.cbNurMixKanal11, this.cbNurMixKanal12, this.cbNurMixKanal2,
+                this.cbNurMixKanal3, this.cbNurMixKanal4, this.cbNurMixKanal5, this.cbNurMixKanal6, this.cbNurMixKanal7, this.cbNurMixKanal8,
+                this.cbNurMixKanal9});
+            this.gbNurKanalMix.Location = new System.Drawing.Point(6, 244);
             this.gbNurKanalMix.Name = "gbNurKanalMix";
-            this.gbNurKanalMix.Size = new System.Drawing.Size(264, 60);
+            this.gbNurKanalMix.Size = new System.Drawing.Size(323, 60);
             this.gbNurKanalMix.Text = "Nur Mix Kanal";
+            // 
+            // LabelNurMixKanal
+            // 
+            this.LabelNurMixKanal.AutoSize = true;
+            this.LabelNurMixKanal.Location = new System.Drawing.Point(8, 23);
+            this.LabelNurMixKanal.Name = "LabelNurMixKanal";
+            this.LabelNurMixKanal.Text = "Nur Mix";
             // 
             // cbNurMixKanal1
             // 
-            this.cbNurMixKanal1.Location = new System.Drawing.Point(8, 20);
+            this.cbNurMixKanal1.Location = new System.Drawing.Point(67, 20);
             this.cbNurMixKanal1.Name = "cbNurMixKanal1";
             this.cbNurMixKanal1.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal10
             // 
-            this.cbNurMixKanal10.Location = new System.Drawing.Point(197, 20);
+            this.cbNurMixKanal10.Location = new System.Drawing.Point(256, 20);
             this.cbNurMixKanal10.Name = "cbNurMixKanal10";
             this.cbNurMixKanal10.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal11
             // 
-            this.cbNurMixKanal11.Location = new System.Drawing.Point(218, 20);
+            this.cbNurMixKanal11.Location = new System.Drawing.Point(277, 20);
             this.cbNurMixKanal11.Name = "cbNurMixKanal11";
             this.cbNurMixKanal11.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal12
             // 
-            this.cbNurMixKanal12.Location = new System.Drawing.Point(239, 20);
+            this.cbNurMixKanal12.Location = new System.Drawing.Point(298, 20);
             this.cbNurMixKanal12.Name = "cbNurMixKanal12";
             this.cbNurMixKanal12.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal2
             // 
-            this.cbNurMixKanal2.Location = new System.Drawing.Point(29, 20);
+            this.cbNurMixKanal2.Location = new System.Drawing.Point(88, 20);
             this.cbNurMixKanal2.Name = "cbNurMixKanal2";
             this.cbNurMixKanal2.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal3
             // 
-            this.cbNurMixKanal3.Location = new System.Drawing.Point(50, 20);
+            this.cbNurMixKanal3.Location = new System.Drawing.Point(109, 20);
             this.cbNurMixKanal3.Name = "cbNurMixKanal3";
             this.cbNurMixKanal3.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal4
             // 
-            this.cbNurMixKanal4.Location = new System.Drawing.Point(71, 20);
+            this.cbNurMixKanal4.Location = new System.Drawing.Point(130, 20);
             this.cbNurMixKanal4.Name = "cbNurMixKanal4";
             this.cbNurMixKanal4.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal5
             // 
-            this.cbNurMixKanal5.Location = new System.Drawing.Point(92, 20);
+            this.cbNurMixKanal5.Location = new System.Drawing.Point(151, 20);
             this.cbNurMixKanal5.Name = "cbNurMixKanal5";
             this.cbNurMixKanal5.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal6
             // 
-            this.cbNurMixKanal6.Location = new System.Drawing.Point(113, 20);
+            this.cbNurMixKanal6.Location = new System.Drawing.Point(172, 20);
             this.cbNurMixKanal6.Name = "cbNurMixKanal6";
             this.cbNurMixKanal6.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal7
             // 
-            this.cbNurMixKanal7.Location = new System.Drawing.Point(134, 20);
+            this.cbNurMixKanal7.Location = new System.Drawing.Point(193, 20);
             this.cbNurMixKanal7.Name = "cbNurMixKanal7";
             this.cbNurMixKanal7.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal8
             // 
-            this.cbNurMixKanal8.Location = new System.Drawing.Point(155, 20);
+            this.cbNurMixKanal8.Location = new System.Drawing.Point(214, 20);
             this.cbNurMixKanal8.Name = "cbNurMixKanal8";
             this.cbNurMixKanal8.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal9
             // 
-            this.cbNurMixKanal9.Location = new System.Drawing.Point(176, 20);
+            this.cbNurMixKanal9.Location = new System.Drawing.Point(235, 20);
             this.cbNurMixKanal9.Name = "cbNurMixKanal9";
             this.cbNurMixKanal9.Size = new System.Drawing.Size(15, 14);
             // 
             // gbKreuzmischer
             // 
-            this.gbKreuzmischer.Controls.Add(this.nudKreuzMischer1);
-            this.gbKreuzmischer.Controls.Add(this.nudKreuzMischer2);
-            this.gbKreuzmischer.Controls.Add(this.txtKreuzMischerA1);
-            this.gbKreuzmischer.Controls.Add(this.txtKreuzMischerA2);
-            this.gbKreuzmischer.Controls.Add(this.txtKreuzMischerB1);
-            this.gbKreuzmischer.Controls.Add(this.txtKreuzMischerB2);
-            this.gbKreuzmischer.Location = new System.Drawing.Point(6, 244);
+            this.gbKreuzmischer.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelKreuzMischer, this.nudKreuzMischer1, this.nudKreuzMischer2, this.LabelKreuzMischerA, this.txtKreuzMischerA1, this.txtKreuzMischerA2,
+                this.LabelKreuzMischerB, this.txtKreuzMischerB1, this.txtKreuzMischerB2});
+            this.gbKreuzmischer.Location = new System.Drawing.Point(335, 244);
             this.gbKreuzmischer.Name = "gbKreuzmischer";
-            this.gbKreuzmischer.Size = new System.Drawing.Size(184, 104);
+            this.gbKreuzmischer.Size = new System.Drawing.Size(299, 104);
             this.gbKreuzmischer.Text = "Kreuzmischer";
+            // 
+            // LabelKreuzMischer
+            // 
+            this.LabelKreuzMischer.AutoSize = true;
+            this.LabelKreuzMischer.Location = new System.Drawing.Point(8, 23);
+            this.LabelKreuzMischer.Name = "LabelKreuzMischer";
+            this.LabelKreuzMischer.Text = "Kreuz Mischer";
             // 
             // nudKreuzMischer1
             // 
-            this.nudKreuzMischer1.Location = new System.Drawing.Point(8, 20);
+            this.nudKreuzMischer1.Location = new System.Drawing.Point(123, 20);
             this.nudKreuzMischer1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKreuzMischer1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKreuzMischer1.Name = "nudKreuzMischer1";
@@ -8680,65 +7332,99 @@ namespace MC24View
             // 
             // nudKreuzMischer2
             // 
-            this.nudKreuzMischer2.Location = new System.Drawing.Point(94, 20);
+            this.nudKreuzMischer2.Location = new System.Drawing.Point(209, 20);
             this.nudKreuzMischer2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKreuzMischer2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKreuzMischer2.Name = "nudKreuzMischer2";
             this.nudKreuzMischer2.Size = new System.Drawing.Size(50, 20);
             // 
+            // LabelKreuzMischerA
+            // 
+            this.LabelKreuzMischerA.AutoSize = true;
+            this.LabelKreuzMischerA.Location = new System.Drawing.Point(8, 49);
+            this.LabelKreuzMischerA.Name = "LabelKreuzMischerA";
+            this.LabelKreuzMischerA.Text = "Kreuz Mischer A";
+            // 
             // txtKreuzMischerA1
             // 
-            this.txtKreuzMischerA1.Location = new System.Drawing.Point(8, 46);
+            this.txtKreuzMischerA1.Location = new System.Drawing.Point(123, 46);
             this.txtKreuzMischerA1.Name = "txtKreuzMischerA1";
             this.txtKreuzMischerA1.Size = new System.Drawing.Size(80, 20);
             // 
             // txtKreuzMischerA2
             // 
-            this.txtKreuzMischerA2.Location = new System.Drawing.Point(94, 46);
+            this.txtKreuzMischerA2.Location = new System.Drawing.Point(209, 46);
             this.txtKreuzMischerA2.Name = "txtKreuzMischerA2";
             this.txtKreuzMischerA2.Size = new System.Drawing.Size(80, 20);
             // 
+            // LabelKreuzMischerB
+            // 
+            this.LabelKreuzMischerB.AutoSize = true;
+            this.LabelKreuzMischerB.Location = new System.Drawing.Point(8, 75);
+            this.LabelKreuzMischerB.Name = "LabelKreuzMischerB";
+            this.LabelKreuzMischerB.Text = "Kreuz Mischer B";
+            // 
             // txtKreuzMischerB1
             // 
-            this.txtKreuzMischerB1.Location = new System.Drawing.Point(8, 72);
+            this.txtKreuzMischerB1.Location = new System.Drawing.Point(123, 72);
             this.txtKreuzMischerB1.Name = "txtKreuzMischerB1";
             this.txtKreuzMischerB1.Size = new System.Drawing.Size(80, 20);
             // 
             // txtKreuzMischerB2
             // 
-            this.txtKreuzMischerB2.Location = new System.Drawing.Point(94, 72);
+            this.txtKreuzMischerB2.Location = new System.Drawing.Point(209, 72);
             this.txtKreuzMischerB2.Name = "txtKreuzMischerB2";
             this.txtKreuzMischerB2.Size = new System.Drawing.Size(80, 20);
             // 
             // gbTSMischer
             // 
-            this.gbTSMischer.Controls.Add(this.nudTSMischerNick);
-            this.gbTSMischer.Controls.Add(this.nudTSMischerPitch);
-            this.gbTSMischer.Controls.Add(this.nudTSMischerRoll);
-            this.gbTSMischer.Location = new System.Drawing.Point(196, 244);
+            this.gbTSMischer.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelTSMischerNick, this.nudTSMischerNick, this.LabelTSMischerPitch, this.nudTSMischerPitch, this.LabelTSMischerRoll, this.nudTSMischerRoll});
+            this.gbTSMischer.Location = new System.Drawing.Point(640, 244);
             this.gbTSMischer.Name = "gbTSMischer";
-            this.gbTSMischer.Size = new System.Drawing.Size(180, 104);
+            this.gbTSMischer.Size = new System.Drawing.Size(197, 104);
             this.gbTSMischer.Text = "Taumelscheibenmischer";
+            // 
+            // LabelTSMischerNick
+            // 
+            this.LabelTSMischerNick.AutoSize = true;
+            this.LabelTSMischerNick.Location = new System.Drawing.Point(8, 23);
+            this.LabelTSMischerNick.Name = "LabelTSMischerNick";
+            this.LabelTSMischerNick.Text = "T S Mischer Nick";
             // 
             // nudTSMischerNick
             // 
-            this.nudTSMischerNick.Location = new System.Drawing.Point(8, 20);
+            this.nudTSMischerNick.Location = new System.Drawing.Point(137, 20);
             this.nudTSMischerNick.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudTSMischerNick.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudTSMischerNick.Name = "nudTSMischerNick";
             this.nudTSMischerNick.Size = new System.Drawing.Size(50, 20);
             // 
+            // LabelTSMischerPitch
+            // 
+            this.LabelTSMischerPitch.AutoSize = true;
+            this.LabelTSMischerPitch.Location = new System.Drawing.Point(8, 49);
+            this.LabelTSMischerPitch.Name = "LabelTSMischerPitch";
+            this.LabelTSMischerPitch.Text = "T S Mischer Pitch";
+            // 
             // nudTSMischerPitch
             // 
-            this.nudTSMischerPitch.Location = new System.Drawing.Point(8, 46);
+            this.nudTSMischerPitch.Location = new System.Drawing.Point(137, 46);
             this.nudTSMischerPitch.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudTSMischerPitch.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudTSMischerPitch.Name = "nudTSMischerPitch";
             this.nudTSMischerPitch.Size = new System.Drawing.Size(50, 20);
             // 
+            // LabelTSMischerRoll
+            // 
+            this.LabelTSMischerRoll.AutoSize = true;
+            this.LabelTSMischerRoll.Location = new System.Drawing.Point(8, 75);
+            this.LabelTSMischerRoll.Name = "LabelTSMischerRoll";
+            this.LabelTSMischerRoll.Text = "T S Mischer Roll";
+            // 
             // nudTSMischerRoll
             // 
-            this.nudTSMischerRoll.Location = new System.Drawing.Point(8, 72);
+            this.nudTSMischerRoll.Location = new System.Drawing.Point(137, 72);
             this.nudTSMischerRoll.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudTSMischerRoll.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudTSMischerRoll.Name = "nudTSMischerRoll";
@@ -8746,29 +7432,17 @@ namespace MC24View
             // 
             // tabEinstellungen9
             // 
-            this.tabEinstellungen9.Controls.Add(this.gbTrimmspeicher);
-            this.tabEinstellungen9.Controls.Add(this.gbLehrerSchueler);
-            this.tabEinstellungen9.Controls.Add(this.gbEmpfaengerausgang);
-            this.tabEinstellungen9.Controls.Add(this.gbFailSafeEinstellung);
-            this.tabEinstellungen9.Controls.Add(this.gbDrehzahlmesser);
+            this.tabEinstellungen9.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.gbTrimmspeicher, this.gbLehrerSchueler, this.gbEmpfaengerausgang, this.gbFailSafeEinstellung, this.gbDrehzahlmesser});
             this.tabEinstellungen9.AutoScroll = true;
             this.tabEinstellungen9.Name = "tabEinstellungen9";
             this.tabEinstellungen9.Text = "Sonstiges";
             // 
             // gbTrimmspeicher
             // 
-            this.gbTrimmspeicher.Controls.Add(this.LabelTrimmSeitenruder);
-            this.gbTrimmspeicher.Controls.Add(this.nudTrimmSeitenruder);
-            this.gbTrimmspeicher.Controls.Add(this.LabelTrimmHoehenruder);
-            this.gbTrimmspeicher.Controls.Add(this.nudTrimmHoehenruder);
-            this.gbTrimmspeicher.Controls.Add(this.LabelTrimmQuerruder);
-            this.gbTrimmspeicher.Controls.Add(this.nudTrimmQuerruder);
-            this.gbTrimmspeicher.Controls.Add(this.Label594);
-            this.gbTrimmspeicher.Controls.Add(this.nudTrimmKanal1);
-            this.gbTrimmspeicher.Controls.Add(this.LabelTrimmKanal1);
-            this.gbTrimmspeicher.Controls.Add(this.Label595);
-            this.gbTrimmspeicher.Controls.Add(this.Label596);
-            this.gbTrimmspeicher.Controls.Add(this.Label597);
+            this.gbTrimmspeicher.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelTrimmSeitenruder, this.nudTrimmSeitenruder, this.LabelTrimmHoehenruder, this.nudTrimmHoehenruder, this.LabelTrimmQuerruder, this.nudTrimmQuerruder,
+                this.Label594, this.nudTrimmKanal1, this.LabelTrimmKanal1});
             this.gbTrimmspeicher.Location = new System.Drawing.Point(6, 6);
             this.gbTrimmspeicher.Name = "gbTrimmspeicher";
             this.gbTrimmspeicher.Size = new System.Drawing.Size(207, 152);
@@ -8841,27 +7515,6 @@ namespace MC24View
             this.LabelTrimmKanal1.Name = "LabelTrimmKanal1";
             this.LabelTrimmKanal1.Size = new System.Drawing.Size(50, 13);
             // 
-            // Label595
-            // 
-            this.Label595.AutoSize = true;
-            this.Label595.Location = new System.Drawing.Point(8, 146);
-            this.Label595.Name = "Label595";
-            this.Label595.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label596
-            // 
-            this.Label596.AutoSize = true;
-            this.Label596.Location = new System.Drawing.Point(8, 146);
-            this.Label596.Name = "Label596";
-            this.Label596.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label597
-            // 
-            this.Label597.AutoSize = true;
-            this.Label597.Location = new System.Drawing.Point(8, 146);
-            this.Label597.Name = "Label597";
-            this.Label597.Size = new System.Drawing.Size(50, 13);
-            // 
             // gbLehrerSchueler
             // 
             this.gbLehrerSchueler.Location = new System.Drawing.Point(219, 6);
@@ -8871,240 +7524,20 @@ namespace MC24View
             // 
             // gbEmpfaengerausgang
             // 
-            this.gbEmpfaengerausgang.Controls.Add(this.Label499);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label500);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label501);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label514);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label515);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label516);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label517);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label518);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label519);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label520);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label521);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label522);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label502);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label503);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label504);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label505);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label506);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label507);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label508);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label509);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label510);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label511);
-            this.gbEmpfaengerausgang.Controls.Add(this.Label512);
             this.gbEmpfaengerausgang.Location = new System.Drawing.Point(405, 6);
             this.gbEmpfaengerausgang.Name = "gbEmpfaengerausgang";
             this.gbEmpfaengerausgang.Size = new System.Drawing.Size(180, 60);
             this.gbEmpfaengerausgang.Text = "Empfängerausgang";
             // 
-            // Label499
-            // 
-            this.Label499.AutoSize = true;
-            this.Label499.Location = new System.Drawing.Point(8, 20);
-            this.Label499.Name = "Label499";
-            this.Label499.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label500
-            // 
-            this.Label500.AutoSize = true;
-            this.Label500.Location = new System.Drawing.Point(8, 20);
-            this.Label500.Name = "Label500";
-            this.Label500.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label501
-            // 
-            this.Label501.AutoSize = true;
-            this.Label501.Location = new System.Drawing.Point(8, 20);
-            this.Label501.Name = "Label501";
-            this.Label501.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label514
-            // 
-            this.Label514.AutoSize = true;
-            this.Label514.Location = new System.Drawing.Point(8, 20);
-            this.Label514.Name = "Label514";
-            this.Label514.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label515
-            // 
-            this.Label515.AutoSize = true;
-            this.Label515.Location = new System.Drawing.Point(8, 20);
-            this.Label515.Name = "Label515";
-            this.Label515.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label516
-            // 
-            this.Label516.AutoSize = true;
-            this.Label516.Location = new System.Drawing.Point(8, 20);
-            this.Label516.Name = "Label516";
-            this.Label516.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label517
-            // 
-            this.Label517.AutoSize = true;
-            this.Label517.Location = new System.Drawing.Point(8, 20);
-            this.Label517.Name = "Label517";
-            this.Label517.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label518
-            // 
-            this.Label518.AutoSize = true;
-            this.Label518.Location = new System.Drawing.Point(8, 20);
-            this.Label518.Name = "Label518";
-            this.Label518.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label519
-            // 
-            this.Label519.AutoSize = true;
-            this.Label519.Location = new System.Drawing.Point(8, 20);
-            this.Label519.Name = "Label519";
-            this.Label519.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label520
-            // 
-            this.Label520.AutoSize = true;
-            this.Label520.Location = new System.Drawing.Point(8, 20);
-            this.Label520.Name = "Label520";
-            this.Label520.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label521
-            // 
-            this.Label521.AutoSize = true;
-            this.Label521.Location = new System.Drawing.Point(8, 20);
-            this.Label521.Name = "Label521";
-            this.Label521.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label522
-            // 
-            this.Label522.AutoSize = true;
-            this.Label522.Location = new System.Drawing.Point(8, 20);
-            this.Label522.Name = "Label522";
-            this.Label522.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label502
-            // 
-            this.Label502.AutoSize = true;
-            this.Label502.Location = new System.Drawing.Point(8, 20);
-            this.Label502.Name = "Label502";
-            this.Label502.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label503
-            // 
-            this.Label503.AutoSize = true;
-            this.Label503.Location = new System.Drawing.Point(8, 20);
-            this.Label503.Name = "Label503";
-            this.Label503.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label504
-            // 
-            this.Label504.AutoSize = true;
-            this.Label504.Location = new System.Drawing.Point(8, 20);
-            this.Label504.Name = "Label504";
-            this.Label504.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label505
-            // 
-            this.Label505.AutoSize = true;
-            this.Label505.Location = new System.Drawing.Point(8, 20);
-            this.Label505.Name = "Label505";
-            this.Label505.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label506
-            // 
-            this.Label506.AutoSize = true;
-            this.Label506.Location = new System.Drawing.Point(8, 20);
-            this.Label506.Name = "Label506";
-            this.Label506.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label507
-            // 
-            this.Label507.AutoSize = true;
-            this.Label507.Location = new System.Drawing.Point(8, 20);
-            this.Label507.Name = "Label507";
-            this.Label507.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label508
-            // 
-            this.Label508.AutoSize = true;
-            this.Label508.Location = new System.Drawing.Point(8, 20);
-            this.Label508.Name = "Label508";
-            this.Label508.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label509
-            // 
-            this.Label509.AutoSize = true;
-            this.Label509.Location = new System.Drawing.Point(8, 20);
-            this.Label509.Name = "Label509";
-            this.Label509.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label510
-            // 
-            this.Label510.AutoSize = true;
-            this.Label510.Location = new System.Drawing.Point(8, 20);
-            this.Label510.Name = "Label510";
-            this.Label510.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label511
-            // 
-            this.Label511.AutoSize = true;
-            this.Label511.Location = new System.Drawing.Point(8, 20);
-            this.Label511.Name = "Label511";
-            this.Label511.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label512
-            // 
-            this.Label512.AutoSize = true;
-            this.Label512.Location = new System.Drawing.Point(8, 20);
-            this.Label512.Name = "Label512";
-            this.Label512.Size = new System.Drawing.Size(50, 13);
-            // 
             // gbFailSafeEinstellung
             // 
-            this.gbFailSafeEinstellung.Controls.Add(this.Label747);
-            this.gbFailSafeEinstellung.Controls.Add(this.nudFS4);
-            this.gbFailSafeEinstellung.Controls.Add(this.nudFS3);
-            this.gbFailSafeEinstellung.Controls.Add(this.nudFS2);
-            this.gbFailSafeEinstellung.Controls.Add(this.nudFS1);
-            this.gbFailSafeEinstellung.Controls.Add(this.nudFS8);
-            this.gbFailSafeEinstellung.Controls.Add(this.nudFS7);
-            this.gbFailSafeEinstellung.Controls.Add(this.nudFS6);
-            this.gbFailSafeEinstellung.Controls.Add(this.nudFS5);
-            this.gbFailSafeEinstellung.Controls.Add(this.nudFS12);
-            this.gbFailSafeEinstellung.Controls.Add(this.nudFS11);
-            this.gbFailSafeEinstellung.Controls.Add(this.nudFS10);
-            this.gbFailSafeEinstellung.Controls.Add(this.nudFS9);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label749);
-            this.gbFailSafeEinstellung.Controls.Add(this.txtBatterieFS);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label808);
-            this.gbFailSafeEinstellung.Controls.Add(this.txtZeitFS);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label809);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label810);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label811);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label812);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label813);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label819);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label820);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label821);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label822);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label742);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label744);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label745);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label746);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label748);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label750);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label751);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label752);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label753);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label754);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label755);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label806);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label807);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label816);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label817);
-            this.gbFailSafeEinstellung.Controls.Add(this.Label818);
-            this.gbFailSafeEinstellung.Location = new System.Drawing.Point(591, 6);
+            this.gbFailSafeEinstellung.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.Label747, this.nudFS4, this.nudFS3, this.nudFS2, this.nudFS1, this.nudFS8,
+                this.nudFS7, this.nudFS6, this.nudFS5, this.nudFS12, this.nudFS11, this.nudFS10,
+                this.nudFS9, this.Label749, this.txtBatterieFS, this.Label808, this.txtZeitFS, this.Label809,
+                this.Label810, this.Label811, this.Label812, this.Label813, this.Label819, this.Label820,
+                this.Label821, this.Label822, this.Label742, this.Label744, this.Label745});
+            this.gbFailSafeEinstellung.Location = new System.Drawing.Point(6, 164);
             this.gbFailSafeEinstellung.Name = "gbFailSafeEinstellung";
             this.gbFailSafeEinstellung.Size = new System.Drawing.Size(820, 124);
             this.gbFailSafeEinstellung.Text = "Fail-Safe-Einstellung";
@@ -9322,102 +7755,11 @@ namespace MC24View
             this.Label745.Name = "Label745";
             this.Label745.Text = "12";
             // 
-            // Label746
-            // 
-            this.Label746.AutoSize = true;
-            this.Label746.Location = new System.Drawing.Point(8, 118);
-            this.Label746.Name = "Label746";
-            this.Label746.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label748
-            // 
-            this.Label748.AutoSize = true;
-            this.Label748.Location = new System.Drawing.Point(8, 118);
-            this.Label748.Name = "Label748";
-            this.Label748.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label750
-            // 
-            this.Label750.AutoSize = true;
-            this.Label750.Location = new System.Drawing.Point(8, 118);
-            this.Label750.Name = "Label750";
-            this.Label750.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label751
-            // 
-            this.Label751.AutoSize = true;
-            this.Label751.Location = new System.Drawing.Point(8, 118);
-            this.Label751.Name = "Label751";
-            this.Label751.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label752
-            // 
-            this.Label752.AutoSize = true;
-            this.Label752.Location = new System.Drawing.Point(8, 118);
-            this.Label752.Name = "Label752";
-            this.Label752.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label753
-            // 
-            this.Label753.AutoSize = true;
-            this.Label753.Location = new System.Drawing.Point(8, 118);
-            this.Label753.Name = "Label753";
-            this.Label753.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label754
-            // 
-            this.Label754.AutoSize = true;
-            this.Label754.Location = new System.Drawing.Point(8, 118);
-            this.Label754.Name = "Label754";
-            this.Label754.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label755
-            // 
-            this.Label755.AutoSize = true;
-            this.Label755.Location = new System.Drawing.Point(8, 118);
-            this.Label755.Name = "Label755";
-            this.Label755.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label806
-            // 
-            this.Label806.AutoSize = true;
-            this.Label806.Location = new System.Drawing.Point(8, 118);
-            this.Label806.Name = "Label806";
-            this.Label806.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label807
-            // 
-            this.Label807.AutoSize = true;
-            this.Label807.Location = new System.Drawing.Point(8, 118);
-            this.Label807.Name = "Label807";
-            this.Label807.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label816
-            // 
-            this.Label816.AutoSize = true;
-            this.Label816.Location = new System.Drawing.Point(8, 118);
-            this.Label816.Name = "Label816";
-            this.Label816.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label817
-            // 
-            this.Label817.AutoSize = true;
-            this.Label817.Location = new System.Drawing.Point(8, 118);
-            this.Label817.Name = "Label817";
-            this.Label817.Size = new System.Drawing.Size(50, 13);
-            // 
-            // Label818
-            // 
-            this.Label818.AutoSize = true;
-            this.Label818.Location = new System.Drawing.Point(8, 118);
-            this.Label818.Name = "Label818";
-            this.Label818.Size = new System.Drawing.Size(50, 13);
-            // 
             // gbDrehzahlmesser
             // 
-            this.gbDrehzahlmesser.Controls.Add(this.Label838);
-            this.gbDrehzahlmesser.Controls.Add(this.nudBlattanzahl);
-            this.gbDrehzahlmesser.Location = new System.Drawing.Point(6, 164);
+            this.gbDrehzahlmesser.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.Label838, this.nudBlattanzahl});
+            this.gbDrehzahlmesser.Location = new System.Drawing.Point(832, 164);
             this.gbDrehzahlmesser.Name = "gbDrehzahlmesser";
             this.gbDrehzahlmesser.Size = new System.Drawing.Size(180, 60);
             this.gbDrehzahlmesser.Text = "Drehzahlmesser";
@@ -9444,7 +7786,7 @@ namespace MC24View
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1429, 720);
+            this.ClientSize = new System.Drawing.Size(1262, 690);
             this.Controls.Add(this.tabROMInhalt);
             this.Controls.Add(this.StatusStrip1);
             this.Controls.Add(this.MenuStrip1);
@@ -9457,8 +7799,6 @@ namespace MC24View
             this.gbDrehzahlmesser.PerformLayout();
             this.gbFailSafeEinstellung.ResumeLayout(false);
             this.gbFailSafeEinstellung.PerformLayout();
-            this.gbEmpfaengerausgang.ResumeLayout(false);
-            this.gbEmpfaengerausgang.PerformLayout();
             this.gbTrimmspeicher.ResumeLayout(false);
             this.gbTrimmspeicher.PerformLayout();
             this.gbTSMischer.ResumeLayout(false);
