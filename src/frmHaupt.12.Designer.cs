@@ -1991,14 +1991,9 @@ namespace MC24View
         internal virtual System.Windows.Forms.Label LabelWegGeberKnueppel { get; set; }
         internal virtual System.Windows.Forms.Label LabelEingangGeber { get; set; }
         internal virtual System.Windows.Forms.Label LabelEingangGeberSchalter { get; set; }
-        internal virtual System.Windows.Forms.Label LabelAktivInPhase1 { get; set; }
-        internal virtual System.Windows.Forms.Label LabelAktivInPhase2 { get; set; }
-        internal virtual System.Windows.Forms.Label LabelAktivInPhase3 { get; set; }
-        internal virtual System.Windows.Forms.Label LabelAktivInPhase6 { get; set; }
         internal virtual System.Windows.Forms.Label LabelLinearMixNach { get; set; }
         internal virtual System.Windows.Forms.Label LabelLinearMixVon { get; set; }
-        internal virtual System.Windows.Forms.Label LabelAktivInPhase5 { get; set; }
-        internal virtual System.Windows.Forms.Label LabelAktivInPhase4 { get; set; }
+        internal virtual System.Windows.Forms.Label LabelNurMixKanal1 { get; set; }
         internal virtual System.Windows.Forms.Label LabelNurMixKanal { get; set; }
         internal virtual System.Windows.Forms.Label LabelKreuzMischer { get; set; }
         internal virtual System.Windows.Forms.Label LabelKreuzMischerA { get; set; }

@@ -39,7 +39,6 @@ namespace MC24View
             {
                 cboPorts.SelectedIndex = 0;
             }
-            ProgressBar1.Visible = false;
 
             // Gespeicherte Einstellungen (Ansicht und Sendertyp) anwenden
             if (My.MySettingsProperty.Settings.ProfiAnsicht)
@@ -1134,14 +1133,9 @@ namespace MC24View
             this.LabelWegGeberKnueppel = new System.Windows.Forms.Label();
             this.LabelEingangGeber = new System.Windows.Forms.Label();
             this.LabelEingangGeberSchalter = new System.Windows.Forms.Label();
-            this.LabelAktivInPhase1 = new System.Windows.Forms.Label();
-            this.LabelAktivInPhase2 = new System.Windows.Forms.Label();
-            this.LabelAktivInPhase3 = new System.Windows.Forms.Label();
-            this.LabelAktivInPhase6 = new System.Windows.Forms.Label();
             this.LabelLinearMixNach = new System.Windows.Forms.Label();
             this.LabelLinearMixVon = new System.Windows.Forms.Label();
-            this.LabelAktivInPhase5 = new System.Windows.Forms.Label();
-            this.LabelAktivInPhase4 = new System.Windows.Forms.Label();
+            this.LabelNurMixKanal1 = new System.Windows.Forms.Label();
             this.LabelNurMixKanal = new System.Windows.Forms.Label();
             this.LabelKreuzMischer = new System.Windows.Forms.Label();
             this.LabelKreuzMischerA = new System.Windows.Forms.Label();
@@ -1253,6 +1247,7 @@ namespace MC24View
             // 
             this.tsmAbbruchKommunikationMC24.Name = "tsmAbbruchKommunikationMC24";
             this.tsmAbbruchKommunikationMC24.Text = "Abbruch Kommunikation";
+            this.tsmAbbruchKommunikationMC24.Visible = false;
             // 
             // cboPorts
             // 
@@ -1303,13 +1298,12 @@ namespace MC24View
             // 
             this.ssStatusSS.Name = "ssStatusSS";
             this.ssStatusSS.Size = new System.Drawing.Size(300, 17);
-            this.ssStatusSS.Text = "Bereit";
             // 
             // ProgressBar1
             // 
-            this.ProgressBar1.Maximum = 3072;
             this.ProgressBar1.Name = "ProgressBar1";
             this.ProgressBar1.Size = new System.Drawing.Size(200, 16);
+            this.ProgressBar1.Visible = false;
             // 
             // tabROMInhalt
             // 
@@ -1363,7 +1357,7 @@ namespace MC24View
                 this.LabelCRC32Datei, this.txtCRC32Datei});
             this.gbPruefsummen.Location = new System.Drawing.Point(8, 476);
             this.gbPruefsummen.Name = "gbPruefsummen";
-            this.gbPruefsummen.Size = new System.Drawing.Size(279, 60);
+            this.gbPruefsummen.Size = new System.Drawing.Size(265, 60);
             this.gbPruefsummen.Text = "Prüfsummen";
             // 
             // LabelCRC32Datei
@@ -1371,11 +1365,11 @@ namespace MC24View
             this.LabelCRC32Datei.AutoSize = true;
             this.LabelCRC32Datei.Location = new System.Drawing.Point(8, 23);
             this.LabelCRC32Datei.Name = "LabelCRC32Datei";
-            this.LabelCRC32Datei.Text = "C R C32 Datei";
+            this.LabelCRC32Datei.Text = "CRC32 Datei";
             // 
             // txtCRC32Datei
             // 
-            this.txtCRC32Datei.Location = new System.Drawing.Point(109, 20);
+            this.txtCRC32Datei.Location = new System.Drawing.Point(95, 20);
             this.txtCRC32Datei.Name = "txtCRC32Datei";
             this.txtCRC32Datei.Size = new System.Drawing.Size(160, 20);
             // 
@@ -5022,6 +5016,7 @@ namespace MC24View
             // gbFesteMischer
             // 
             this.gbFesteMischer.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.LabelFlaechenMischerPhase1, this.LabelFlaechenMischerPhase2, this.LabelFlaechenMischerPhase3, this.LabelFlaechenMischerPhase4, this.LabelFlaechenMischerPhase5, this.LabelFlaechenMischerPhase6,
                 this.LabelFlaechenMischer1, this.nudFlaechenMischer5_1, this.nudFlaechenMischer4_1, this.nudFlaechenMischer3_1, this.nudFlaechenMischer2_1, this.nudFlaechenMischer1_1,
                 this.nudFlaechenMischer6_1, this.LabelFlaechenMischer2, this.nudFlaechenMischer5_2, this.nudFlaechenMischer4_2, this.nudFlaechenMischer3_2, this.nudFlaechenMischer2_2,
                 this.nudFlaechenMischer1_2, this.nudFlaechenMischer6_2, this.LabelFlaechenMischer3, this.nudFlaechenMischer5_3, this.nudFlaechenMischer4_3, this.nudFlaechenMischer3_3,
@@ -5038,25 +5033,66 @@ namespace MC24View
                 this.LabelEinheitTaumelscheibendreh4, this.nudFlaechenMischer5_10, this.LabelEinheitTaumelscheibendreh5, this.nudFlaechenMischer6_10, this.txtFlaechenMischerSchalter10, this.LabelFlaechenMischer11,
                 this.nudFlaechenMischer1_11, this.nudFlaechenMischer2_11, this.nudFlaechenMischer3_11, this.nudFlaechenMischer4_11, this.nudFlaechenMischer5_11, this.nudFlaechenMischer6_11,
                 this.txtFlaechenMischerSchalter11, this.LabelFlaechenMischer12, this.nudFlaechenMischer1_12, this.nudFlaechenMischer2_12, this.nudFlaechenMischer3_12, this.nudFlaechenMischer4_12,
-                this.nudFlaechenMischer5_12, this.nudFlaechenMischer6_12, this.txtFlaechenMischerSchalter12, this.LabelFlaechenMischerPhase1, this.LabelFlaechenMischerPhase2, this.LabelFlaechenMischerPhase3,
-                this.LabelFlaechenMischerPhase4, this.LabelFlaechenMischerPhase5, this.LabelFlaechenMischerPhase6, this.Label782, this.txtNamePhase4, this.txtNamePhase3,
-                this.txtNamePhase2, this.txtNamePhase1, this.txtNamePhase6, this.txtNamePhase5, this.LabelFlaechenMischerSchalter, this.LabelGaspositionAR,
-                this.Label783, this.pFesteMischer1, this.pFesteMischer2, this.pFesteMischer3});
+                this.nudFlaechenMischer5_12, this.nudFlaechenMischer6_12, this.txtFlaechenMischerSchalter12, this.Label782, this.txtNamePhase4, this.txtNamePhase3,
+                this.txtNamePhase2, this.txtNamePhase1, this.txtNamePhase6, this.txtNamePhase5, this.LabelGaspositionAR, this.LabelFlaechenMischerSchalter,
+                this.pFesteMischer1, this.pFesteMischer2, this.pFesteMischer3});
             this.gbFesteMischer.Location = new System.Drawing.Point(6, 6);
             this.gbFesteMischer.Name = "gbFesteMischer";
-            this.gbFesteMischer.Size = new System.Drawing.Size(694, 430);
+            this.gbFesteMischer.Size = new System.Drawing.Size(784, 408);
             this.gbFesteMischer.Text = "Feste Mischer";
+            // 
+            // LabelFlaechenMischerPhase1
+            // 
+            this.LabelFlaechenMischerPhase1.AutoSize = true;
+            this.LabelFlaechenMischerPhase1.Location = new System.Drawing.Point(178, 23);
+            this.LabelFlaechenMischerPhase1.Name = "LabelFlaechenMischerPhase1";
+            this.LabelFlaechenMischerPhase1.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischerPhase2
+            // 
+            this.LabelFlaechenMischerPhase2.AutoSize = true;
+            this.LabelFlaechenMischerPhase2.Location = new System.Drawing.Point(264, 23);
+            this.LabelFlaechenMischerPhase2.Name = "LabelFlaechenMischerPhase2";
+            this.LabelFlaechenMischerPhase2.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischerPhase3
+            // 
+            this.LabelFlaechenMischerPhase3.AutoSize = true;
+            this.LabelFlaechenMischerPhase3.Location = new System.Drawing.Point(350, 23);
+            this.LabelFlaechenMischerPhase3.Name = "LabelFlaechenMischerPhase3";
+            this.LabelFlaechenMischerPhase3.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischerPhase4
+            // 
+            this.LabelFlaechenMischerPhase4.AutoSize = true;
+            this.LabelFlaechenMischerPhase4.Location = new System.Drawing.Point(436, 23);
+            this.LabelFlaechenMischerPhase4.Name = "LabelFlaechenMischerPhase4";
+            this.LabelFlaechenMischerPhase4.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischerPhase5
+            // 
+            this.LabelFlaechenMischerPhase5.AutoSize = true;
+            this.LabelFlaechenMischerPhase5.Location = new System.Drawing.Point(522, 23);
+            this.LabelFlaechenMischerPhase5.Name = "LabelFlaechenMischerPhase5";
+            this.LabelFlaechenMischerPhase5.Size = new System.Drawing.Size(50, 13);
+            // 
+            // LabelFlaechenMischerPhase6
+            // 
+            this.LabelFlaechenMischerPhase6.AutoSize = true;
+            this.LabelFlaechenMischerPhase6.Location = new System.Drawing.Point(608, 23);
+            this.LabelFlaechenMischerPhase6.Name = "LabelFlaechenMischerPhase6";
+            this.LabelFlaechenMischerPhase6.Size = new System.Drawing.Size(50, 13);
             // 
             // LabelFlaechenMischer1
             // 
             this.LabelFlaechenMischer1.AutoSize = true;
-            this.LabelFlaechenMischer1.Location = new System.Drawing.Point(8, 23);
+            this.LabelFlaechenMischer1.Location = new System.Drawing.Point(8, 45);
             this.LabelFlaechenMischer1.Name = "LabelFlaechenMischer1";
             this.LabelFlaechenMischer1.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer5_1
             // 
-            this.nudFlaechenMischer5_1.Location = new System.Drawing.Point(432, 20);
+            this.nudFlaechenMischer5_1.Location = new System.Drawing.Point(522, 42);
             this.nudFlaechenMischer5_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer5_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer5_1.Name = "nudFlaechenMischer5_1";
@@ -5064,7 +5100,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer4_1
             // 
-            this.nudFlaechenMischer4_1.Location = new System.Drawing.Point(346, 20);
+            this.nudFlaechenMischer4_1.Location = new System.Drawing.Point(436, 42);
             this.nudFlaechenMischer4_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer4_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer4_1.Name = "nudFlaechenMischer4_1";
@@ -5072,7 +5108,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer3_1
             // 
-            this.nudFlaechenMischer3_1.Location = new System.Drawing.Point(260, 20);
+            this.nudFlaechenMischer3_1.Location = new System.Drawing.Point(350, 42);
             this.nudFlaechenMischer3_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer3_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer3_1.Name = "nudFlaechenMischer3_1";
@@ -5080,7 +5116,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer2_1
             // 
-            this.nudFlaechenMischer2_1.Location = new System.Drawing.Point(174, 20);
+            this.nudFlaechenMischer2_1.Location = new System.Drawing.Point(264, 42);
             this.nudFlaechenMischer2_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer2_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer2_1.Name = "nudFlaechenMischer2_1";
@@ -5088,7 +5124,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer1_1
             // 
-            this.nudFlaechenMischer1_1.Location = new System.Drawing.Point(88, 20);
+            this.nudFlaechenMischer1_1.Location = new System.Drawing.Point(178, 42);
             this.nudFlaechenMischer1_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer1_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer1_1.Name = "nudFlaechenMischer1_1";
@@ -5096,7 +5132,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer6_1
             // 
-            this.nudFlaechenMischer6_1.Location = new System.Drawing.Point(518, 20);
+            this.nudFlaechenMischer6_1.Location = new System.Drawing.Point(608, 42);
             this.nudFlaechenMischer6_1.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer6_1.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer6_1.Name = "nudFlaechenMischer6_1";
@@ -5105,13 +5141,13 @@ namespace MC24View
             // LabelFlaechenMischer2
             // 
             this.LabelFlaechenMischer2.AutoSize = true;
-            this.LabelFlaechenMischer2.Location = new System.Drawing.Point(8, 49);
+            this.LabelFlaechenMischer2.Location = new System.Drawing.Point(8, 71);
             this.LabelFlaechenMischer2.Name = "LabelFlaechenMischer2";
             this.LabelFlaechenMischer2.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer5_2
             // 
-            this.nudFlaechenMischer5_2.Location = new System.Drawing.Point(432, 46);
+            this.nudFlaechenMischer5_2.Location = new System.Drawing.Point(522, 68);
             this.nudFlaechenMischer5_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer5_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer5_2.Name = "nudFlaechenMischer5_2";
@@ -5119,7 +5155,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer4_2
             // 
-            this.nudFlaechenMischer4_2.Location = new System.Drawing.Point(346, 46);
+            this.nudFlaechenMischer4_2.Location = new System.Drawing.Point(436, 68);
             this.nudFlaechenMischer4_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer4_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer4_2.Name = "nudFlaechenMischer4_2";
@@ -5127,7 +5163,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer3_2
             // 
-            this.nudFlaechenMischer3_2.Location = new System.Drawing.Point(260, 46);
+            this.nudFlaechenMischer3_2.Location = new System.Drawing.Point(350, 68);
             this.nudFlaechenMischer3_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer3_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer3_2.Name = "nudFlaechenMischer3_2";
@@ -5135,7 +5171,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer2_2
             // 
-            this.nudFlaechenMischer2_2.Location = new System.Drawing.Point(174, 46);
+            this.nudFlaechenMischer2_2.Location = new System.Drawing.Point(264, 68);
             this.nudFlaechenMischer2_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer2_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer2_2.Name = "nudFlaechenMischer2_2";
@@ -5143,7 +5179,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer1_2
             // 
-            this.nudFlaechenMischer1_2.Location = new System.Drawing.Point(88, 46);
+            this.nudFlaechenMischer1_2.Location = new System.Drawing.Point(178, 68);
             this.nudFlaechenMischer1_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer1_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer1_2.Name = "nudFlaechenMischer1_2";
@@ -5151,7 +5187,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer6_2
             // 
-            this.nudFlaechenMischer6_2.Location = new System.Drawing.Point(518, 46);
+            this.nudFlaechenMischer6_2.Location = new System.Drawing.Point(608, 68);
             this.nudFlaechenMischer6_2.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer6_2.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer6_2.Name = "nudFlaechenMischer6_2";
@@ -5160,13 +5196,13 @@ namespace MC24View
             // LabelFlaechenMischer3
             // 
             this.LabelFlaechenMischer3.AutoSize = true;
-            this.LabelFlaechenMischer3.Location = new System.Drawing.Point(8, 75);
+            this.LabelFlaechenMischer3.Location = new System.Drawing.Point(8, 97);
             this.LabelFlaechenMischer3.Name = "LabelFlaechenMischer3";
             this.LabelFlaechenMischer3.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer5_3
             // 
-            this.nudFlaechenMischer5_3.Location = new System.Drawing.Point(432, 72);
+            this.nudFlaechenMischer5_3.Location = new System.Drawing.Point(522, 94);
             this.nudFlaechenMischer5_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer5_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer5_3.Name = "nudFlaechenMischer5_3";
@@ -5174,7 +5210,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer4_3
             // 
-            this.nudFlaechenMischer4_3.Location = new System.Drawing.Point(346, 72);
+            this.nudFlaechenMischer4_3.Location = new System.Drawing.Point(436, 94);
             this.nudFlaechenMischer4_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer4_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer4_3.Name = "nudFlaechenMischer4_3";
@@ -5182,7 +5218,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer3_3
             // 
-            this.nudFlaechenMischer3_3.Location = new System.Drawing.Point(260, 72);
+            this.nudFlaechenMischer3_3.Location = new System.Drawing.Point(350, 94);
             this.nudFlaechenMischer3_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer3_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer3_3.Name = "nudFlaechenMischer3_3";
@@ -5190,7 +5226,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer2_3
             // 
-            this.nudFlaechenMischer2_3.Location = new System.Drawing.Point(174, 72);
+            this.nudFlaechenMischer2_3.Location = new System.Drawing.Point(264, 94);
             this.nudFlaechenMischer2_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer2_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer2_3.Name = "nudFlaechenMischer2_3";
@@ -5198,7 +5234,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer1_3
             // 
-            this.nudFlaechenMischer1_3.Location = new System.Drawing.Point(88, 72);
+            this.nudFlaechenMischer1_3.Location = new System.Drawing.Point(178, 94);
             this.nudFlaechenMischer1_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer1_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer1_3.Name = "nudFlaechenMischer1_3";
@@ -5206,7 +5242,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer6_3
             // 
-            this.nudFlaechenMischer6_3.Location = new System.Drawing.Point(518, 72);
+            this.nudFlaechenMischer6_3.Location = new System.Drawing.Point(608, 94);
             this.nudFlaechenMischer6_3.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer6_3.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer6_3.Name = "nudFlaechenMischer6_3";
@@ -5214,20 +5250,20 @@ namespace MC24View
             // 
             // txtFlaechenMischerSchalter3
             // 
-            this.txtFlaechenMischerSchalter3.Location = new System.Drawing.Point(604, 72);
+            this.txtFlaechenMischerSchalter3.Location = new System.Drawing.Point(694, 94);
             this.txtFlaechenMischerSchalter3.Name = "txtFlaechenMischerSchalter3";
             this.txtFlaechenMischerSchalter3.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischer4
             // 
             this.LabelFlaechenMischer4.AutoSize = true;
-            this.LabelFlaechenMischer4.Location = new System.Drawing.Point(8, 101);
+            this.LabelFlaechenMischer4.Location = new System.Drawing.Point(8, 123);
             this.LabelFlaechenMischer4.Name = "LabelFlaechenMischer4";
             this.LabelFlaechenMischer4.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer1_4
             // 
-            this.nudFlaechenMischer1_4.Location = new System.Drawing.Point(88, 98);
+            this.nudFlaechenMischer1_4.Location = new System.Drawing.Point(178, 120);
             this.nudFlaechenMischer1_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer1_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer1_4.Name = "nudFlaechenMischer1_4";
@@ -5235,7 +5271,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer2_4
             // 
-            this.nudFlaechenMischer2_4.Location = new System.Drawing.Point(174, 98);
+            this.nudFlaechenMischer2_4.Location = new System.Drawing.Point(264, 120);
             this.nudFlaechenMischer2_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer2_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer2_4.Name = "nudFlaechenMischer2_4";
@@ -5243,7 +5279,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer3_4
             // 
-            this.nudFlaechenMischer3_4.Location = new System.Drawing.Point(260, 98);
+            this.nudFlaechenMischer3_4.Location = new System.Drawing.Point(350, 120);
             this.nudFlaechenMischer3_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer3_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer3_4.Name = "nudFlaechenMischer3_4";
@@ -5251,7 +5287,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer4_4
             // 
-            this.nudFlaechenMischer4_4.Location = new System.Drawing.Point(346, 98);
+            this.nudFlaechenMischer4_4.Location = new System.Drawing.Point(436, 120);
             this.nudFlaechenMischer4_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer4_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer4_4.Name = "nudFlaechenMischer4_4";
@@ -5259,7 +5295,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer5_4
             // 
-            this.nudFlaechenMischer5_4.Location = new System.Drawing.Point(432, 98);
+            this.nudFlaechenMischer5_4.Location = new System.Drawing.Point(522, 120);
             this.nudFlaechenMischer5_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer5_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer5_4.Name = "nudFlaechenMischer5_4";
@@ -5267,7 +5303,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer6_4
             // 
-            this.nudFlaechenMischer6_4.Location = new System.Drawing.Point(518, 98);
+            this.nudFlaechenMischer6_4.Location = new System.Drawing.Point(608, 120);
             this.nudFlaechenMischer6_4.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer6_4.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer6_4.Name = "nudFlaechenMischer6_4";
@@ -5275,20 +5311,20 @@ namespace MC24View
             // 
             // txtFlaechenMischerSchalter4
             // 
-            this.txtFlaechenMischerSchalter4.Location = new System.Drawing.Point(604, 98);
+            this.txtFlaechenMischerSchalter4.Location = new System.Drawing.Point(694, 120);
             this.txtFlaechenMischerSchalter4.Name = "txtFlaechenMischerSchalter4";
             this.txtFlaechenMischerSchalter4.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischer5
             // 
             this.LabelFlaechenMischer5.AutoSize = true;
-            this.LabelFlaechenMischer5.Location = new System.Drawing.Point(8, 127);
+            this.LabelFlaechenMischer5.Location = new System.Drawing.Point(8, 149);
             this.LabelFlaechenMischer5.Name = "LabelFlaechenMischer5";
             this.LabelFlaechenMischer5.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer1_5
             // 
-            this.nudFlaechenMischer1_5.Location = new System.Drawing.Point(88, 124);
+            this.nudFlaechenMischer1_5.Location = new System.Drawing.Point(178, 146);
             this.nudFlaechenMischer1_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer1_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer1_5.Name = "nudFlaechenMischer1_5";
@@ -5296,7 +5332,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer2_5
             // 
-            this.nudFlaechenMischer2_5.Location = new System.Drawing.Point(174, 124);
+            this.nudFlaechenMischer2_5.Location = new System.Drawing.Point(264, 146);
             this.nudFlaechenMischer2_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer2_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer2_5.Name = "nudFlaechenMischer2_5";
@@ -5304,7 +5340,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer3_5
             // 
-            this.nudFlaechenMischer3_5.Location = new System.Drawing.Point(260, 124);
+            this.nudFlaechenMischer3_5.Location = new System.Drawing.Point(350, 146);
             this.nudFlaechenMischer3_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer3_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer3_5.Name = "nudFlaechenMischer3_5";
@@ -5312,7 +5348,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer4_5
             // 
-            this.nudFlaechenMischer4_5.Location = new System.Drawing.Point(346, 124);
+            this.nudFlaechenMischer4_5.Location = new System.Drawing.Point(436, 146);
             this.nudFlaechenMischer4_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer4_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer4_5.Name = "nudFlaechenMischer4_5";
@@ -5320,7 +5356,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer5_5
             // 
-            this.nudFlaechenMischer5_5.Location = new System.Drawing.Point(432, 124);
+            this.nudFlaechenMischer5_5.Location = new System.Drawing.Point(522, 146);
             this.nudFlaechenMischer5_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer5_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer5_5.Name = "nudFlaechenMischer5_5";
@@ -5328,7 +5364,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer6_5
             // 
-            this.nudFlaechenMischer6_5.Location = new System.Drawing.Point(518, 124);
+            this.nudFlaechenMischer6_5.Location = new System.Drawing.Point(608, 146);
             this.nudFlaechenMischer6_5.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer6_5.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer6_5.Name = "nudFlaechenMischer6_5";
@@ -5336,20 +5372,20 @@ namespace MC24View
             // 
             // txtFlaechenMischerSchalter5
             // 
-            this.txtFlaechenMischerSchalter5.Location = new System.Drawing.Point(604, 124);
+            this.txtFlaechenMischerSchalter5.Location = new System.Drawing.Point(694, 146);
             this.txtFlaechenMischerSchalter5.Name = "txtFlaechenMischerSchalter5";
             this.txtFlaechenMischerSchalter5.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischer6
             // 
             this.LabelFlaechenMischer6.AutoSize = true;
-            this.LabelFlaechenMischer6.Location = new System.Drawing.Point(8, 153);
+            this.LabelFlaechenMischer6.Location = new System.Drawing.Point(8, 175);
             this.LabelFlaechenMischer6.Name = "LabelFlaechenMischer6";
             this.LabelFlaechenMischer6.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer1_6
             // 
-            this.nudFlaechenMischer1_6.Location = new System.Drawing.Point(88, 150);
+            this.nudFlaechenMischer1_6.Location = new System.Drawing.Point(178, 172);
             this.nudFlaechenMischer1_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer1_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer1_6.Name = "nudFlaechenMischer1_6";
@@ -5357,7 +5393,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer2_6
             // 
-            this.nudFlaechenMischer2_6.Location = new System.Drawing.Point(174, 150);
+            this.nudFlaechenMischer2_6.Location = new System.Drawing.Point(264, 172);
             this.nudFlaechenMischer2_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer2_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer2_6.Name = "nudFlaechenMischer2_6";
@@ -5365,7 +5401,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer3_6
             // 
-            this.nudFlaechenMischer3_6.Location = new System.Drawing.Point(260, 150);
+            this.nudFlaechenMischer3_6.Location = new System.Drawing.Point(350, 172);
             this.nudFlaechenMischer3_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer3_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer3_6.Name = "nudFlaechenMischer3_6";
@@ -5373,7 +5409,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer4_6
             // 
-            this.nudFlaechenMischer4_6.Location = new System.Drawing.Point(346, 150);
+            this.nudFlaechenMischer4_6.Location = new System.Drawing.Point(436, 172);
             this.nudFlaechenMischer4_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer4_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer4_6.Name = "nudFlaechenMischer4_6";
@@ -5381,7 +5417,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer5_6
             // 
-            this.nudFlaechenMischer5_6.Location = new System.Drawing.Point(432, 150);
+            this.nudFlaechenMischer5_6.Location = new System.Drawing.Point(522, 172);
             this.nudFlaechenMischer5_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer5_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer5_6.Name = "nudFlaechenMischer5_6";
@@ -5389,7 +5425,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer6_6
             // 
-            this.nudFlaechenMischer6_6.Location = new System.Drawing.Point(518, 150);
+            this.nudFlaechenMischer6_6.Location = new System.Drawing.Point(608, 172);
             this.nudFlaechenMischer6_6.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer6_6.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer6_6.Name = "nudFlaechenMischer6_6";
@@ -5397,20 +5433,20 @@ namespace MC24View
             // 
             // txtFlaechenMischerSchalter6
             // 
-            this.txtFlaechenMischerSchalter6.Location = new System.Drawing.Point(604, 150);
+            this.txtFlaechenMischerSchalter6.Location = new System.Drawing.Point(694, 172);
             this.txtFlaechenMischerSchalter6.Name = "txtFlaechenMischerSchalter6";
             this.txtFlaechenMischerSchalter6.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischer7
             // 
             this.LabelFlaechenMischer7.AutoSize = true;
-            this.LabelFlaechenMischer7.Location = new System.Drawing.Point(8, 179);
+            this.LabelFlaechenMischer7.Location = new System.Drawing.Point(8, 201);
             this.LabelFlaechenMischer7.Name = "LabelFlaechenMischer7";
             this.LabelFlaechenMischer7.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer1_7
             // 
-            this.nudFlaechenMischer1_7.Location = new System.Drawing.Point(88, 176);
+            this.nudFlaechenMischer1_7.Location = new System.Drawing.Point(178, 198);
             this.nudFlaechenMischer1_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer1_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer1_7.Name = "nudFlaechenMischer1_7";
@@ -5418,7 +5454,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer2_7
             // 
-            this.nudFlaechenMischer2_7.Location = new System.Drawing.Point(174, 176);
+            this.nudFlaechenMischer2_7.Location = new System.Drawing.Point(264, 198);
             this.nudFlaechenMischer2_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer2_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer2_7.Name = "nudFlaechenMischer2_7";
@@ -5426,7 +5462,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer3_7
             // 
-            this.nudFlaechenMischer3_7.Location = new System.Drawing.Point(260, 176);
+            this.nudFlaechenMischer3_7.Location = new System.Drawing.Point(350, 198);
             this.nudFlaechenMischer3_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer3_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer3_7.Name = "nudFlaechenMischer3_7";
@@ -5434,7 +5470,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer4_7
             // 
-            this.nudFlaechenMischer4_7.Location = new System.Drawing.Point(346, 176);
+            this.nudFlaechenMischer4_7.Location = new System.Drawing.Point(436, 198);
             this.nudFlaechenMischer4_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer4_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer4_7.Name = "nudFlaechenMischer4_7";
@@ -5442,7 +5478,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer5_7
             // 
-            this.nudFlaechenMischer5_7.Location = new System.Drawing.Point(432, 176);
+            this.nudFlaechenMischer5_7.Location = new System.Drawing.Point(522, 198);
             this.nudFlaechenMischer5_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer5_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer5_7.Name = "nudFlaechenMischer5_7";
@@ -5450,7 +5486,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer6_7
             // 
-            this.nudFlaechenMischer6_7.Location = new System.Drawing.Point(518, 176);
+            this.nudFlaechenMischer6_7.Location = new System.Drawing.Point(608, 198);
             this.nudFlaechenMischer6_7.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer6_7.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer6_7.Name = "nudFlaechenMischer6_7";
@@ -5458,20 +5494,20 @@ namespace MC24View
             // 
             // txtFlaechenMischerSchalter7
             // 
-            this.txtFlaechenMischerSchalter7.Location = new System.Drawing.Point(604, 176);
+            this.txtFlaechenMischerSchalter7.Location = new System.Drawing.Point(694, 198);
             this.txtFlaechenMischerSchalter7.Name = "txtFlaechenMischerSchalter7";
             this.txtFlaechenMischerSchalter7.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischer8
             // 
             this.LabelFlaechenMischer8.AutoSize = true;
-            this.LabelFlaechenMischer8.Location = new System.Drawing.Point(8, 205);
+            this.LabelFlaechenMischer8.Location = new System.Drawing.Point(8, 227);
             this.LabelFlaechenMischer8.Name = "LabelFlaechenMischer8";
             this.LabelFlaechenMischer8.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer1_8
             // 
-            this.nudFlaechenMischer1_8.Location = new System.Drawing.Point(88, 202);
+            this.nudFlaechenMischer1_8.Location = new System.Drawing.Point(178, 224);
             this.nudFlaechenMischer1_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer1_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer1_8.Name = "nudFlaechenMischer1_8";
@@ -5479,7 +5515,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer2_8
             // 
-            this.nudFlaechenMischer2_8.Location = new System.Drawing.Point(174, 202);
+            this.nudFlaechenMischer2_8.Location = new System.Drawing.Point(264, 224);
             this.nudFlaechenMischer2_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer2_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer2_8.Name = "nudFlaechenMischer2_8";
@@ -5487,7 +5523,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer3_8
             // 
-            this.nudFlaechenMischer3_8.Location = new System.Drawing.Point(260, 202);
+            this.nudFlaechenMischer3_8.Location = new System.Drawing.Point(350, 224);
             this.nudFlaechenMischer3_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer3_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer3_8.Name = "nudFlaechenMischer3_8";
@@ -5495,7 +5531,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer4_8
             // 
-            this.nudFlaechenMischer4_8.Location = new System.Drawing.Point(346, 202);
+            this.nudFlaechenMischer4_8.Location = new System.Drawing.Point(436, 224);
             this.nudFlaechenMischer4_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer4_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer4_8.Name = "nudFlaechenMischer4_8";
@@ -5503,7 +5539,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer5_8
             // 
-            this.nudFlaechenMischer5_8.Location = new System.Drawing.Point(432, 202);
+            this.nudFlaechenMischer5_8.Location = new System.Drawing.Point(522, 224);
             this.nudFlaechenMischer5_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer5_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer5_8.Name = "nudFlaechenMischer5_8";
@@ -5511,7 +5547,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer6_8
             // 
-            this.nudFlaechenMischer6_8.Location = new System.Drawing.Point(518, 202);
+            this.nudFlaechenMischer6_8.Location = new System.Drawing.Point(608, 224);
             this.nudFlaechenMischer6_8.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer6_8.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer6_8.Name = "nudFlaechenMischer6_8";
@@ -5519,20 +5555,20 @@ namespace MC24View
             // 
             // txtFlaechenMischerSchalter8
             // 
-            this.txtFlaechenMischerSchalter8.Location = new System.Drawing.Point(604, 202);
+            this.txtFlaechenMischerSchalter8.Location = new System.Drawing.Point(694, 224);
             this.txtFlaechenMischerSchalter8.Name = "txtFlaechenMischerSchalter8";
             this.txtFlaechenMischerSchalter8.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischer9
             // 
             this.LabelFlaechenMischer9.AutoSize = true;
-            this.LabelFlaechenMischer9.Location = new System.Drawing.Point(8, 231);
+            this.LabelFlaechenMischer9.Location = new System.Drawing.Point(8, 253);
             this.LabelFlaechenMischer9.Name = "LabelFlaechenMischer9";
             this.LabelFlaechenMischer9.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer1_9
             // 
-            this.nudFlaechenMischer1_9.Location = new System.Drawing.Point(88, 228);
+            this.nudFlaechenMischer1_9.Location = new System.Drawing.Point(178, 250);
             this.nudFlaechenMischer1_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer1_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer1_9.Name = "nudFlaechenMischer1_9";
@@ -5540,7 +5576,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer2_9
             // 
-            this.nudFlaechenMischer2_9.Location = new System.Drawing.Point(174, 228);
+            this.nudFlaechenMischer2_9.Location = new System.Drawing.Point(264, 250);
             this.nudFlaechenMischer2_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer2_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer2_9.Name = "nudFlaechenMischer2_9";
@@ -5548,7 +5584,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer3_9
             // 
-            this.nudFlaechenMischer3_9.Location = new System.Drawing.Point(260, 228);
+            this.nudFlaechenMischer3_9.Location = new System.Drawing.Point(350, 250);
             this.nudFlaechenMischer3_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer3_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer3_9.Name = "nudFlaechenMischer3_9";
@@ -5556,7 +5592,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer4_9
             // 
-            this.nudFlaechenMischer4_9.Location = new System.Drawing.Point(346, 228);
+            this.nudFlaechenMischer4_9.Location = new System.Drawing.Point(436, 250);
             this.nudFlaechenMischer4_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer4_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer4_9.Name = "nudFlaechenMischer4_9";
@@ -5564,7 +5600,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer5_9
             // 
-            this.nudFlaechenMischer5_9.Location = new System.Drawing.Point(432, 228);
+            this.nudFlaechenMischer5_9.Location = new System.Drawing.Point(522, 250);
             this.nudFlaechenMischer5_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer5_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer5_9.Name = "nudFlaechenMischer5_9";
@@ -5572,7 +5608,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer6_9
             // 
-            this.nudFlaechenMischer6_9.Location = new System.Drawing.Point(518, 228);
+            this.nudFlaechenMischer6_9.Location = new System.Drawing.Point(608, 250);
             this.nudFlaechenMischer6_9.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer6_9.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer6_9.Name = "nudFlaechenMischer6_9";
@@ -5580,20 +5616,20 @@ namespace MC24View
             // 
             // txtFlaechenMischerSchalter9
             // 
-            this.txtFlaechenMischerSchalter9.Location = new System.Drawing.Point(604, 228);
+            this.txtFlaechenMischerSchalter9.Location = new System.Drawing.Point(694, 250);
             this.txtFlaechenMischerSchalter9.Name = "txtFlaechenMischerSchalter9";
             this.txtFlaechenMischerSchalter9.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischer10
             // 
             this.LabelFlaechenMischer10.AutoSize = true;
-            this.LabelFlaechenMischer10.Location = new System.Drawing.Point(8, 257);
+            this.LabelFlaechenMischer10.Location = new System.Drawing.Point(8, 279);
             this.LabelFlaechenMischer10.Name = "LabelFlaechenMischer10";
             this.LabelFlaechenMischer10.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer1_10
             // 
-            this.nudFlaechenMischer1_10.Location = new System.Drawing.Point(88, 254);
+            this.nudFlaechenMischer1_10.Location = new System.Drawing.Point(178, 276);
             this.nudFlaechenMischer1_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer1_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer1_10.Name = "nudFlaechenMischer1_10";
@@ -5602,13 +5638,13 @@ namespace MC24View
             // LabelEinheitTaumelscheibendreh1
             // 
             this.LabelEinheitTaumelscheibendreh1.AutoSize = true;
-            this.LabelEinheitTaumelscheibendreh1.Location = new System.Drawing.Point(140, 257);
+            this.LabelEinheitTaumelscheibendreh1.Location = new System.Drawing.Point(230, 279);
             this.LabelEinheitTaumelscheibendreh1.Name = "LabelEinheitTaumelscheibendreh1";
             this.LabelEinheitTaumelscheibendreh1.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer2_10
             // 
-            this.nudFlaechenMischer2_10.Location = new System.Drawing.Point(174, 254);
+            this.nudFlaechenMischer2_10.Location = new System.Drawing.Point(264, 276);
             this.nudFlaechenMischer2_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer2_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer2_10.Name = "nudFlaechenMischer2_10";
@@ -5617,13 +5653,13 @@ namespace MC24View
             // LabelEinheitTaumelscheibendreh2
             // 
             this.LabelEinheitTaumelscheibendreh2.AutoSize = true;
-            this.LabelEinheitTaumelscheibendreh2.Location = new System.Drawing.Point(226, 257);
+            this.LabelEinheitTaumelscheibendreh2.Location = new System.Drawing.Point(316, 279);
             this.LabelEinheitTaumelscheibendreh2.Name = "LabelEinheitTaumelscheibendreh2";
             this.LabelEinheitTaumelscheibendreh2.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer3_10
             // 
-            this.nudFlaechenMischer3_10.Location = new System.Drawing.Point(260, 254);
+            this.nudFlaechenMischer3_10.Location = new System.Drawing.Point(350, 276);
             this.nudFlaechenMischer3_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer3_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer3_10.Name = "nudFlaechenMischer3_10";
@@ -5632,13 +5668,13 @@ namespace MC24View
             // LabelEinheitTaumelscheibendreh3
             // 
             this.LabelEinheitTaumelscheibendreh3.AutoSize = true;
-            this.LabelEinheitTaumelscheibendreh3.Location = new System.Drawing.Point(312, 257);
+            this.LabelEinheitTaumelscheibendreh3.Location = new System.Drawing.Point(402, 279);
             this.LabelEinheitTaumelscheibendreh3.Name = "LabelEinheitTaumelscheibendreh3";
             this.LabelEinheitTaumelscheibendreh3.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer4_10
             // 
-            this.nudFlaechenMischer4_10.Location = new System.Drawing.Point(346, 254);
+            this.nudFlaechenMischer4_10.Location = new System.Drawing.Point(436, 276);
             this.nudFlaechenMischer4_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer4_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer4_10.Name = "nudFlaechenMischer4_10";
@@ -5647,13 +5683,13 @@ namespace MC24View
             // LabelEinheitTaumelscheibendreh4
             // 
             this.LabelEinheitTaumelscheibendreh4.AutoSize = true;
-            this.LabelEinheitTaumelscheibendreh4.Location = new System.Drawing.Point(398, 257);
+            this.LabelEinheitTaumelscheibendreh4.Location = new System.Drawing.Point(488, 279);
             this.LabelEinheitTaumelscheibendreh4.Name = "LabelEinheitTaumelscheibendreh4";
             this.LabelEinheitTaumelscheibendreh4.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer5_10
             // 
-            this.nudFlaechenMischer5_10.Location = new System.Drawing.Point(432, 254);
+            this.nudFlaechenMischer5_10.Location = new System.Drawing.Point(522, 276);
             this.nudFlaechenMischer5_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer5_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer5_10.Name = "nudFlaechenMischer5_10";
@@ -5662,13 +5698,13 @@ namespace MC24View
             // LabelEinheitTaumelscheibendreh5
             // 
             this.LabelEinheitTaumelscheibendreh5.AutoSize = true;
-            this.LabelEinheitTaumelscheibendreh5.Location = new System.Drawing.Point(484, 257);
+            this.LabelEinheitTaumelscheibendreh5.Location = new System.Drawing.Point(574, 279);
             this.LabelEinheitTaumelscheibendreh5.Name = "LabelEinheitTaumelscheibendreh5";
             this.LabelEinheitTaumelscheibendreh5.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer6_10
             // 
-            this.nudFlaechenMischer6_10.Location = new System.Drawing.Point(518, 254);
+            this.nudFlaechenMischer6_10.Location = new System.Drawing.Point(608, 276);
             this.nudFlaechenMischer6_10.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer6_10.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer6_10.Name = "nudFlaechenMischer6_10";
@@ -5676,20 +5712,20 @@ namespace MC24View
             // 
             // txtFlaechenMischerSchalter10
             // 
-            this.txtFlaechenMischerSchalter10.Location = new System.Drawing.Point(604, 254);
+            this.txtFlaechenMischerSchalter10.Location = new System.Drawing.Point(694, 276);
             this.txtFlaechenMischerSchalter10.Name = "txtFlaechenMischerSchalter10";
             this.txtFlaechenMischerSchalter10.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischer11
             // 
             this.LabelFlaechenMischer11.AutoSize = true;
-            this.LabelFlaechenMischer11.Location = new System.Drawing.Point(8, 283);
+            this.LabelFlaechenMischer11.Location = new System.Drawing.Point(8, 305);
             this.LabelFlaechenMischer11.Name = "LabelFlaechenMischer11";
             this.LabelFlaechenMischer11.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer1_11
             // 
-            this.nudFlaechenMischer1_11.Location = new System.Drawing.Point(88, 280);
+            this.nudFlaechenMischer1_11.Location = new System.Drawing.Point(178, 302);
             this.nudFlaechenMischer1_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer1_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer1_11.Name = "nudFlaechenMischer1_11";
@@ -5697,7 +5733,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer2_11
             // 
-            this.nudFlaechenMischer2_11.Location = new System.Drawing.Point(174, 280);
+            this.nudFlaechenMischer2_11.Location = new System.Drawing.Point(264, 302);
             this.nudFlaechenMischer2_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer2_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer2_11.Name = "nudFlaechenMischer2_11";
@@ -5705,7 +5741,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer3_11
             // 
-            this.nudFlaechenMischer3_11.Location = new System.Drawing.Point(260, 280);
+            this.nudFlaechenMischer3_11.Location = new System.Drawing.Point(350, 302);
             this.nudFlaechenMischer3_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer3_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer3_11.Name = "nudFlaechenMischer3_11";
@@ -5713,7 +5749,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer4_11
             // 
-            this.nudFlaechenMischer4_11.Location = new System.Drawing.Point(346, 280);
+            this.nudFlaechenMischer4_11.Location = new System.Drawing.Point(436, 302);
             this.nudFlaechenMischer4_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer4_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer4_11.Name = "nudFlaechenMischer4_11";
@@ -5721,7 +5757,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer5_11
             // 
-            this.nudFlaechenMischer5_11.Location = new System.Drawing.Point(432, 280);
+            this.nudFlaechenMischer5_11.Location = new System.Drawing.Point(522, 302);
             this.nudFlaechenMischer5_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer5_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer5_11.Name = "nudFlaechenMischer5_11";
@@ -5729,7 +5765,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer6_11
             // 
-            this.nudFlaechenMischer6_11.Location = new System.Drawing.Point(518, 280);
+            this.nudFlaechenMischer6_11.Location = new System.Drawing.Point(608, 302);
             this.nudFlaechenMischer6_11.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer6_11.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer6_11.Name = "nudFlaechenMischer6_11";
@@ -5737,20 +5773,20 @@ namespace MC24View
             // 
             // txtFlaechenMischerSchalter11
             // 
-            this.txtFlaechenMischerSchalter11.Location = new System.Drawing.Point(604, 280);
+            this.txtFlaechenMischerSchalter11.Location = new System.Drawing.Point(694, 302);
             this.txtFlaechenMischerSchalter11.Name = "txtFlaechenMischerSchalter11";
             this.txtFlaechenMischerSchalter11.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelFlaechenMischer12
             // 
             this.LabelFlaechenMischer12.AutoSize = true;
-            this.LabelFlaechenMischer12.Location = new System.Drawing.Point(8, 309);
+            this.LabelFlaechenMischer12.Location = new System.Drawing.Point(8, 331);
             this.LabelFlaechenMischer12.Name = "LabelFlaechenMischer12";
             this.LabelFlaechenMischer12.Size = new System.Drawing.Size(50, 13);
             // 
             // nudFlaechenMischer1_12
             // 
-            this.nudFlaechenMischer1_12.Location = new System.Drawing.Point(88, 306);
+            this.nudFlaechenMischer1_12.Location = new System.Drawing.Point(178, 328);
             this.nudFlaechenMischer1_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer1_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer1_12.Name = "nudFlaechenMischer1_12";
@@ -5758,7 +5794,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer2_12
             // 
-            this.nudFlaechenMischer2_12.Location = new System.Drawing.Point(174, 306);
+            this.nudFlaechenMischer2_12.Location = new System.Drawing.Point(264, 328);
             this.nudFlaechenMischer2_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer2_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer2_12.Name = "nudFlaechenMischer2_12";
@@ -5766,7 +5802,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer3_12
             // 
-            this.nudFlaechenMischer3_12.Location = new System.Drawing.Point(260, 306);
+            this.nudFlaechenMischer3_12.Location = new System.Drawing.Point(350, 328);
             this.nudFlaechenMischer3_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer3_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer3_12.Name = "nudFlaechenMischer3_12";
@@ -5774,7 +5810,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer4_12
             // 
-            this.nudFlaechenMischer4_12.Location = new System.Drawing.Point(346, 306);
+            this.nudFlaechenMischer4_12.Location = new System.Drawing.Point(436, 328);
             this.nudFlaechenMischer4_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer4_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer4_12.Name = "nudFlaechenMischer4_12";
@@ -5782,7 +5818,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer5_12
             // 
-            this.nudFlaechenMischer5_12.Location = new System.Drawing.Point(432, 306);
+            this.nudFlaechenMischer5_12.Location = new System.Drawing.Point(522, 328);
             this.nudFlaechenMischer5_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer5_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer5_12.Name = "nudFlaechenMischer5_12";
@@ -5790,7 +5826,7 @@ namespace MC24View
             // 
             // nudFlaechenMischer6_12
             // 
-            this.nudFlaechenMischer6_12.Location = new System.Drawing.Point(518, 306);
+            this.nudFlaechenMischer6_12.Location = new System.Drawing.Point(608, 328);
             this.nudFlaechenMischer6_12.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudFlaechenMischer6_12.Minimum = new decimal(new int[] {256, 0, 0, -2147483648});
             this.nudFlaechenMischer6_12.Name = "nudFlaechenMischer6_12";
@@ -5798,51 +5834,9 @@ namespace MC24View
             // 
             // txtFlaechenMischerSchalter12
             // 
-            this.txtFlaechenMischerSchalter12.Location = new System.Drawing.Point(604, 306);
+            this.txtFlaechenMischerSchalter12.Location = new System.Drawing.Point(694, 328);
             this.txtFlaechenMischerSchalter12.Name = "txtFlaechenMischerSchalter12";
             this.txtFlaechenMischerSchalter12.Size = new System.Drawing.Size(80, 20);
-            // 
-            // LabelFlaechenMischerPhase1
-            // 
-            this.LabelFlaechenMischerPhase1.AutoSize = true;
-            this.LabelFlaechenMischerPhase1.Location = new System.Drawing.Point(88, 335);
-            this.LabelFlaechenMischerPhase1.Name = "LabelFlaechenMischerPhase1";
-            this.LabelFlaechenMischerPhase1.Size = new System.Drawing.Size(50, 13);
-            // 
-            // LabelFlaechenMischerPhase2
-            // 
-            this.LabelFlaechenMischerPhase2.AutoSize = true;
-            this.LabelFlaechenMischerPhase2.Location = new System.Drawing.Point(174, 335);
-            this.LabelFlaechenMischerPhase2.Name = "LabelFlaechenMischerPhase2";
-            this.LabelFlaechenMischerPhase2.Size = new System.Drawing.Size(50, 13);
-            // 
-            // LabelFlaechenMischerPhase3
-            // 
-            this.LabelFlaechenMischerPhase3.AutoSize = true;
-            this.LabelFlaechenMischerPhase3.Location = new System.Drawing.Point(260, 335);
-            this.LabelFlaechenMischerPhase3.Name = "LabelFlaechenMischerPhase3";
-            this.LabelFlaechenMischerPhase3.Size = new System.Drawing.Size(50, 13);
-            // 
-            // LabelFlaechenMischerPhase4
-            // 
-            this.LabelFlaechenMischerPhase4.AutoSize = true;
-            this.LabelFlaechenMischerPhase4.Location = new System.Drawing.Point(346, 335);
-            this.LabelFlaechenMischerPhase4.Name = "LabelFlaechenMischerPhase4";
-            this.LabelFlaechenMischerPhase4.Size = new System.Drawing.Size(50, 13);
-            // 
-            // LabelFlaechenMischerPhase5
-            // 
-            this.LabelFlaechenMischerPhase5.AutoSize = true;
-            this.LabelFlaechenMischerPhase5.Location = new System.Drawing.Point(432, 335);
-            this.LabelFlaechenMischerPhase5.Name = "LabelFlaechenMischerPhase5";
-            this.LabelFlaechenMischerPhase5.Size = new System.Drawing.Size(50, 13);
-            // 
-            // LabelFlaechenMischerPhase6
-            // 
-            this.LabelFlaechenMischerPhase6.AutoSize = true;
-            this.LabelFlaechenMischerPhase6.Location = new System.Drawing.Point(518, 335);
-            this.LabelFlaechenMischerPhase6.Name = "LabelFlaechenMischerPhase6";
-            this.LabelFlaechenMischerPhase6.Size = new System.Drawing.Size(50, 13);
             // 
             // Label782
             // 
@@ -5853,76 +5847,69 @@ namespace MC24View
             // 
             // txtNamePhase4
             // 
-            this.txtNamePhase4.Location = new System.Drawing.Point(346, 354);
+            this.txtNamePhase4.Location = new System.Drawing.Point(436, 354);
             this.txtNamePhase4.Name = "txtNamePhase4";
             this.txtNamePhase4.Size = new System.Drawing.Size(80, 20);
             // 
             // txtNamePhase3
             // 
-            this.txtNamePhase3.Location = new System.Drawing.Point(260, 354);
+            this.txtNamePhase3.Location = new System.Drawing.Point(350, 354);
             this.txtNamePhase3.Name = "txtNamePhase3";
             this.txtNamePhase3.Size = new System.Drawing.Size(80, 20);
             // 
             // txtNamePhase2
             // 
-            this.txtNamePhase2.Location = new System.Drawing.Point(174, 354);
+            this.txtNamePhase2.Location = new System.Drawing.Point(264, 354);
             this.txtNamePhase2.Name = "txtNamePhase2";
             this.txtNamePhase2.Size = new System.Drawing.Size(80, 20);
             // 
             // txtNamePhase1
             // 
-            this.txtNamePhase1.Location = new System.Drawing.Point(88, 354);
+            this.txtNamePhase1.Location = new System.Drawing.Point(178, 354);
             this.txtNamePhase1.Name = "txtNamePhase1";
             this.txtNamePhase1.Size = new System.Drawing.Size(80, 20);
             // 
             // txtNamePhase6
             // 
-            this.txtNamePhase6.Location = new System.Drawing.Point(518, 354);
+            this.txtNamePhase6.Location = new System.Drawing.Point(608, 354);
             this.txtNamePhase6.Name = "txtNamePhase6";
             this.txtNamePhase6.Size = new System.Drawing.Size(80, 20);
             // 
             // txtNamePhase5
             // 
-            this.txtNamePhase5.Location = new System.Drawing.Point(432, 354);
+            this.txtNamePhase5.Location = new System.Drawing.Point(522, 354);
             this.txtNamePhase5.Name = "txtNamePhase5";
             this.txtNamePhase5.Size = new System.Drawing.Size(80, 20);
-            // 
-            // LabelFlaechenMischerSchalter
-            // 
-            this.LabelFlaechenMischerSchalter.AutoSize = true;
-            this.LabelFlaechenMischerSchalter.Location = new System.Drawing.Point(8, 383);
-            this.LabelFlaechenMischerSchalter.Name = "LabelFlaechenMischerSchalter";
-            this.LabelFlaechenMischerSchalter.Text = "Mischer Schalter";
             // 
             // LabelGaspositionAR
             // 
             this.LabelGaspositionAR.AutoSize = true;
-            this.LabelGaspositionAR.Location = new System.Drawing.Point(8, 405);
+            this.LabelGaspositionAR.Location = new System.Drawing.Point(8, 383);
             this.LabelGaspositionAR.Name = "LabelGaspositionAR";
-            this.LabelGaspositionAR.Text = "Gasposition A R";
+            this.LabelGaspositionAR.Text = "Gasposition AR";
             // 
-            // Label783
+            // LabelFlaechenMischerSchalter
             // 
-            this.Label783.AutoSize = true;
-            this.Label783.Location = new System.Drawing.Point(606, 2);
-            this.Label783.Name = "Label783";
-            this.Label783.Text = "Schalter";
+            this.LabelFlaechenMischerSchalter.AutoSize = true;
+            this.LabelFlaechenMischerSchalter.Location = new System.Drawing.Point(696, 23);
+            this.LabelFlaechenMischerSchalter.Name = "LabelFlaechenMischerSchalter";
+            this.LabelFlaechenMischerSchalter.Text = "Schalter";
             // 
             // pFesteMischer1
             // 
-            this.pFesteMischer1.Location = new System.Drawing.Point(664, 8);
+            this.pFesteMischer1.Location = new System.Drawing.Point(754, 8);
             this.pFesteMischer1.Name = "pFesteMischer1";
             this.pFesteMischer1.Size = new System.Drawing.Size(16, 8);
             // 
             // pFesteMischer2
             // 
-            this.pFesteMischer2.Location = new System.Drawing.Point(664, 8);
+            this.pFesteMischer2.Location = new System.Drawing.Point(754, 8);
             this.pFesteMischer2.Name = "pFesteMischer2";
             this.pFesteMischer2.Size = new System.Drawing.Size(16, 8);
             // 
             // pFesteMischer3
             // 
-            this.pFesteMischer3.Location = new System.Drawing.Point(664, 8);
+            this.pFesteMischer3.Location = new System.Drawing.Point(754, 8);
             this.pFesteMischer3.Name = "pFesteMischer3";
             this.pFesteMischer3.Size = new System.Drawing.Size(16, 8);
             // 
@@ -6517,36 +6504,35 @@ namespace MC24View
             // gbAktivInPhase
             // 
             this.gbAktivInPhase.Controls.AddRange(new System.Windows.Forms.Control[] {
-                this.LabelAktivInPhase1, this.cbAktivInPhase1_1, this.cbAktivInPhase1_10, this.cbAktivInPhase1_11, this.cbAktivInPhase1_12, this.cbAktivInPhase1_2,
+                this.LabelNamePhase1, this.cbAktivInPhase1_1, this.cbAktivInPhase1_10, this.cbAktivInPhase1_11, this.cbAktivInPhase1_12, this.cbAktivInPhase1_2,
                 this.cbAktivInPhase1_3, this.cbAktivInPhase1_4, this.cbAktivInPhase1_5, this.cbAktivInPhase1_6, this.cbAktivInPhase1_7, this.cbAktivInPhase1_8,
-                this.cbAktivInPhase1_9, this.LabelAktivInPhase2, this.cbAktivInPhase2_1, this.cbAktivInPhase2_10, this.cbAktivInPhase2_11, this.cbAktivInPhase2_12,
+                this.cbAktivInPhase1_9, this.LabelNamePhase2, this.cbAktivInPhase2_1, this.cbAktivInPhase2_10, this.cbAktivInPhase2_11, this.cbAktivInPhase2_12,
                 this.cbAktivInPhase2_2, this.cbAktivInPhase2_3, this.cbAktivInPhase2_4, this.cbAktivInPhase2_5, this.cbAktivInPhase2_6, this.cbAktivInPhase2_7,
-                this.cbAktivInPhase2_8, this.cbAktivInPhase2_9, this.LabelAktivInPhase3, this.cbAktivInPhase3_1, this.cbAktivInPhase3_10, this.cbAktivInPhase3_11,
+                this.cbAktivInPhase2_8, this.cbAktivInPhase2_9, this.LabelNamePhase3, this.cbAktivInPhase3_1, this.cbAktivInPhase3_10, this.cbAktivInPhase3_11,
                 this.cbAktivInPhase3_12, this.cbAktivInPhase3_2, this.cbAktivInPhase3_3, this.cbAktivInPhase3_4, this.cbAktivInPhase3_5, this.cbAktivInPhase3_6,
-                this.cbAktivInPhase3_7, this.cbAktivInPhase3_8, this.cbAktivInPhase3_9, this.LabelAktivInPhase6, this.cbAktivInPhase6_10, this.cbAktivInPhase6_11,
-                this.cbAktivInPhase6_12, this.cbAktivInPhase6_2, this.cbAktivInPhase6_3, this.cbAktivInPhase6_4, this.cbAktivInPhase6_5, this.cbAktivInPhase6_6,
-                this.cbAktivInPhase6_7, this.cbAktivInPhase6_8, this.cbAktivInPhase6_9, this.cbAktivInPhase6_1, this.LabelLinearMixNach, this.txtLinearMixNach01,
-                this.txtLinearMixNach010, this.txtLinearMixNach011, this.txtLinearMixNach012, this.txtLinearMixNach02, this.txtLinearMixNach03, this.txtLinearMixNach04,
-                this.txtLinearMixNach05, this.txtLinearMixNach06, this.txtLinearMixNach07, this.txtLinearMixNach08, this.txtLinearMixNach09, this.LabelLinearMixVon,
-                this.txtLinearMixVon01, this.txtLinearMixVon010, this.txtLinearMixVon011, this.txtLinearMixVon012, this.txtLinearMixVon02, this.txtLinearMixVon03,
-                this.txtLinearMixVon04, this.txtLinearMixVon05, this.txtLinearMixVon06, this.txtLinearMixVon07, this.txtLinearMixVon08, this.txtLinearMixVon09,
-                this.LabelAktivInPhase5, this.cbAktivInPhase5_12, this.cbAktivInPhase5_11, this.cbAktivInPhase5_10, this.cbAktivInPhase5_9, this.cbAktivInPhase5_8,
-                this.cbAktivInPhase5_7, this.cbAktivInPhase5_6, this.cbAktivInPhase5_5, this.cbAktivInPhase5_4, this.cbAktivInPhase5_3, this.cbAktivInPhase5_2,
-                this.cbAktivInPhase5_1, this.LabelAktivInPhase4, this.cbAktivInPhase4_12, this.cbAktivInPhase4_11, this.cbAktivInPhase4_10, this.cbAktivInPhase4_9,
-                this.cbAktivInPhase4_8, this.cbAktivInPhase4_7, this.cbAktivInPhase4_6, this.cbAktivInPhase4_5, this.cbAktivInPhase4_4, this.cbAktivInPhase4_3,
-                this.cbAktivInPhase4_2, this.cbAktivInPhase4_1, this.LabelNamePhase6, this.LabelNamePhase5, this.LabelNamePhase4, this.LabelNamePhase3,
-                this.LabelNamePhase2, this.LabelNamePhase1});
+                this.cbAktivInPhase3_7, this.cbAktivInPhase3_8, this.cbAktivInPhase3_9, this.LabelNamePhase4, this.cbAktivInPhase4_12, this.cbAktivInPhase4_11,
+                this.cbAktivInPhase4_10, this.cbAktivInPhase4_9, this.cbAktivInPhase4_8, this.cbAktivInPhase4_7, this.cbAktivInPhase4_6, this.cbAktivInPhase4_5,
+                this.cbAktivInPhase4_4, this.cbAktivInPhase4_3, this.cbAktivInPhase4_2, this.cbAktivInPhase4_1, this.LabelNamePhase5, this.cbAktivInPhase5_12,
+                this.cbAktivInPhase5_11, this.cbAktivInPhase5_10, this.cbAktivInPhase5_9, this.cbAktivInPhase5_8, this.cbAktivInPhase5_7, this.cbAktivInPhase5_6,
+                this.cbAktivInPhase5_5, this.cbAktivInPhase5_4, this.cbAktivInPhase5_3, this.cbAktivInPhase5_2, this.cbAktivInPhase5_1, this.LabelNamePhase6,
+                this.cbAktivInPhase6_10, this.cbAktivInPhase6_11, this.cbAktivInPhase6_12, this.cbAktivInPhase6_2, this.cbAktivInPhase6_3, this.cbAktivInPhase6_4,
+                this.cbAktivInPhase6_5, this.cbAktivInPhase6_6, this.cbAktivInPhase6_7, this.cbAktivInPhase6_8, this.cbAktivInPhase6_9, this.cbAktivInPhase6_1,
+                this.LabelLinearMixNach, this.txtLinearMixNach01, this.txtLinearMixNach010, this.txtLinearMixNach011, this.txtLinearMixNach012, this.txtLinearMixNach02,
+                this.txtLinearMixNach03, this.txtLinearMixNach04, this.txtLinearMixNach05, this.txtLinearMixNach06, this.txtLinearMixNach07, this.txtLinearMixNach08,
+                this.txtLinearMixNach09, this.LabelLinearMixVon, this.txtLinearMixVon01, this.txtLinearMixVon010, this.txtLinearMixVon011, this.txtLinearMixVon012,
+                this.txtLinearMixVon02, this.txtLinearMixVon03, this.txtLinearMixVon04, this.txtLinearMixVon05, this.txtLinearMixVon06, this.txtLinearMixVon07,
+                this.txtLinearMixVon08, this.txtLinearMixVon09});
             this.gbAktivInPhase.Location = new System.Drawing.Point(6, 6);
             this.gbAktivInPhase.Name = "gbAktivInPhase";
-            this.gbAktivInPhase.Size = new System.Drawing.Size(1159, 232);
+            this.gbAktivInPhase.Size = new System.Drawing.Size(1159, 210);
             this.gbAktivInPhase.Text = "Aktiv in Phase";
             // 
-            // LabelAktivInPhase1
+            // LabelNamePhase1
             // 
-            this.LabelAktivInPhase1.AutoSize = true;
-            this.LabelAktivInPhase1.Location = new System.Drawing.Point(8, 23);
-            this.LabelAktivInPhase1.Name = "LabelAktivInPhase1";
-            this.LabelAktivInPhase1.Text = "Phase 1";
+            this.LabelNamePhase1.AutoSize = true;
+            this.LabelNamePhase1.Location = new System.Drawing.Point(8, 23);
+            this.LabelNamePhase1.Name = "LabelNamePhase1";
+            this.LabelNamePhase1.Size = new System.Drawing.Size(50, 13);
             // 
             // cbAktivInPhase1_1
             // 
@@ -6620,12 +6606,12 @@ namespace MC24View
             this.cbAktivInPhase1_9.Name = "cbAktivInPhase1_9";
             this.cbAktivInPhase1_9.Size = new System.Drawing.Size(15, 14);
             // 
-            // LabelAktivInPhase2
+            // LabelNamePhase2
             // 
-            this.LabelAktivInPhase2.AutoSize = true;
-            this.LabelAktivInPhase2.Location = new System.Drawing.Point(8, 45);
-            this.LabelAktivInPhase2.Name = "LabelAktivInPhase2";
-            this.LabelAktivInPhase2.Text = "Phase 2";
+            this.LabelNamePhase2.AutoSize = true;
+            this.LabelNamePhase2.Location = new System.Drawing.Point(8, 45);
+            this.LabelNamePhase2.Name = "LabelNamePhase2";
+            this.LabelNamePhase2.Size = new System.Drawing.Size(50, 13);
             // 
             // cbAktivInPhase2_1
             // 
@@ -6699,12 +6685,12 @@ namespace MC24View
             this.cbAktivInPhase2_9.Name = "cbAktivInPhase2_9";
             this.cbAktivInPhase2_9.Size = new System.Drawing.Size(15, 14);
             // 
-            // LabelAktivInPhase3
+            // LabelNamePhase3
             // 
-            this.LabelAktivInPhase3.AutoSize = true;
-            this.LabelAktivInPhase3.Location = new System.Drawing.Point(8, 67);
-            this.LabelAktivInPhase3.Name = "LabelAktivInPhase3";
-            this.LabelAktivInPhase3.Text = "Phase 3";
+            this.LabelNamePhase3.AutoSize = true;
+            this.LabelNamePhase3.Location = new System.Drawing.Point(8, 67);
+            this.LabelNamePhase3.Name = "LabelNamePhase3";
+            this.LabelNamePhase3.Size = new System.Drawing.Size(50, 13);
             // 
             // cbAktivInPhase3_1
             // 
@@ -6778,530 +6764,495 @@ namespace MC24View
             this.cbAktivInPhase3_9.Name = "cbAktivInPhase3_9";
             this.cbAktivInPhase3_9.Size = new System.Drawing.Size(15, 14);
             // 
-            // LabelAktivInPhase6
+            // LabelNamePhase4
             // 
-            this.LabelAktivInPhase6.AutoSize = true;
-            this.LabelAktivInPhase6.Location = new System.Drawing.Point(8, 89);
-            this.LabelAktivInPhase6.Name = "LabelAktivInPhase6";
-            this.LabelAktivInPhase6.Text = "Phase 6";
+            this.LabelNamePhase4.AutoSize = true;
+            this.LabelNamePhase4.Location = new System.Drawing.Point(8, 89);
+            this.LabelNamePhase4.Name = "LabelNamePhase4";
+            this.LabelNamePhase4.Size = new System.Drawing.Size(50, 13);
+            // 
+            // cbAktivInPhase4_12
+            // 
+            this.cbAktivInPhase4_12.Location = new System.Drawing.Point(1101, 86);
+            this.cbAktivInPhase4_12.Name = "cbAktivInPhase4_12";
+            this.cbAktivInPhase4_12.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_11
+            // 
+            this.cbAktivInPhase4_11.Location = new System.Drawing.Point(1015, 86);
+            this.cbAktivInPhase4_11.Name = "cbAktivInPhase4_11";
+            this.cbAktivInPhase4_11.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_10
+            // 
+            this.cbAktivInPhase4_10.Location = new System.Drawing.Point(929, 86);
+            this.cbAktivInPhase4_10.Name = "cbAktivInPhase4_10";
+            this.cbAktivInPhase4_10.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_9
+            // 
+            this.cbAktivInPhase4_9.Location = new System.Drawing.Point(843, 86);
+            this.cbAktivInPhase4_9.Name = "cbAktivInPhase4_9";
+            this.cbAktivInPhase4_9.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_8
+            // 
+            this.cbAktivInPhase4_8.Location = new System.Drawing.Point(757, 86);
+            this.cbAktivInPhase4_8.Name = "cbAktivInPhase4_8";
+            this.cbAktivInPhase4_8.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_7
+            // 
+            this.cbAktivInPhase4_7.Location = new System.Drawing.Point(671, 86);
+            this.cbAktivInPhase4_7.Name = "cbAktivInPhase4_7";
+            this.cbAktivInPhase4_7.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_6
+            // 
+            this.cbAktivInPhase4_6.Location = new System.Drawing.Point(585, 86);
+            this.cbAktivInPhase4_6.Name = "cbAktivInPhase4_6";
+            this.cbAktivInPhase4_6.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_5
+            // 
+            this.cbAktivInPhase4_5.Location = new System.Drawing.Point(499, 86);
+            this.cbAktivInPhase4_5.Name = "cbAktivInPhase4_5";
+            this.cbAktivInPhase4_5.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_4
+            // 
+            this.cbAktivInPhase4_4.Location = new System.Drawing.Point(413, 86);
+            this.cbAktivInPhase4_4.Name = "cbAktivInPhase4_4";
+            this.cbAktivInPhase4_4.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_3
+            // 
+            this.cbAktivInPhase4_3.Location = new System.Drawing.Point(327, 86);
+            this.cbAktivInPhase4_3.Name = "cbAktivInPhase4_3";
+            this.cbAktivInPhase4_3.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_2
+            // 
+            this.cbAktivInPhase4_2.Location = new System.Drawing.Point(241, 86);
+            this.cbAktivInPhase4_2.Name = "cbAktivInPhase4_2";
+            this.cbAktivInPhase4_2.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase4_1
+            // 
+            this.cbAktivInPhase4_1.Location = new System.Drawing.Point(155, 86);
+            this.cbAktivInPhase4_1.Name = "cbAktivInPhase4_1";
+            this.cbAktivInPhase4_1.Size = new System.Drawing.Size(15, 14);
+            // 
+            // LabelNamePhase5
+            // 
+            this.LabelNamePhase5.AutoSize = true;
+            this.LabelNamePhase5.Location = new System.Drawing.Point(8, 111);
+            this.LabelNamePhase5.Name = "LabelNamePhase5";
+            this.LabelNamePhase5.Size = new System.Drawing.Size(50, 13);
+            // 
+            // cbAktivInPhase5_12
+            // 
+            this.cbAktivInPhase5_12.Location = new System.Drawing.Point(1101, 108);
+            this.cbAktivInPhase5_12.Name = "cbAktivInPhase5_12";
+            this.cbAktivInPhase5_12.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_11
+            // 
+            this.cbAktivInPhase5_11.Location = new System.Drawing.Point(1015, 108);
+            this.cbAktivInPhase5_11.Name = "cbAktivInPhase5_11";
+            this.cbAktivInPhase5_11.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_10
+            // 
+            this.cbAktivInPhase5_10.Location = new System.Drawing.Point(929, 108);
+            this.cbAktivInPhase5_10.Name = "cbAktivInPhase5_10";
+            this.cbAktivInPhase5_10.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_9
+            // 
+            this.cbAktivInPhase5_9.Location = new System.Drawing.Point(843, 108);
+            this.cbAktivInPhase5_9.Name = "cbAktivInPhase5_9";
+            this.cbAktivInPhase5_9.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_8
+            // 
+            this.cbAktivInPhase5_8.Location = new System.Drawing.Point(757, 108);
+            this.cbAktivInPhase5_8.Name = "cbAktivInPhase5_8";
+            this.cbAktivInPhase5_8.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_7
+            // 
+            this.cbAktivInPhase5_7.Location = new System.Drawing.Point(671, 108);
+            this.cbAktivInPhase5_7.Name = "cbAktivInPhase5_7";
+            this.cbAktivInPhase5_7.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_6
+            // 
+            this.cbAktivInPhase5_6.Location = new System.Drawing.Point(585, 108);
+            this.cbAktivInPhase5_6.Name = "cbAktivInPhase5_6";
+            this.cbAktivInPhase5_6.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_5
+            // 
+            this.cbAktivInPhase5_5.Location = new System.Drawing.Point(499, 108);
+            this.cbAktivInPhase5_5.Name = "cbAktivInPhase5_5";
+            this.cbAktivInPhase5_5.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_4
+            // 
+            this.cbAktivInPhase5_4.Location = new System.Drawing.Point(413, 108);
+            this.cbAktivInPhase5_4.Name = "cbAktivInPhase5_4";
+            this.cbAktivInPhase5_4.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_3
+            // 
+            this.cbAktivInPhase5_3.Location = new System.Drawing.Point(327, 108);
+            this.cbAktivInPhase5_3.Name = "cbAktivInPhase5_3";
+            this.cbAktivInPhase5_3.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_2
+            // 
+            this.cbAktivInPhase5_2.Location = new System.Drawing.Point(241, 108);
+            this.cbAktivInPhase5_2.Name = "cbAktivInPhase5_2";
+            this.cbAktivInPhase5_2.Size = new System.Drawing.Size(15, 14);
+            // 
+            // cbAktivInPhase5_1
+            // 
+            this.cbAktivInPhase5_1.Location = new System.Drawing.Point(155, 108);
+            this.cbAktivInPhase5_1.Name = "cbAktivInPhase5_1";
+            this.cbAktivInPhase5_1.Size = new System.Drawing.Size(15, 14);
+            // 
+            // LabelNamePhase6
+            // 
+            this.LabelNamePhase6.AutoSize = true;
+            this.LabelNamePhase6.Location = new System.Drawing.Point(8, 133);
+            this.LabelNamePhase6.Name = "LabelNamePhase6";
+            this.LabelNamePhase6.Size = new System.Drawing.Size(50, 13);
             // 
             // cbAktivInPhase6_10
             // 
-            this.cbAktivInPhase6_10.Location = new System.Drawing.Point(929, 86);
+            this.cbAktivInPhase6_10.Location = new System.Drawing.Point(929, 130);
             this.cbAktivInPhase6_10.Name = "cbAktivInPhase6_10";
             this.cbAktivInPhase6_10.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_11
             // 
-            this.cbAktivInPhase6_11.Location = new System.Drawing.Point(1015, 86);
+            this.cbAktivInPhase6_11.Location = new System.Drawing.Point(1015, 130);
             this.cbAktivInPhase6_11.Name = "cbAktivInPhase6_11";
             this.cbAktivInPhase6_11.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_12
             // 
-            this.cbAktivInPhase6_12.Location = new System.Drawing.Point(1101, 86);
+            this.cbAktivInPhase6_12.Location = new System.Drawing.Point(1101, 130);
             this.cbAktivInPhase6_12.Name = "cbAktivInPhase6_12";
             this.cbAktivInPhase6_12.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_2
             // 
-            this.cbAktivInPhase6_2.Location = new System.Drawing.Point(241, 86);
+            this.cbAktivInPhase6_2.Location = new System.Drawing.Point(241, 130);
             this.cbAktivInPhase6_2.Name = "cbAktivInPhase6_2";
             this.cbAktivInPhase6_2.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_3
             // 
-            this.cbAktivInPhase6_3.Location = new System.Drawing.Point(327, 86);
+            this.cbAktivInPhase6_3.Location = new System.Drawing.Point(327, 130);
             this.cbAktivInPhase6_3.Name = "cbAktivInPhase6_3";
             this.cbAktivInPhase6_3.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_4
             // 
-            this.cbAktivInPhase6_4.Location = new System.Drawing.Point(413, 86);
+            this.cbAktivInPhase6_4.Location = new System.Drawing.Point(413, 130);
             this.cbAktivInPhase6_4.Name = "cbAktivInPhase6_4";
             this.cbAktivInPhase6_4.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_5
             // 
-            this.cbAktivInPhase6_5.Location = new System.Drawing.Point(499, 86);
+            this.cbAktivInPhase6_5.Location = new System.Drawing.Point(499, 130);
             this.cbAktivInPhase6_5.Name = "cbAktivInPhase6_5";
             this.cbAktivInPhase6_5.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_6
             // 
-            this.cbAktivInPhase6_6.Location = new System.Drawing.Point(585, 86);
+            this.cbAktivInPhase6_6.Location = new System.Drawing.Point(585, 130);
             this.cbAktivInPhase6_6.Name = "cbAktivInPhase6_6";
             this.cbAktivInPhase6_6.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_7
             // 
-            this.cbAktivInPhase6_7.Location = new System.Drawing.Point(671, 86);
+            this.cbAktivInPhase6_7.Location = new System.Drawing.Point(671, 130);
             this.cbAktivInPhase6_7.Name = "cbAktivInPhase6_7";
             this.cbAktivInPhase6_7.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_8
             // 
-            this.cbAktivInPhase6_8.Location = new System.Drawing.Point(757, 86);
+            this.cbAktivInPhase6_8.Location = new System.Drawing.Point(757, 130);
             this.cbAktivInPhase6_8.Name = "cbAktivInPhase6_8";
             this.cbAktivInPhase6_8.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_9
             // 
-            this.cbAktivInPhase6_9.Location = new System.Drawing.Point(843, 86);
+            this.cbAktivInPhase6_9.Location = new System.Drawing.Point(843, 130);
             this.cbAktivInPhase6_9.Name = "cbAktivInPhase6_9";
             this.cbAktivInPhase6_9.Size = new System.Drawing.Size(15, 14);
             // 
             // cbAktivInPhase6_1
             // 
-            this.cbAktivInPhase6_1.Location = new System.Drawing.Point(155, 86);
+            this.cbAktivInPhase6_1.Location = new System.Drawing.Point(155, 130);
             this.cbAktivInPhase6_1.Name = "cbAktivInPhase6_1";
             this.cbAktivInPhase6_1.Size = new System.Drawing.Size(15, 14);
             // 
             // LabelLinearMixNach
             // 
             this.LabelLinearMixNach.AutoSize = true;
-            this.LabelLinearMixNach.Location = new System.Drawing.Point(8, 111);
+            this.LabelLinearMixNach.Location = new System.Drawing.Point(8, 155);
             this.LabelLinearMixNach.Name = "LabelLinearMixNach";
             this.LabelLinearMixNach.Text = "Linear Mix Nach";
             // 
             // txtLinearMixNach01
             // 
-            this.txtLinearMixNach01.Location = new System.Drawing.Point(123, 108);
+            this.txtLinearMixNach01.Location = new System.Drawing.Point(123, 152);
             this.txtLinearMixNach01.Name = "txtLinearMixNach01";
             this.txtLinearMixNach01.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach010
             // 
-            this.txtLinearMixNach010.Location = new System.Drawing.Point(897, 108);
+            this.txtLinearMixNach010.Location = new System.Drawing.Point(897, 152);
             this.txtLinearMixNach010.Name = "txtLinearMixNach010";
             this.txtLinearMixNach010.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach011
             // 
-            this.txtLinearMixNach011.Location = new System.Drawing.Point(983, 108);
+            this.txtLinearMixNach011.Location = new System.Drawing.Point(983, 152);
             this.txtLinearMixNach011.Name = "txtLinearMixNach011";
             this.txtLinearMixNach011.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach012
             // 
-            this.txtLinearMixNach012.Location = new System.Drawing.Point(1069, 108);
+            this.txtLinearMixNach012.Location = new System.Drawing.Point(1069, 152);
             this.txtLinearMixNach012.Name = "txtLinearMixNach012";
             this.txtLinearMixNach012.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach02
             // 
-            this.txtLinearMixNach02.Location = new System.Drawing.Point(209, 108);
+            this.txtLinearMixNach02.Location = new System.Drawing.Point(209, 152);
             this.txtLinearMixNach02.Name = "txtLinearMixNach02";
             this.txtLinearMixNach02.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach03
             // 
-            this.txtLinearMixNach03.Location = new System.Drawing.Point(295, 108);
+            this.txtLinearMixNach03.Location = new System.Drawing.Point(295, 152);
             this.txtLinearMixNach03.Name = "txtLinearMixNach03";
             this.txtLinearMixNach03.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach04
             // 
-            this.txtLinearMixNach04.Location = new System.Drawing.Point(381, 108);
+            this.txtLinearMixNach04.Location = new System.Drawing.Point(381, 152);
             this.txtLinearMixNach04.Name = "txtLinearMixNach04";
             this.txtLinearMixNach04.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach05
             // 
-            this.txtLinearMixNach05.Location = new System.Drawing.Point(467, 108);
+            this.txtLinearMixNach05.Location = new System.Drawing.Point(467, 152);
             this.txtLinearMixNach05.Name = "txtLinearMixNach05";
             this.txtLinearMixNach05.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach06
             // 
-            this.txtLinearMixNach06.Location = new System.Drawing.Point(553, 108);
+            this.txtLinearMixNach06.Location = new System.Drawing.Point(553, 152);
             this.txtLinearMixNach06.Name = "txtLinearMixNach06";
             this.txtLinearMixNach06.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach07
             // 
-            this.txtLinearMixNach07.Location = new System.Drawing.Point(639, 108);
+            this.txtLinearMixNach07.Location = new System.Drawing.Point(639, 152);
             this.txtLinearMixNach07.Name = "txtLinearMixNach07";
             this.txtLinearMixNach07.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach08
             // 
-            this.txtLinearMixNach08.Location = new System.Drawing.Point(725, 108);
+            this.txtLinearMixNach08.Location = new System.Drawing.Point(725, 152);
             this.txtLinearMixNach08.Name = "txtLinearMixNach08";
             this.txtLinearMixNach08.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixNach09
             // 
-            this.txtLinearMixNach09.Location = new System.Drawing.Point(811, 108);
+            this.txtLinearMixNach09.Location = new System.Drawing.Point(811, 152);
             this.txtLinearMixNach09.Name = "txtLinearMixNach09";
             this.txtLinearMixNach09.Size = new System.Drawing.Size(80, 20);
             // 
             // LabelLinearMixVon
             // 
             this.LabelLinearMixVon.AutoSize = true;
-            this.LabelLinearMixVon.Location = new System.Drawing.Point(8, 137);
+            this.LabelLinearMixVon.Location = new System.Drawing.Point(8, 181);
             this.LabelLinearMixVon.Name = "LabelLinearMixVon";
             this.LabelLinearMixVon.Text = "Linear Mix Von";
             // 
             // txtLinearMixVon01
             // 
-            this.txtLinearMixVon01.Location = new System.Drawing.Point(123, 134);
+            this.txtLinearMixVon01.Location = new System.Drawing.Point(123, 178);
             this.txtLinearMixVon01.Name = "txtLinearMixVon01";
             this.txtLinearMixVon01.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon010
             // 
-            this.txtLinearMixVon010.Location = new System.Drawing.Point(897, 134);
+            this.txtLinearMixVon010.Location = new System.Drawing.Point(897, 178);
             this.txtLinearMixVon010.Name = "txtLinearMixVon010";
             this.txtLinearMixVon010.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon011
             // 
-            this.txtLinearMixVon011.Location = new System.Drawing.Point(983, 134);
+            this.txtLinearMixVon011.Location = new System.Drawing.Point(983, 178);
             this.txtLinearMixVon011.Name = "txtLinearMixVon011";
             this.txtLinearMixVon011.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon012
             // 
-            this.txtLinearMixVon012.Location = new System.Drawing.Point(1069, 134);
+            this.txtLinearMixVon012.Location = new System.Drawing.Point(1069, 178);
             this.txtLinearMixVon012.Name = "txtLinearMixVon012";
             this.txtLinearMixVon012.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon02
             // 
-            this.txtLinearMixVon02.Location = new System.Drawing.Point(209, 134);
+            this.txtLinearMixVon02.Location = new System.Drawing.Point(209, 178);
             this.txtLinearMixVon02.Name = "txtLinearMixVon02";
             this.txtLinearMixVon02.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon03
             // 
-            this.txtLinearMixVon03.Location = new System.Drawing.Point(295, 134);
+            this.txtLinearMixVon03.Location = new System.Drawing.Point(295, 178);
             this.txtLinearMixVon03.Name = "txtLinearMixVon03";
             this.txtLinearMixVon03.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon04
             // 
-            this.txtLinearMixVon04.Location = new System.Drawing.Point(381, 134);
+            this.txtLinearMixVon04.Location = new System.Drawing.Point(381, 178);
             this.txtLinearMixVon04.Name = "txtLinearMixVon04";
             this.txtLinearMixVon04.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon05
             // 
-            this.txtLinearMixVon05.Location = new System.Drawing.Point(467, 134);
+            this.txtLinearMixVon05.Location = new System.Drawing.Point(467, 178);
             this.txtLinearMixVon05.Name = "txtLinearMixVon05";
             this.txtLinearMixVon05.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon06
             // 
-            this.txtLinearMixVon06.Location = new System.Drawing.Point(553, 134);
+            this.txtLinearMixVon06.Location = new System.Drawing.Point(553, 178);
             this.txtLinearMixVon06.Name = "txtLinearMixVon06";
             this.txtLinearMixVon06.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon07
             // 
-            this.txtLinearMixVon07.Location = new System.Drawing.Point(639, 134);
+            this.txtLinearMixVon07.Location = new System.Drawing.Point(639, 178);
             this.txtLinearMixVon07.Name = "txtLinearMixVon07";
             this.txtLinearMixVon07.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon08
             // 
-            this.txtLinearMixVon08.Location = new System.Drawing.Point(725, 134);
+            this.txtLinearMixVon08.Location = new System.Drawing.Point(725, 178);
             this.txtLinearMixVon08.Name = "txtLinearMixVon08";
             this.txtLinearMixVon08.Size = new System.Drawing.Size(80, 20);
             // 
             // txtLinearMixVon09
             // 
-            this.txtLinearMixVon09.Location = new System.Drawing.Point(811, 134);
+            this.txtLinearMixVon09.Location = new System.Drawing.Point(811, 178);
             this.txtLinearMixVon09.Name = "txtLinearMixVon09";
             this.txtLinearMixVon09.Size = new System.Drawing.Size(80, 20);
-            // 
-            // LabelAktivInPhase5
-            // 
-            this.LabelAktivInPhase5.AutoSize = true;
-            this.LabelAktivInPhase5.Location = new System.Drawing.Point(8, 163);
-            this.LabelAktivInPhase5.Name = "LabelAktivInPhase5";
-            this.LabelAktivInPhase5.Text = "Phase 5";
-            // 
-            // cbAktivInPhase5_12
-            // 
-            this.cbAktivInPhase5_12.Location = new System.Drawing.Point(1101, 160);
-            this.cbAktivInPhase5_12.Name = "cbAktivInPhase5_12";
-            this.cbAktivInPhase5_12.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase5_11
-            // 
-            this.cbAktivInPhase5_11.Location = new System.Drawing.Point(1015, 160);
-            this.cbAktivInPhase5_11.Name = "cbAktivInPhase5_11";
-            this.cbAktivInPhase5_11.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase5_10
-            // 
-            this.cbAktivInPhase5_10.Location = new System.Drawing.Point(929, 160);
-            this.cbAktivInPhase5_10.Name = "cbAktivInPhase5_10";
-            this.cbAktivInPhase5_10.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase5_9
-            // 
-            this.cbAktivInPhase5_9.Location = new System.Drawing.Point(843, 160);
-            this.cbAktivInPhase5_9.Name = "cbAktivInPhase5_9";
-            this.cbAktivInPhase5_9.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase5_8
-            // 
-            this.cbAktivInPhase5_8.Location = new System.Drawing.Point(757, 160);
-            this.cbAktivInPhase5_8.Name = "cbAktivInPhase5_8";
-            this.cbAktivInPhase5_8.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase5_7
-            // 
-            this.cbAktivInPhase5_7.Location = new System.Drawing.Point(671, 160);
-            this.cbAktivInPhase5_7.Name = "cbAktivInPhase5_7";
-            this.cbAktivInPhase5_7.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase5_6
-            // 
-            this.cbAktivInPhase5_6.Location = new System.Drawing.Point(585, 160);
-            this.cbAktivInPhase5_6.Name = "cbAktivInPhase5_6";
-            this.cbAktivInPhase5_6.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase5_5
-            // 
-            this.cbAktivInPhase5_5.Location = new System.Drawing.Point(499, 160);
-            this.cbAktivInPhase5_5.Name = "cbAktivInPhase5_5";
-            this.cbAktivInPhase5_5.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase5_4
-            // 
-            this.cbAktivInPhase5_4.Location = new System.Drawing.Point(413, 160);
-            this.cbAktivInPhase5_4.Name = "cbAktivInPhase5_4";
-            this.cbAktivInPhase5_4.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase5_3
-            // 
-            this.cbAktivInPhase5_3.Location = new System.Drawing.Point(327, 160);
-            this.cbAktivInPhase5_3.Name = "cbAktivInPhase5_3";
-            this.cbAktivInPhase5_3.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase5_2
-            // 
-            this.cbAktivInPhase5_2.Location = new System.Drawing.Point(241, 160);
-            this.cbAktivInPhase5_2.Name = "cbAktivInPhase5_2";
-            this.cbAktivInPhase5_2.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase5_1
-            // 
-            this.cbAktivInPhase5_1.Location = new System.Drawing.Point(155, 160);
-            this.cbAktivInPhase5_1.Name = "cbAktivInPhase5_1";
-            this.cbAktivInPhase5_1.Size = new System.Drawing.Size(15, 14);
-            // 
-            // LabelAktivInPhase4
-            // 
-            this.LabelAktivInPhase4.AutoSize = true;
-            this.LabelAktivInPhase4.Location = new System.Drawing.Point(8, 185);
-            this.LabelAktivInPhase4.Name = "LabelAktivInPhase4";
-            this.LabelAktivInPhase4.Text = "Phase 4";
-            // 
-            // cbAktivInPhase4_12
-            // 
-            this.cbAktivInPhase4_12.Location = new System.Drawing.Point(1101, 182);
-            this.cbAktivInPhase4_12.Name = "cbAktivInPhase4_12";
-            this.cbAktivInPhase4_12.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase4_11
-            // 
-            this.cbAktivInPhase4_11.Location = new System.Drawing.Point(1015, 182);
-            this.cbAktivInPhase4_11.Name = "cbAktivInPhase4_11";
-            this.cbAktivInPhase4_11.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase4_10
-            // 
-            this.cbAktivInPhase4_10.Location = new System.Drawing.Point(929, 182);
-            this.cbAktivInPhase4_10.Name = "cbAktivInPhase4_10";
-            this.cbAktivInPhase4_10.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase4_9
-            // 
-            this.cbAktivInPhase4_9.Location = new System.Drawing.Point(843, 182);
-            this.cbAktivInPhase4_9.Name = "cbAktivInPhase4_9";
-            this.cbAktivInPhase4_9.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase4_8
-            // 
-            this.cbAktivInPhase4_8.Location = new System.Drawing.Point(757, 182);
-            this.cbAktivInPhase4_8.Name = "cbAktivInPhase4_8";
-            this.cbAktivInPhase4_8.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase4_7
-            // 
-            this.cbAktivInPhase4_7.Location = new System.Drawing.Point(671, 182);
-            this.cbAktivInPhase4_7.Name = "cbAktivInPhase4_7";
-            this.cbAktivInPhase4_7.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase4_6
-            // 
-            this.cbAktivInPhase4_6.Location = new System.Drawing.Point(585, 182);
-            this.cbAktivInPhase4_6.Name = "cbAktivInPhase4_6";
-            this.cbAktivInPhase4_6.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase4_5
-            // 
-            this.cbAktivInPhase4_5.Location = new System.Drawing.Point(499, 182);
-            this.cbAktivInPhase4_5.Name = "cbAktivInPhase4_5";
-            this.cbAktivInPhase4_5.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase4_4
-            // 
-            this.cbAktivInPhase4_4.Location = new System.Drawing.Point(413, 182);
-            this.cbAktivInPhase4_4.Name = "cbAktivInPhase4_4";
-            this.cbAktivInPhase4_4.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase4_3
-            // 
-            this.cbAktivInPhase4_3.Location = new System.Drawing.Point(327, 182);
-            this.cbAktivInPhase4_3.Name = "cbAktivInPhase4_3";
-            this.cbAktivInPhase4_3.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase4_2
-            // 
-            this.cbAktivInPhase4_2.Location = new System.Drawing.Point(241, 182);
-            this.cbAktivInPhase4_2.Name = "cbAktivInPhase4_2";
-            this.cbAktivInPhase4_2.Size = new System.Drawing.Size(15, 14);
-            // 
-            // cbAktivInPhase4_1
-            // 
-            this.cbAktivInPhase4_1.Location = new System.Drawing.Point(155, 182);
-            this.cbAktivInPhase4_1.Name = "cbAktivInPhase4_1";
-            this.cbAktivInPhase4_1.Size = new System.Drawing.Size(15, 14);
-            // 
-            // LabelNamePhase6
-            // 
-            this.LabelNamePhase6.AutoSize = true;
-            this.LabelNamePhase6.Location = new System.Drawing.Point(553, 207);
-            this.LabelNamePhase6.Name = "LabelNamePhase6";
-            this.LabelNamePhase6.Size = new System.Drawing.Size(50, 13);
-            // 
-            // LabelNamePhase5
-            // 
-            this.LabelNamePhase5.AutoSize = true;
-            this.LabelNamePhase5.Location = new System.Drawing.Point(467, 207);
-            this.LabelNamePhase5.Name = "LabelNamePhase5";
-            this.LabelNamePhase5.Size = new System.Drawing.Size(50, 13);
-            // 
-            // LabelNamePhase4
-            // 
-            this.LabelNamePhase4.AutoSize = true;
-            this.LabelNamePhase4.Location = new System.Drawing.Point(381, 207);
-            this.LabelNamePhase4.Name = "LabelNamePhase4";
-            this.LabelNamePhase4.Size = new System.Drawing.Size(50, 13);
-            // 
-            // LabelNamePhase3
-            // 
-            this.LabelNamePhase3.AutoSize = true;
-            this.LabelNamePhase3.Location = new System.Drawing.Point(295, 207);
-            this.LabelNamePhase3.Name = "LabelNamePhase3";
-            this.LabelNamePhase3.Size = new System.Drawing.Size(50, 13);
-            // 
-            // LabelNamePhase2
-            // 
-            this.LabelNamePhase2.AutoSize = true;
-            this.LabelNamePhase2.Location = new System.Drawing.Point(209, 207);
-            this.LabelNamePhase2.Name = "LabelNamePhase2";
-            this.LabelNamePhase2.Size = new System.Drawing.Size(50, 13);
-            // 
-            // LabelNamePhase1
-            // 
-            this.LabelNamePhase1.AutoSize = true;
-            this.LabelNamePhase1.Location = new System.Drawing.Point(123, 207);
-            this.LabelNamePhase1.Name = "LabelNamePhase1";
-            this.LabelNamePhase1.Size = new System.Drawing.Size(50, 13);
             // 
             // gbNurKanalMix
             // 
             this.gbNurKanalMix.Controls.AddRange(new System.Windows.Forms.Control[] {
-                this.LabelNurMixKanal, this.cbNurMixKanal1, this.cbNurMixKanal10, this.cbNurMixKanal11, this.cbNurMixKanal12, this.cbNurMixKanal2,
-                this.cbNurMixKanal3, this.cbNurMixKanal4, this.cbNurMixKanal5, this.cbNurMixKanal6, this.cbNurMixKanal7, this.cbNurMixKanal8,
-                this.cbNurMixKanal9});
-            this.gbNurKanalMix.Location = new System.Drawing.Point(6, 244);
+                this.LabelNurMixKanal1, this.cbNurMixKanal1, this.LabelNurMixKanal, this.cbNurMixKanal10, this.cbNurMixKanal11, this.cbNurMixKanal12,
+                this.cbNurMixKanal2, this.cbNurMixKanal3, this.cbNurMixKanal4, this.cbNurMixKanal5, this.cbNurMixKanal6, this.cbNurMixKanal7,
+                this.cbNurMixKanal8, this.cbNurMixKanal9});
+            this.gbNurKanalMix.Location = new System.Drawing.Point(6, 222);
             this.gbNurKanalMix.Name = "gbNurKanalMix";
-            this.gbNurKanalMix.Size = new System.Drawing.Size(323, 60);
+            this.gbNurKanalMix.Size = new System.Drawing.Size(316, 70);
             this.gbNurKanalMix.Text = "Nur Mix Kanal";
+            // 
+            // LabelNurMixKanal1
+            // 
+            this.LabelNurMixKanal1.AutoSize = true;
+            this.LabelNurMixKanal1.Location = new System.Drawing.Point(8, 23);
+            this.LabelNurMixKanal1.Name = "LabelNurMixKanal1";
+            this.LabelNurMixKanal1.Text = "Nur Mix 1";
+            // 
+            // cbNurMixKanal1
+            // 
+            this.cbNurMixKanal1.Location = new System.Drawing.Point(81, 20);
+            this.cbNurMixKanal1.Name = "cbNurMixKanal1";
+            this.cbNurMixKanal1.Size = new System.Drawing.Size(15, 14);
             // 
             // LabelNurMixKanal
             // 
             this.LabelNurMixKanal.AutoSize = true;
-            this.LabelNurMixKanal.Location = new System.Drawing.Point(8, 23);
+            this.LabelNurMixKanal.Location = new System.Drawing.Point(8, 45);
             this.LabelNurMixKanal.Name = "LabelNurMixKanal";
             this.LabelNurMixKanal.Text = "Nur Mix";
             // 
-            // cbNurMixKanal1
-            // 
-            this.cbNurMixKanal1.Location = new System.Drawing.Point(67, 20);
-            this.cbNurMixKanal1.Name = "cbNurMixKanal1";
-            this.cbNurMixKanal1.Size = new System.Drawing.Size(15, 14);
-            // 
             // cbNurMixKanal10
             // 
-            this.cbNurMixKanal10.Location = new System.Drawing.Point(256, 20);
+            this.cbNurMixKanal10.Location = new System.Drawing.Point(249, 42);
             this.cbNurMixKanal10.Name = "cbNurMixKanal10";
             this.cbNurMixKanal10.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal11
             // 
-            this.cbNurMixKanal11.Location = new System.Drawing.Point(277, 20);
+            this.cbNurMixKanal11.Location = new System.Drawing.Point(270, 42);
             this.cbNurMixKanal11.Name = "cbNurMixKanal11";
             this.cbNurMixKanal11.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal12
             // 
-            this.cbNurMixKanal12.Location = new System.Drawing.Point(298, 20);
+            this.cbNurMixKanal12.Location = new System.Drawing.Point(291, 42);
             this.cbNurMixKanal12.Name = "cbNurMixKanal12";
             this.cbNurMixKanal12.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal2
             // 
-            this.cbNurMixKanal2.Location = new System.Drawing.Point(88, 20);
+            this.cbNurMixKanal2.Location = new System.Drawing.Point(81, 42);
             this.cbNurMixKanal2.Name = "cbNurMixKanal2";
             this.cbNurMixKanal2.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal3
             // 
-            this.cbNurMixKanal3.Location = new System.Drawing.Point(109, 20);
+            this.cbNurMixKanal3.Location = new System.Drawing.Point(102, 42);
             this.cbNurMixKanal3.Name = "cbNurMixKanal3";
             this.cbNurMixKanal3.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal4
             // 
-            this.cbNurMixKanal4.Location = new System.Drawing.Point(130, 20);
+            this.cbNurMixKanal4.Location = new System.Drawing.Point(123, 42);
             this.cbNurMixKanal4.Name = "cbNurMixKanal4";
             this.cbNurMixKanal4.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal5
             // 
-            this.cbNurMixKanal5.Location = new System.Drawing.Point(151, 20);
+            this.cbNurMixKanal5.Location = new System.Drawing.Point(144, 42);
             this.cbNurMixKanal5.Name = "cbNurMixKanal5";
             this.cbNurMixKanal5.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal6
             // 
-            this.cbNurMixKanal6.Location = new System.Drawing.Point(172, 20);
+            this.cbNurMixKanal6.Location = new System.Drawing.Point(165, 42);
             this.cbNurMixKanal6.Name = "cbNurMixKanal6";
             this.cbNurMixKanal6.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal7
             // 
-            this.cbNurMixKanal7.Location = new System.Drawing.Point(193, 20);
+            this.cbNurMixKanal7.Location = new System.Drawing.Point(186, 42);
             this.cbNurMixKanal7.Name = "cbNurMixKanal7";
             this.cbNurMixKanal7.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal8
             // 
-            this.cbNurMixKanal8.Location = new System.Drawing.Point(214, 20);
+            this.cbNurMixKanal8.Location = new System.Drawing.Point(207, 42);
             this.cbNurMixKanal8.Name = "cbNurMixKanal8";
             this.cbNurMixKanal8.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal9
             // 
-            this.cbNurMixKanal9.Location = new System.Drawing.Point(235, 20);
+            this.cbNurMixKanal9.Location = new System.Drawing.Point(228, 42);
             this.cbNurMixKanal9.Name = "cbNurMixKanal9";
             this.cbNurMixKanal9.Size = new System.Drawing.Size(15, 14);
             // 
@@ -7310,9 +7261,9 @@ namespace MC24View
             this.gbKreuzmischer.Controls.AddRange(new System.Windows.Forms.Control[] {
                 this.LabelKreuzMischer, this.nudKreuzMischer1, this.nudKreuzMischer2, this.LabelKreuzMischerA, this.txtKreuzMischerA1, this.txtKreuzMischerA2,
                 this.LabelKreuzMischerB, this.txtKreuzMischerB1, this.txtKreuzMischerB2});
-            this.gbKreuzmischer.Location = new System.Drawing.Point(335, 244);
+            this.gbKreuzmischer.Location = new System.Drawing.Point(328, 222);
             this.gbKreuzmischer.Name = "gbKreuzmischer";
-            this.gbKreuzmischer.Size = new System.Drawing.Size(299, 104);
+            this.gbKreuzmischer.Size = new System.Drawing.Size(292, 104);
             this.gbKreuzmischer.Text = "Kreuzmischer";
             // 
             // LabelKreuzMischer
@@ -7320,11 +7271,11 @@ namespace MC24View
             this.LabelKreuzMischer.AutoSize = true;
             this.LabelKreuzMischer.Location = new System.Drawing.Point(8, 23);
             this.LabelKreuzMischer.Name = "LabelKreuzMischer";
-            this.LabelKreuzMischer.Text = "Kreuz Mischer";
+            this.LabelKreuzMischer.Text = "Kreuzmischer";
             // 
             // nudKreuzMischer1
             // 
-            this.nudKreuzMischer1.Location = new System.Drawing.Point(123, 20);
+            this.nudKreuzMischer1.Location = new System.Drawing.Point(116, 20);
             this.nudKreuzMischer1.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKreuzMischer1.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKreuzMischer1.Name = "nudKreuzMischer1";
@@ -7332,7 +7283,7 @@ namespace MC24View
             // 
             // nudKreuzMischer2
             // 
-            this.nudKreuzMischer2.Location = new System.Drawing.Point(209, 20);
+            this.nudKreuzMischer2.Location = new System.Drawing.Point(202, 20);
             this.nudKreuzMischer2.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudKreuzMischer2.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudKreuzMischer2.Name = "nudKreuzMischer2";
@@ -7343,17 +7294,17 @@ namespace MC24View
             this.LabelKreuzMischerA.AutoSize = true;
             this.LabelKreuzMischerA.Location = new System.Drawing.Point(8, 49);
             this.LabelKreuzMischerA.Name = "LabelKreuzMischerA";
-            this.LabelKreuzMischerA.Text = "Kreuz Mischer A";
+            this.LabelKreuzMischerA.Text = "Kreuzmischer A";
             // 
             // txtKreuzMischerA1
             // 
-            this.txtKreuzMischerA1.Location = new System.Drawing.Point(123, 46);
+            this.txtKreuzMischerA1.Location = new System.Drawing.Point(116, 46);
             this.txtKreuzMischerA1.Name = "txtKreuzMischerA1";
             this.txtKreuzMischerA1.Size = new System.Drawing.Size(80, 20);
             // 
             // txtKreuzMischerA2
             // 
-            this.txtKreuzMischerA2.Location = new System.Drawing.Point(209, 46);
+            this.txtKreuzMischerA2.Location = new System.Drawing.Point(202, 46);
             this.txtKreuzMischerA2.Name = "txtKreuzMischerA2";
             this.txtKreuzMischerA2.Size = new System.Drawing.Size(80, 20);
             // 
@@ -7362,17 +7313,17 @@ namespace MC24View
             this.LabelKreuzMischerB.AutoSize = true;
             this.LabelKreuzMischerB.Location = new System.Drawing.Point(8, 75);
             this.LabelKreuzMischerB.Name = "LabelKreuzMischerB";
-            this.LabelKreuzMischerB.Text = "Kreuz Mischer B";
+            this.LabelKreuzMischerB.Text = "Kreuzmischer B";
             // 
             // txtKreuzMischerB1
             // 
-            this.txtKreuzMischerB1.Location = new System.Drawing.Point(123, 72);
+            this.txtKreuzMischerB1.Location = new System.Drawing.Point(116, 72);
             this.txtKreuzMischerB1.Name = "txtKreuzMischerB1";
             this.txtKreuzMischerB1.Size = new System.Drawing.Size(80, 20);
             // 
             // txtKreuzMischerB2
             // 
-            this.txtKreuzMischerB2.Location = new System.Drawing.Point(209, 72);
+            this.txtKreuzMischerB2.Location = new System.Drawing.Point(202, 72);
             this.txtKreuzMischerB2.Name = "txtKreuzMischerB2";
             this.txtKreuzMischerB2.Size = new System.Drawing.Size(80, 20);
             // 
@@ -7380,9 +7331,9 @@ namespace MC24View
             // 
             this.gbTSMischer.Controls.AddRange(new System.Windows.Forms.Control[] {
                 this.LabelTSMischerNick, this.nudTSMischerNick, this.LabelTSMischerPitch, this.nudTSMischerPitch, this.LabelTSMischerRoll, this.nudTSMischerRoll});
-            this.gbTSMischer.Location = new System.Drawing.Point(640, 244);
+            this.gbTSMischer.Location = new System.Drawing.Point(626, 222);
             this.gbTSMischer.Name = "gbTSMischer";
-            this.gbTSMischer.Size = new System.Drawing.Size(197, 104);
+            this.gbTSMischer.Size = new System.Drawing.Size(190, 104);
             this.gbTSMischer.Text = "Taumelscheibenmischer";
             // 
             // LabelTSMischerNick
@@ -7390,11 +7341,11 @@ namespace MC24View
             this.LabelTSMischerNick.AutoSize = true;
             this.LabelTSMischerNick.Location = new System.Drawing.Point(8, 23);
             this.LabelTSMischerNick.Name = "LabelTSMischerNick";
-            this.LabelTSMischerNick.Text = "T S Mischer Nick";
+            this.LabelTSMischerNick.Text = "TS-Mischer Nick";
             // 
             // nudTSMischerNick
             // 
-            this.nudTSMischerNick.Location = new System.Drawing.Point(137, 20);
+            this.nudTSMischerNick.Location = new System.Drawing.Point(130, 20);
             this.nudTSMischerNick.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudTSMischerNick.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudTSMischerNick.Name = "nudTSMischerNick";
@@ -7405,11 +7356,11 @@ namespace MC24View
             this.LabelTSMischerPitch.AutoSize = true;
             this.LabelTSMischerPitch.Location = new System.Drawing.Point(8, 49);
             this.LabelTSMischerPitch.Name = "LabelTSMischerPitch";
-            this.LabelTSMischerPitch.Text = "T S Mischer Pitch";
+            this.LabelTSMischerPitch.Text = "TS-Mischer Pitch";
             // 
             // nudTSMischerPitch
             // 
-            this.nudTSMischerPitch.Location = new System.Drawing.Point(137, 46);
+            this.nudTSMischerPitch.Location = new System.Drawing.Point(130, 46);
             this.nudTSMischerPitch.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudTSMischerPitch.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudTSMischerPitch.Name = "nudTSMischerPitch";
@@ -7420,11 +7371,11 @@ namespace MC24View
             this.LabelTSMischerRoll.AutoSize = true;
             this.LabelTSMischerRoll.Location = new System.Drawing.Point(8, 75);
             this.LabelTSMischerRoll.Name = "LabelTSMischerRoll";
-            this.LabelTSMischerRoll.Text = "T S Mischer Roll";
+            this.LabelTSMischerRoll.Text = "TS-Mischer Roll";
             // 
             // nudTSMischerRoll
             // 
-            this.nudTSMischerRoll.Location = new System.Drawing.Point(137, 72);
+            this.nudTSMischerRoll.Location = new System.Drawing.Point(130, 72);
             this.nudTSMischerRoll.Maximum = new decimal(new int[] {150, 0, 0, 0});
             this.nudTSMischerRoll.Minimum = new decimal(new int[] {150, 0, 0, -2147483648});
             this.nudTSMischerRoll.Name = "nudTSMischerRoll";
@@ -7442,10 +7393,10 @@ namespace MC24View
             // 
             this.gbTrimmspeicher.Controls.AddRange(new System.Windows.Forms.Control[] {
                 this.LabelTrimmSeitenruder, this.nudTrimmSeitenruder, this.LabelTrimmHoehenruder, this.nudTrimmHoehenruder, this.LabelTrimmQuerruder, this.nudTrimmQuerruder,
-                this.Label594, this.nudTrimmKanal1, this.LabelTrimmKanal1});
+                this.LabelTrimmKanal1, this.nudTrimmKanal1});
             this.gbTrimmspeicher.Location = new System.Drawing.Point(6, 6);
             this.gbTrimmspeicher.Name = "gbTrimmspeicher";
-            this.gbTrimmspeicher.Size = new System.Drawing.Size(207, 152);
+            this.gbTrimmspeicher.Size = new System.Drawing.Size(197, 130);
             this.gbTrimmspeicher.Text = "Trimmspeicher";
             // 
             // LabelTrimmSeitenruder
@@ -7493,12 +7444,12 @@ namespace MC24View
             this.nudTrimmQuerruder.Name = "nudTrimmQuerruder";
             this.nudTrimmQuerruder.Size = new System.Drawing.Size(50, 20);
             // 
-            // Label594
+            // LabelTrimmKanal1
             // 
-            this.Label594.AutoSize = true;
-            this.Label594.Location = new System.Drawing.Point(8, 101);
-            this.Label594.Name = "Label594";
-            this.Label594.Text = "Trimm Kanal";
+            this.LabelTrimmKanal1.AutoSize = true;
+            this.LabelTrimmKanal1.Location = new System.Drawing.Point(8, 101);
+            this.LabelTrimmKanal1.Name = "LabelTrimmKanal1";
+            this.LabelTrimmKanal1.Size = new System.Drawing.Size(50, 13);
             // 
             // nudTrimmKanal1
             // 
@@ -7508,23 +7459,16 @@ namespace MC24View
             this.nudTrimmKanal1.Name = "nudTrimmKanal1";
             this.nudTrimmKanal1.Size = new System.Drawing.Size(50, 20);
             // 
-            // LabelTrimmKanal1
-            // 
-            this.LabelTrimmKanal1.AutoSize = true;
-            this.LabelTrimmKanal1.Location = new System.Drawing.Point(137, 127);
-            this.LabelTrimmKanal1.Name = "LabelTrimmKanal1";
-            this.LabelTrimmKanal1.Size = new System.Drawing.Size(50, 13);
-            // 
             // gbLehrerSchueler
             // 
-            this.gbLehrerSchueler.Location = new System.Drawing.Point(219, 6);
+            this.gbLehrerSchueler.Location = new System.Drawing.Point(209, 6);
             this.gbLehrerSchueler.Name = "gbLehrerSchueler";
             this.gbLehrerSchueler.Size = new System.Drawing.Size(180, 60);
             this.gbLehrerSchueler.Text = "Lehrer / Schüler";
             // 
             // gbEmpfaengerausgang
             // 
-            this.gbEmpfaengerausgang.Location = new System.Drawing.Point(405, 6);
+            this.gbEmpfaengerausgang.Location = new System.Drawing.Point(395, 6);
             this.gbEmpfaengerausgang.Name = "gbEmpfaengerausgang";
             this.gbEmpfaengerausgang.Size = new System.Drawing.Size(180, 60);
             this.gbEmpfaengerausgang.Text = "Empfängerausgang";
@@ -7537,7 +7481,7 @@ namespace MC24View
                 this.nudFS9, this.Label749, this.txtBatterieFS, this.Label808, this.txtZeitFS, this.Label809,
                 this.Label810, this.Label811, this.Label812, this.Label813, this.Label819, this.Label820,
                 this.Label821, this.Label822, this.Label742, this.Label744, this.Label745});
-            this.gbFailSafeEinstellung.Location = new System.Drawing.Point(6, 164);
+            this.gbFailSafeEinstellung.Location = new System.Drawing.Point(6, 142);
             this.gbFailSafeEinstellung.Name = "gbFailSafeEinstellung";
             this.gbFailSafeEinstellung.Size = new System.Drawing.Size(820, 124);
             this.gbFailSafeEinstellung.Text = "Fail-Safe-Einstellung";
@@ -7759,7 +7703,7 @@ namespace MC24View
             // 
             this.gbDrehzahlmesser.Controls.AddRange(new System.Windows.Forms.Control[] {
                 this.Label838, this.nudBlattanzahl});
-            this.gbDrehzahlmesser.Location = new System.Drawing.Point(832, 164);
+            this.gbDrehzahlmesser.Location = new System.Drawing.Point(832, 142);
             this.gbDrehzahlmesser.Name = "gbDrehzahlmesser";
             this.gbDrehzahlmesser.Size = new System.Drawing.Size(180, 60);
             this.gbDrehzahlmesser.Text = "Drehzahlmesser";
@@ -7777,10 +7721,6 @@ namespace MC24View
             this.nudBlattanzahl.Maximum = new decimal(new int[] {255, 0, 0, 0});
             this.nudBlattanzahl.Name = "nudBlattanzahl";
             this.nudBlattanzahl.Size = new System.Drawing.Size(50, 20);
-            // 
-            // tmrTimeOut_RS232
-            // 
-            this.tmrTimeOut_RS232.Interval = 1000;
             // 
             // frmHaupt
             // 
