@@ -1993,7 +1993,6 @@ namespace MC24View
         internal virtual System.Windows.Forms.Label LabelEingangGeberSchalter { get; set; }
         internal virtual System.Windows.Forms.Label LabelLinearMixNach { get; set; }
         internal virtual System.Windows.Forms.Label LabelLinearMixVon { get; set; }
-        internal virtual System.Windows.Forms.Label LabelNurMixKanal1 { get; set; }
         internal virtual System.Windows.Forms.Label LabelNurMixKanal { get; set; }
         internal virtual System.Windows.Forms.Label LabelKreuzMischer { get; set; }
         internal virtual System.Windows.Forms.Label LabelKreuzMischerA { get; set; }

@@ -1135,7 +1135,6 @@ namespace MC24View
             this.LabelEingangGeberSchalter = new System.Windows.Forms.Label();
             this.LabelLinearMixNach = new System.Windows.Forms.Label();
             this.LabelLinearMixVon = new System.Windows.Forms.Label();
-            this.LabelNurMixKanal1 = new System.Windows.Forms.Label();
             this.LabelNurMixKanal = new System.Windows.Forms.Label();
             this.LabelKreuzMischer = new System.Windows.Forms.Label();
             this.LabelKreuzMischerA = new System.Windows.Forms.Label();
@@ -7162,97 +7161,90 @@ namespace MC24View
             // gbNurKanalMix
             // 
             this.gbNurKanalMix.Controls.AddRange(new System.Windows.Forms.Control[] {
-                this.LabelNurMixKanal1, this.cbNurMixKanal1, this.LabelNurMixKanal, this.cbNurMixKanal10, this.cbNurMixKanal11, this.cbNurMixKanal12,
-                this.cbNurMixKanal2, this.cbNurMixKanal3, this.cbNurMixKanal4, this.cbNurMixKanal5, this.cbNurMixKanal6, this.cbNurMixKanal7,
-                this.cbNurMixKanal8, this.cbNurMixKanal9});
+                this.LabelNurMixKanal, this.cbNurMixKanal1, this.cbNurMixKanal10, this.cbNurMixKanal11, this.cbNurMixKanal12, this.cbNurMixKanal2,
+                this.cbNurMixKanal3, this.cbNurMixKanal4, this.cbNurMixKanal5, this.cbNurMixKanal6, this.cbNurMixKanal7, this.cbNurMixKanal8,
+                this.cbNurMixKanal9});
             this.gbNurKanalMix.Location = new System.Drawing.Point(6, 222);
             this.gbNurKanalMix.Name = "gbNurKanalMix";
-            this.gbNurKanalMix.Size = new System.Drawing.Size(316, 70);
+            this.gbNurKanalMix.Size = new System.Drawing.Size(323, 60);
             this.gbNurKanalMix.Text = "Nur Mix Kanal";
-            // 
-            // LabelNurMixKanal1
-            // 
-            this.LabelNurMixKanal1.AutoSize = true;
-            this.LabelNurMixKanal1.Location = new System.Drawing.Point(8, 23);
-            this.LabelNurMixKanal1.Name = "LabelNurMixKanal1";
-            this.LabelNurMixKanal1.Text = "Nur Mix 1";
-            // 
-            // cbNurMixKanal1
-            // 
-            this.cbNurMixKanal1.Location = new System.Drawing.Point(81, 20);
-            this.cbNurMixKanal1.Name = "cbNurMixKanal1";
-            this.cbNurMixKanal1.Size = new System.Drawing.Size(15, 14);
             // 
             // LabelNurMixKanal
             // 
             this.LabelNurMixKanal.AutoSize = true;
-            this.LabelNurMixKanal.Location = new System.Drawing.Point(8, 45);
+            this.LabelNurMixKanal.Location = new System.Drawing.Point(8, 23);
             this.LabelNurMixKanal.Name = "LabelNurMixKanal";
             this.LabelNurMixKanal.Text = "Nur Mix";
             // 
+            // cbNurMixKanal1
+            // 
+            this.cbNurMixKanal1.Location = new System.Drawing.Point(67, 20);
+            this.cbNurMixKanal1.Name = "cbNurMixKanal1";
+            this.cbNurMixKanal1.Size = new System.Drawing.Size(15, 14);
+            // 
             // cbNurMixKanal10
             // 
-            this.cbNurMixKanal10.Location = new System.Drawing.Point(249, 42);
+            this.cbNurMixKanal10.Location = new System.Drawing.Point(256, 20);
             this.cbNurMixKanal10.Name = "cbNurMixKanal10";
             this.cbNurMixKanal10.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal11
             // 
-            this.cbNurMixKanal11.Location = new System.Drawing.Point(270, 42);
+            this.cbNurMixKanal11.Location = new System.Drawing.Point(277, 20);
             this.cbNurMixKanal11.Name = "cbNurMixKanal11";
             this.cbNurMixKanal11.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal12
             // 
-            this.cbNurMixKanal12.Location = new System.Drawing.Point(291, 42);
+            this.cbNurMixKanal12.Location = new System.Drawing.Point(298, 20);
             this.cbNurMixKanal12.Name = "cbNurMixKanal12";
             this.cbNurMixKanal12.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal2
             // 
-            this.cbNurMixKanal2.Location = new System.Drawing.Point(81, 42);
+            this.cbNurMixKanal2.Location = new System.Drawing.Point(88, 20);
             this.cbNurMixKanal2.Name = "cbNurMixKanal2";
             this.cbNurMixKanal2.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal3
             // 
-            this.cbNurMixKanal3.Location = new System.Drawing.Point(102, 42);
+            this.cbNurMixKanal3.Location = new System.Drawing.Point(109, 20);
             this.cbNurMixKanal3.Name = "cbNurMixKanal3";
             this.cbNurMixKanal3.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal4
             // 
-            this.cbNurMixKanal4.Location = new System.Drawing.Point(123, 42);
+            this.cbNurMixKanal4.Location = new System.Drawing.Point(130, 20);
             this.cbNurMixKanal4.Name = "cbNurMixKanal4";
             this.cbNurMixKanal4.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal5
             // 
-            this.cbNurMixKanal5.Location = new System.Drawing.Point(144, 42);
+            this.cbNurMixKanal5.Location = new System.Drawing.Point(151, 20);
             this.cbNurMixKanal5.Name = "cbNurMixKanal5";
             this.cbNurMixKanal5.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal6
             // 
-            this.cbNurMixKanal6.Location = new System.Drawing.Point(165, 42);
+            this.cbNurMixKanal6.Location = new System.Drawing.Point(172, 20);
             this.cbNurMixKanal6.Name = "cbNurMixKanal6";
             this.cbNurMixKanal6.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal7
             // 
-            this.cbNurMixKanal7.Location = new System.Drawing.Point(186, 42);
+            this.cbNurMixKanal7.Location = new System.Drawing.Point(193, 20);
             this.cbNurMixKanal7.Name = "cbNurMixKanal7";
             this.cbNurMixKanal7.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal8
             // 
-            this.cbNurMixKanal8.Location = new System.Drawing.Point(207, 42);
+            this.cbNurMixKanal8.Location = new System.Drawing.Point(214, 20);
             this.cbNurMixKanal8.Name = "cbNurMixKanal8";
             this.cbNurMixKanal8.Size = new System.Drawing.Size(15, 14);
             // 
             // cbNurMixKanal9
             // 
-            this.cbNurMixKanal9.Location = new System.Drawing.Point(228, 42);
+            this.cbNurMixKanal9.Location = new System.Drawing.Point(235, 20);
             this.cbNurMixKanal9.Name = "cbNurMixKanal9";
             this.cbNurMixKanal9.Size = new System.Drawing.Size(15, 14);
             // 
@@ -7261,7 +7253,7 @@ namespace MC24View
             this.gbKreuzmischer.Controls.AddRange(new System.Windows.Forms.Control[] {
                 this.LabelKreuzMischer, this.nudKreuzMischer1, this.nudKreuzMischer2, this.LabelKreuzMischerA, this.txtKreuzMischerA1, this.txtKreuzMischerA2,
                 this.LabelKreuzMischerB, this.txtKreuzMischerB1, this.txtKreuzMischerB2});
-            this.gbKreuzmischer.Location = new System.Drawing.Point(328, 222);
+            this.gbKreuzmischer.Location = new System.Drawing.Point(335, 222);
             this.gbKreuzmischer.Name = "gbKreuzmischer";
             this.gbKreuzmischer.Size = new System.Drawing.Size(292, 104);
             this.gbKreuzmischer.Text = "Kreuzmischer";
@@ -7331,7 +7323,7 @@ namespace MC24View
             // 
             this.gbTSMischer.Controls.AddRange(new System.Windows.Forms.Control[] {
                 this.LabelTSMischerNick, this.nudTSMischerNick, this.LabelTSMischerPitch, this.nudTSMischerPitch, this.LabelTSMischerRoll, this.nudTSMischerRoll});
-            this.gbTSMischer.Location = new System.Drawing.Point(626, 222);
+            this.gbTSMischer.Location = new System.Drawing.Point(633, 222);
             this.gbTSMischer.Name = "gbTSMischer";
             this.gbTSMischer.Size = new System.Drawing.Size(190, 104);
             this.gbTSMischer.Text = "Taumelscheibenmischer";
