@@ -4476,10 +4476,12 @@ namespace MC24View
             // 
             // gbPhasenzuweisung
             // 
-            this.gbPhasenzuweisung.Controls.Add(this.pPhasenzuweisung);
+            this.gbPhasenzuweisung.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.Label782, this.txtNamePhase1, this.txtNamePhase2, this.txtNamePhase3, this.txtNamePhase4, this.txtNamePhase5,
+                this.txtNamePhase6, this.pPhasenzuweisung});
             this.gbPhasenzuweisung.Location = new System.Drawing.Point(6, 6);
             this.gbPhasenzuweisung.Name = "gbPhasenzuweisung";
-            this.gbPhasenzuweisung.Size = new System.Drawing.Size(180, 60);
+            this.gbPhasenzuweisung.Size = new System.Drawing.Size(180, 156);
             this.gbPhasenzuweisung.Text = "Phasenzuweisung";
             // 
             // pPhasenzuweisung
@@ -5032,8 +5034,8 @@ namespace MC24View
                 this.LabelEinheitTaumelscheibendreh4, this.nudFlaechenMischer5_10, this.LabelEinheitTaumelscheibendreh5, this.nudFlaechenMischer6_10, this.txtFlaechenMischerSchalter10, this.LabelFlaechenMischer11,
                 this.nudFlaechenMischer1_11, this.nudFlaechenMischer2_11, this.nudFlaechenMischer3_11, this.nudFlaechenMischer4_11, this.nudFlaechenMischer5_11, this.nudFlaechenMischer6_11,
                 this.txtFlaechenMischerSchalter11, this.LabelFlaechenMischer12, this.nudFlaechenMischer1_12, this.nudFlaechenMischer2_12, this.nudFlaechenMischer3_12, this.nudFlaechenMischer4_12,
-                this.nudFlaechenMischer5_12, this.nudFlaechenMischer6_12, this.txtFlaechenMischerSchalter12, this.Label782, this.txtNamePhase4, this.txtNamePhase3,
-                this.txtNamePhase2, this.txtNamePhase1, this.txtNamePhase6, this.txtNamePhase5, this.LabelGaspositionAR, this.LabelFlaechenMischerSchalter,
+                this.nudFlaechenMischer5_12, this.nudFlaechenMischer6_12, this.txtFlaechenMischerSchalter12,
+                this.LabelGaspositionAR, this.LabelFlaechenMischerSchalter,
                 this.pFesteMischer1, this.pFesteMischer2, this.pFesteMischer3});
             this.gbFesteMischer.Location = new System.Drawing.Point(6, 6);
             this.gbFesteMischer.Name = "gbFesteMischer";
@@ -5840,43 +5842,43 @@ namespace MC24View
             // Label782
             // 
             this.Label782.AutoSize = true;
-            this.Label782.Location = new System.Drawing.Point(8, 357);
+            this.Label782.Location = new System.Drawing.Point(8, 22);
             this.Label782.Name = "Label782";
             this.Label782.Text = "Name Phase";
             // 
             // txtNamePhase4
             // 
-            this.txtNamePhase4.Location = new System.Drawing.Point(436, 354);
+            this.txtNamePhase4.Location = new System.Drawing.Point(90, 85);
             this.txtNamePhase4.Name = "txtNamePhase4";
             this.txtNamePhase4.Size = new System.Drawing.Size(80, 20);
             // 
             // txtNamePhase3
             // 
-            this.txtNamePhase3.Location = new System.Drawing.Point(350, 354);
+            this.txtNamePhase3.Location = new System.Drawing.Point(90, 63);
             this.txtNamePhase3.Name = "txtNamePhase3";
             this.txtNamePhase3.Size = new System.Drawing.Size(80, 20);
             // 
             // txtNamePhase2
             // 
-            this.txtNamePhase2.Location = new System.Drawing.Point(264, 354);
+            this.txtNamePhase2.Location = new System.Drawing.Point(90, 41);
             this.txtNamePhase2.Name = "txtNamePhase2";
             this.txtNamePhase2.Size = new System.Drawing.Size(80, 20);
             // 
             // txtNamePhase1
             // 
-            this.txtNamePhase1.Location = new System.Drawing.Point(178, 354);
+            this.txtNamePhase1.Location = new System.Drawing.Point(90, 19);
             this.txtNamePhase1.Name = "txtNamePhase1";
             this.txtNamePhase1.Size = new System.Drawing.Size(80, 20);
             // 
             // txtNamePhase6
             // 
-            this.txtNamePhase6.Location = new System.Drawing.Point(608, 354);
+            this.txtNamePhase6.Location = new System.Drawing.Point(90, 129);
             this.txtNamePhase6.Name = "txtNamePhase6";
             this.txtNamePhase6.Size = new System.Drawing.Size(80, 20);
             // 
             // txtNamePhase5
             // 
-            this.txtNamePhase5.Location = new System.Drawing.Point(522, 354);
+            this.txtNamePhase5.Location = new System.Drawing.Point(90, 107);
             this.txtNamePhase5.Name = "txtNamePhase5";
             this.txtNamePhase5.Size = new System.Drawing.Size(80, 20);
             // 
