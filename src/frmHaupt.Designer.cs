@@ -1326,6 +1326,7 @@ namespace MC24View
             this.LabelHinweisSchnittstelle.AutoSize = true;
             this.LabelHinweisSchnittstelle.Location = new System.Drawing.Point(8, 8);
             this.LabelHinweisSchnittstelle.Name = "LabelHinweisSchnittstelle";
+            this.LabelHinweisSchnittstelle.Visible = false;
             this.LabelHinweisSchnittstelle.Size = new System.Drawing.Size(50, 13);
             // 
             // txtBeschreibungModell

@@ -65,7 +65,7 @@ namespace MC24View.Tests
                     Meldungen.Add((string)typ.GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
                     form.Close();
                 }
-                else if (typ.FullName == "System.Windows.Forms.CommonDialog+DialogForm")
+                else if (typ.FullName == "System.Windows.Forms.CommonDialog+DialogForm" && form.Text != "Print")
                 {
                     DateiDialogBeantworten(form);
                 }
