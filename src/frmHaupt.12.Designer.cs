@@ -1578,7 +1578,25 @@ namespace MC24View
                 }
             }
         }
-        internal virtual System.Windows.Forms.ToolStripMenuItem tsmModellHolen { get; set; }
+        internal System.Windows.Forms.ToolStripMenuItem _tsmModellHolen;
+
+        internal virtual System.Windows.Forms.ToolStripMenuItem tsmModellHolen {
+            get {
+                return _tsmModellHolen;
+            }
+
+            set {
+                EventHandler eventHandler = tsmModellHolen_Click;
+                if (_tsmModellHolen != null) {
+                    _tsmModellHolen.Click -= eventHandler;
+                }
+
+                _tsmModellHolen = value;
+                if (_tsmModellHolen != null) {
+                    _tsmModellHolen.Click += eventHandler;
+                }
+            }
+        }
         internal virtual System.Windows.Forms.ToolStripMenuItem tsmModellSpeichern { get; set; }
         internal virtual System.Windows.Forms.TextBox txtBeschreibungModell { get; set; }
         internal virtual System.Windows.Forms.TextBox txtCRC32Datei { get; set; }

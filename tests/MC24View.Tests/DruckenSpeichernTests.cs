@@ -18,7 +18,7 @@ namespace MC24View.Tests
         private static void Oeffnen(frmHaupt f, string pfad)
         {
             Oberflaeche.Dateiname = pfad;
-            Oberflaeche.Aufrufen(f, "tsmDatenDateiROMOeffnen_Click", null, EventArgs.Empty);
+            f.tsmDatenDateiROMOeffnen.PerformClick();
         }
 
         private static void Eingeben(frmHaupt f, NumericUpDown nud, decimal wert)
@@ -49,7 +49,7 @@ namespace MC24View.Tests
                 f.txtBeschreibungModell.Text = "Thermiksegler";
 
                 Oberflaeche.Dateiname = neu;
-                Oberflaeche.Aufrufen(f, "tsmDatenDateiROMSpeichern_Click", null, EventArgs.Empty);
+                f.tsmDatenDateiROMSpeichern.PerformClick();
                 f.Close();
                 Assert.Equal(258, File.ReadAllBytes(neu).Length);
                 Assert.Equal("Thermiksegler", File.ReadAllText(neu + ".dsc"));
@@ -75,7 +75,7 @@ namespace MC24View.Tests
             {
                 var f = new frmHaupt();
                 Oberflaeche.Dateiname = pfad;
-                Oberflaeche.Aufrufen(f, "tsmDatenDateiROMSpeichern_Click", null, EventArgs.Empty);
+                f.tsmDatenDateiROMSpeichern.PerformClick();
                 Assert.Equal(new[] { "Keine Daten zum Speichern vorhanden!" }, Oberflaeche.Meldungen);
                 Assert.False(File.Exists(pfad));
                 f.Dispose();
@@ -103,7 +103,7 @@ namespace MC24View.Tests
                         Oberflaeche.Steuerelemente(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick();
                     }
                 };
-                Oberflaeche.Aufrufen(f, "tsmDrucken_Click", null, EventArgs.Empty);
+                f.tsmDrucken.PerformClick();
                 Assert.Empty(Oberflaeche.Meldungen);
                 Assert.Equal(seiten, gedruckt);
                 f.Close();

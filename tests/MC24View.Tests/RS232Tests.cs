@@ -47,7 +47,7 @@ namespace MC24View.Tests
                 form.cboPorts.SelectedIndex = 0;
                 Assert.Equal(portName, form.Port.PortName);
 
-                Oberflaeche.Aufrufen(form, "tsmModellHolen_Click", form.tsmModellHolen, EventArgs.Empty);
+                form.tsmModellHolen.PerformClick();
 
                 Assert.Equal(new[] { "Schnittstelle kann nicht initalisiert werden!" }, Oberflaeche.Meldungen);
                 Assert.True(form.tsmModellHolen.Enabled);

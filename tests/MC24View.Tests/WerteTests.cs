@@ -21,7 +21,7 @@ namespace MC24View.Tests
             File.WriteAllBytes(pfad, bild);
             My.MySettingsProperty.Settings.TypMC24 = typMC24;
             Oberflaeche.Dateiname = pfad;
-            Oberflaeche.Aufrufen(Haupt, "tsmDatenDateiROMOeffnen_Click", null, EventArgs.Empty);
+            Haupt.tsmDatenDateiROMOeffnen.PerformClick();
         }
 
         private static void Setzen(byte[] bild, int adresse, params byte[] werte) => werte.CopyTo(bild, adresse);
@@ -81,7 +81,7 @@ namespace MC24View.Tests
                 Assert.Equal(new[] { "Daten des Modells eingelesen!", "Größe des Modellspeichers liegt außerhalb\r\ndes gültigen Bereichs!" }, Oberflaeche.Meldungen);
                 Assert.Equal(200, Haupt.MC24ROMInhalt.Length);
                 Oberflaeche.Dateiname = null;
-                Oberflaeche.Aufrufen(Haupt, "tsmDatenDateiROMOeffnen_Click", null, EventArgs.Empty);
+                Haupt.tsmDatenDateiROMOeffnen.PerformClick();
                 Assert.Equal(200, Haupt.MC24ROMInhalt.Length);
                 Assert.Equal(2, Oberflaeche.Meldungen.Count);
             });
