@@ -139,6 +139,17 @@ namespace MC24View
         /// </summary>
         private double MitteServoMC20(string ZeigerROM, byte ServoNummer)
         {
+            return WertMC20Viertelprozent(ZeigerROM, "Mittelstellung Servo " + ServoNummer);
+        }
+
+        // Wie die Mittelstellungen davor: zwei Bytes, Wert * 4; gültig wie im Trimmspeicher der MC-24
+        private double TrimmspeicherMC20(string ZeigerROM, byte Nummer)
+        {
+            return WertMC20Viertelprozent(ZeigerROM, "Trimmspeicher " + Nummer);
+        }
+
+        private double WertMC20Viertelprozent(string ZeigerROM, string Bezeichnung)
+        {
             int aintDualWord = WertROM(ZeigerROM) * 256 + WertROM("&H" + Conversion.Hex(Conversions.ToInteger(ZeigerROM) + 1));
             if (aintDualWord > 32767)
             {
@@ -146,19 +157,8 @@ namespace MC24View
             }
             if (aintDualWord / 4.0 < -150 | aintDualWord / 4.0 > 150)
             {
-                MessageBox.Show("Mittelstellung Servo " + ServoNummer + "\r\n" + "liegt außerhalb des gültigen Bereichs!", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(Bezeichnung + "\r\n" + "liegt außerhalb des gültigen Bereichs!", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return 0;
-            }
-            return aintDualWord / 4.0;
-        }
-
-        // Wie die Mittelstellungen davor: zwei Bytes, Wert * 4; einen gültigen Bereich gibt der Code nicht her
-        private double TrimmspeicherMC20(string ZeigerROM, byte Nummer)
-        {
-            int aintDualWord = WertROM(ZeigerROM) * 256 + WertROM("&H" + Conversion.Hex(Conversions.ToInteger(ZeigerROM) + 1));
-            if (aintDualWord > 32767)
-            {
-                aintDualWord -= 65535;
             }
             return aintDualWord / 4.0;
         }

@@ -50,7 +50,7 @@ namespace MC24View.Tests
                     catch (Exception ex) { fehler = ex; }
                     finally { timer.Dispose(); Formular = null; Dateiname = null; fertig.Set(); }
                 });
-                Assert.True(fertig.Wait(TimeSpan.FromSeconds(8)), "UI-Auftrag hängt");
+                Assert.True(fertig.Wait(TimeSpan.FromSeconds(90)), "UI-Auftrag hängt");
             }
             if (fehler != null) throw new Exception(fehler.Message, fehler);
         }

@@ -107,6 +107,7 @@ namespace MC24View.Tests
                     Oberflaeche.Aufrufen(f, "nudWegbegrenzungNegServo1_LostFocus", null, EventArgs.Empty);
                     var abbild = f.MC24ROMInhalt;
                     Oberflaeche.Aufrufen(f, "ModellDecodierenMC20_Servoeinstellung");
+                Oberflaeche.Aufrufen(f, "ModellDecodierenMC20_Trimmspeicher");
                     Assert.True(f.nudWegbegrenzungNegServo1.Value >= v);
                     Oberflaeche.Aufrufen(f, "nudWegbegrenzungNegServo1_LostFocus", null, EventArgs.Empty);
                     Assert.Equal(abbild, f.MC24ROMInhalt);
@@ -130,6 +131,8 @@ namespace MC24View.Tests
             Setzen(b, 0x0004, 200); Setzen(b, 0x0035, 100); Setzen(b, 0x004F, 130); Setzen(b, 0x039D, 120);
             var mc20 = new byte[258];
             Setzen(mc20, 0x001C, 0x03, 0x00);          // 768 / 4 = 192 %
+            Setzen(mc20, 0x002A, 0xFF, 0xFC);          // -3 / 4 = -0,75 % ist gültig
+            Setzen(mc20, 0x002C, 0x03, 0x00);          // Trimmung 2: 192 %
             Oberflaeche.Ausfuehren(() =>
             {
                 var f = Haupt;
@@ -139,15 +142,19 @@ namespace MC24View.Tests
                 My.MySettingsProperty.Settings.TypMC24 = false;
                 f.MC24ROMInhalt = string.Concat(mc20.Select(x => x.ToString("X2")));
                 Oberflaeche.Aufrufen(f, "ModellDecodierenMC20_Servoeinstellung");
+                Oberflaeche.Aufrufen(f, "ModellDecodierenMC20_Trimmspeicher");
                 Assert.Equal(new[] {
                     "Mittelstellung Servo 2\r\nliegt außerhalb des gültigen Bereichs!",
                     "Wert Servoweg1 liegt außerhalb\r\ndes gültigen negativen Bereichs!",
                     "Wert Mittelstellung Querruder liegt\r\naußerhalb des gültigen Bereichs!",
                     "Wert Dual Rate 2 Höhenruder Phase 1 liegt\r\naußerhalb des gültigen Bereichs!",
-                    "Mittelstellung Servo 3\r\nliegt außerhalb des gültigen Bereichs!" }, Oberflaeche.Meldungen);
+                    "Mittelstellung Servo 3\r\nliegt außerhalb des gültigen Bereichs!",
+                    "Trimmspeicher 2\r\nliegt außerhalb des gültigen Bereichs!" }, Oberflaeche.Meldungen);
                 Assert.Equal(0m, f.nudMitteKnueppelQuerruder.Value);
                 Assert.Equal(0m, f.nud33HoehenruderDual2.Value);
                 Assert.Equal(0m, f.nudMitteServo3.Value);
+                Assert.Equal(-0.75m, f.nudTrimmKanal1.Value);
+                Assert.Equal(0m, f.nudTrimmQuerruder.Value);
             });
         }
     }
