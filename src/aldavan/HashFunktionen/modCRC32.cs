@@ -115,7 +115,7 @@ namespace MC24View.aldavan.HashFunktionen
 			if (!pInititialized) {
 				CRCInit();
 			}
-			bysBuffer = new byte[4096 + 1];
+			bysBuffer = new byte[4096];
 			c = 4096;
 			// The file is handled through a VB file number, which must be closed on every return
 			// path.
@@ -136,15 +136,14 @@ namespace MC24View.aldavan.HashFunktionen
 				// remaining bytes.
 				if (n < c) {
 					c = n;
-					bysBuffer = new byte[n + 1];
+					bysBuffer = new byte[n];
 				}
 				bys = bysBuffer;
 				FileSystem.FileGet(iFileNumber, ref bys);
 				bysBuffer = (byte[])bys;
 				{
-					var forLimit = c;
-					// Index 0 of the buffer is skipped and only positions 1..c are hashed.
-					for (i = 1; i <= forLimit; i++) {
+					var forLimit = c - 1;
+					for (i = 0; i <= forLimit; i++) {
 						x = (int)(((x & -256) / 256 & 0x00FFFFFF)
 							^ pTable[bysBuffer[i] ^ (x & 255)]);
 					}
