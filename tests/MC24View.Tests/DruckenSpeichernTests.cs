@@ -8,12 +8,9 @@ using Xunit;
 
 namespace MC24View.Tests
 {
-    public class DruckenSpeichernTests : IDisposable
+    public class DruckenSpeichernTests
     {
         private static frmHaupt Haupt => My.MyProject.Forms.frmHaupt;
-
-        private readonly bool typMC24 = My.MySettingsProperty.Settings.TypMC24;
-        public void Dispose() => My.MySettingsProperty.Settings.TypMC24 = typMC24;
 
         private static void Oeffnen(frmHaupt f, string pfad)
         {

@@ -13,45 +13,35 @@ namespace MC24View.Tests
         [InlineData(false, false)]
         public void OeffnenWendetGespeicherteEinstellungenAn(bool typMC24, bool profiAnsicht)
         {
-            var einstellungen = My.MySettingsProperty.Settings;
-            bool alterTyp = einstellungen.TypMC24, alteAnsicht = einstellungen.ProfiAnsicht;
-            einstellungen.TypMC24 = typMC24;
-            einstellungen.ProfiAnsicht = profiAnsicht;
-            try
+            Oberflaeche.Ausfuehren(() =>
             {
-                Oberflaeche.Ausfuehren(() =>
+                My.MySettingsProperty.Settings.TypMC24 = typMC24;
+                My.MySettingsProperty.Settings.ProfiAnsicht = profiAnsicht;
+                var haupt = My.MyProject.Forms.frmHaupt;
+                haupt.Show();
+                try
                 {
-                    var haupt = My.MyProject.Forms.frmHaupt;
-                    haupt.Show();
-                    try
-                    {
-                        Assert.Equal(typMC24 ? "MC24 View" : "MC20 View", haupt.Text);
-                        Assert.Equal(profiAnsicht, haupt.rtbInhaltModellspeicher.Visible);
-                        Assert.Equal(profiAnsicht, haupt.gbPruefsummen.Visible);
-                        Assert.Equal(profiAnsicht ? 170 : 505, haupt.txtBeschreibungModell.Height);
+                    Assert.Equal(typMC24 ? "MC24 View" : "MC20 View", haupt.Text);
+                    Assert.Equal(profiAnsicht, haupt.rtbInhaltModellspeicher.Visible);
+                    Assert.Equal(profiAnsicht, haupt.gbPruefsummen.Visible);
+                    Assert.Equal(profiAnsicht ? 170 : 505, haupt.txtBeschreibungModell.Height);
 
-                        haupt.tabROMInhalt.SelectedTab = haupt.tabGrundeinstellungen;
-                        Assert.True(haupt.gbServoeinstellung.Visible);
-                        Assert.Equal(typMC24, haupt.pServoeinstellungMC20.Visible);
-                        Assert.Equal(!typMC24, haupt.nudMitteServo1.Enabled);
-                        haupt.tabROMInhalt.SelectedTab = haupt.tabEinstellungen1;
-                        Assert.Equal(typMC24, haupt.gbKnueppeleinstellungen.Visible);
-                        Assert.Equal(typMC24, haupt.gbDualRate.Visible);
-                        haupt.tabROMInhalt.SelectedTab = haupt.tabEinstellungen9;
-                        Assert.True(haupt.gbTrimmspeicher.Visible);
-                        Assert.Equal(typMC24, haupt.gbFailSafeEinstellung.Visible);
-                    }
-                    finally
-                    {
-                        haupt.Close();
-                    }
-                });
-            }
-            finally
-            {
-                einstellungen.TypMC24 = alterTyp;
-                einstellungen.ProfiAnsicht = alteAnsicht;
-            }
+                    haupt.tabROMInhalt.SelectedTab = haupt.tabGrundeinstellungen;
+                    Assert.True(haupt.gbServoeinstellung.Visible);
+                    Assert.Equal(typMC24, haupt.pServoeinstellungMC20.Visible);
+                    Assert.Equal(!typMC24, haupt.nudMitteServo1.Enabled);
+                    haupt.tabROMInhalt.SelectedTab = haupt.tabEinstellungen1;
+                    Assert.Equal(typMC24, haupt.gbKnueppeleinstellungen.Visible);
+                    Assert.Equal(typMC24, haupt.gbDualRate.Visible);
+                    haupt.tabROMInhalt.SelectedTab = haupt.tabEinstellungen9;
+                    Assert.True(haupt.gbTrimmspeicher.Visible);
+                    Assert.Equal(typMC24, haupt.gbFailSafeEinstellung.Visible);
+                }
+                finally
+                {
+                    haupt.Close();
+                }
+            });
         }
     }
 }

@@ -14,36 +14,28 @@ namespace MC24View.Tests
         public void OptionenSpeichernUndWirkenSofort()
         {
             var einstellungen = My.MySettingsProperty.Settings;
-            bool alterTyp = einstellungen.TypMC24, alteAnsicht = einstellungen.ProfiAnsicht;
-            einstellungen.TypMC24 = true;
-            einstellungen.ProfiAnsicht = false;
-            try
+            Oberflaeche.Ausfuehren(() =>
             {
-                Oberflaeche.Ausfuehren(() =>
-                {
-                    var haupt = Haupt;
-                    haupt.Show();
-                    haupt.tsmOptionen.PerformClick();
-                    var optionen = My.MyProject.Forms.frmOptionen;
-                    optionen.TabControl1.SelectedTab = optionen.tpOptionTyp;
-                    optionen.rbOptionTypMC20.PerformClick();
-                    Assert.False(einstellungen.TypMC24);
-                    Assert.Equal("MC20 View", haupt.Text);
-                    Assert.False(haupt.txtModellname.ReadOnly);
-                    optionen.TabControl1.SelectedTab = optionen.tpOptionAnsicht;
-                    optionen.rbOptionProfiAnsicht.PerformClick();
-                    Assert.True(einstellungen.ProfiAnsicht);
-                    Assert.Equal(170, haupt.txtBeschreibungModell.Height);
-                    optionen.Close();
-                    haupt.Close();
-                });
-            }
-            finally
-            {
-                einstellungen.TypMC24 = alterTyp;
-                einstellungen.ProfiAnsicht = alteAnsicht;
-                einstellungen.Save();
-            }
+                einstellungen.TypMC24 = true;
+                einstellungen.ProfiAnsicht = false;
+                var haupt = Haupt;
+                haupt.Show();
+                haupt.tsmOptionen.PerformClick();
+                var optionen = My.MyProject.Forms.frmOptionen;
+                optionen.TabControl1.SelectedTab = optionen.tpOptionTyp;
+                optionen.rbOptionTypMC20.PerformClick();
+                Assert.False(einstellungen.TypMC24);
+                Assert.Equal("MC20 View", haupt.Text);
+                Assert.False(haupt.txtModellname.ReadOnly);
+                optionen.TabControl1.SelectedTab = optionen.tpOptionAnsicht;
+                optionen.rbOptionProfiAnsicht.PerformClick();
+                Assert.True(einstellungen.ProfiAnsicht);
+                Assert.Equal(170, haupt.txtBeschreibungModell.Height);
+                optionen.Close();
+                haupt.Close();
+            });
+            // Optionen hat gespeichert: die vorigen Einstellungen wieder speichern
+            einstellungen.Save();
         }
 
         [Fact]

@@ -28,6 +28,9 @@ namespace MC24View.Tests
         /// <summary>Wird für jedes andere offene Formular bei jedem Timertakt aufgerufen.</summary>
         public static Action<Form> Formular;
 
+        /// <summary>
+        /// Führt die Aktion auf dem UI-Thread aus; danach gelten wieder die Einstellungen von vorher.
+        /// </summary>
         public static void Ausfuehren(Action aktion)
         {
             if (UiThread == null)
@@ -43,12 +46,22 @@ namespace MC24View.Tests
                 Auftraege.Add(() =>
                 {
                     Meldungen.Clear();
+                    var einstellungen = My.MySettingsProperty.Settings;
+                    bool typMC24 = einstellungen.TypMC24, profiAnsicht = einstellungen.ProfiAnsicht;
                     var timer = new System.Windows.Forms.Timer { Interval = 50 };
                     timer.Tick += (s, e) => DialogeBeantworten();
                     timer.Start();
                     try { aktion(); }
                     catch (Exception ex) { fehler = ex; }
-                    finally { timer.Dispose(); Formular = null; Dateiname = null; fertig.Set(); }
+                    finally
+                    {
+                        timer.Dispose();
+                        Formular = null;
+                        Dateiname = null;
+                        einstellungen.TypMC24 = typMC24;
+                        einstellungen.ProfiAnsicht = profiAnsicht;
+                        fertig.Set();
+                    }
                 });
                 Assert.True(fertig.Wait(TimeSpan.FromSeconds(90)), "UI-Auftrag hängt");
             }

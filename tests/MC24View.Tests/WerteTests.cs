@@ -6,13 +6,9 @@ using Xunit;
 
 namespace MC24View.Tests
 {
-    public class WerteTests : IDisposable
+    public class WerteTests
     {
         private static frmHaupt Haupt => My.MyProject.Forms.frmHaupt;
-
-        // Die Tests stellen den Sendertyp um; danach gilt wieder der vorige.
-        private readonly bool typMC24 = My.MySettingsProperty.Settings.TypMC24;
-        public void Dispose() => My.MySettingsProperty.Settings.TypMC24 = typMC24;
 
         // Öffnet das Abbild über Datei → Öffnen (Dateidialog und Meldungen beantwortet Oberflaeche).
         private static void Oeffnen(bool typMC24, byte[] bild, string endung)
