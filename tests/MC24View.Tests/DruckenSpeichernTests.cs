@@ -27,7 +27,7 @@ namespace MC24View.Tests
         [Fact]
         public void Mc20BearbeitenSpeichernUndWiederOeffnen()
         {
-            var pfad = Path.Combine(Path.GetTempPath(), "mc20-" + Guid.NewGuid().ToString("N") + ".m20");
+            var pfad = Path.Combine(Oberflaeche.Ordner, "mc20-" + Guid.NewGuid().ToString("N") + ".m20");
             var neu = Path.ChangeExtension(pfad, ".neu.m20");
             File.WriteAllBytes(pfad, new byte[258]);
             Oberflaeche.Ausfuehren(() =>
@@ -67,7 +67,7 @@ namespace MC24View.Tests
         [Fact]
         public void SpeichernOhneModellMeldetKeineDaten()
         {
-            var pfad = Path.Combine(Path.GetTempPath(), "leer-" + Guid.NewGuid().ToString("N") + ".m24");
+            var pfad = Path.Combine(Oberflaeche.Ordner, "leer-" + Guid.NewGuid().ToString("N") + ".m24");
             Oberflaeche.Ausfuehren(() =>
             {
                 var f = new frmHaupt();

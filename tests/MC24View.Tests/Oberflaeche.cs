@@ -19,6 +19,16 @@ namespace MC24View.Tests
         private static readonly System.Collections.Concurrent.BlockingCollection<Action> Auftraege = new System.Collections.Concurrent.BlockingCollection<Action>();
         private static Thread UiThread;
 
+        /// <summary>Ordner für die Modelldateien der Tests, bei jedem Testlauf leer angelegt.</summary>
+        public static readonly string Ordner = NeuerOrdner();
+
+        private static string NeuerOrdner()
+        {
+            var ordner = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MC24View.Tests");
+            if (System.IO.Directory.Exists(ordner)) System.IO.Directory.Delete(ordner, true);
+            return System.IO.Directory.CreateDirectory(ordner).FullName;
+        }
+
         /// <summary>Texte aller MessageBoxen seit dem letzten Ausfuehren.</summary>
         public static readonly List<string> Meldungen = new List<string>();
 

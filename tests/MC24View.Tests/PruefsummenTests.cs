@@ -13,7 +13,7 @@ namespace MC24View.Tests
         [Fact]
         public void ChecksummenDerDateiUndDesHauptfensters()
         {
-            var pfad = Path.GetTempFileName();
+            var pfad = Path.Combine(Oberflaeche.Ordner, "pruefdaten");
             File.WriteAllBytes(pfad, Pruefdaten);
             Oberflaeche.Ausfuehren(() =>
             {

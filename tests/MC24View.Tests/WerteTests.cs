@@ -13,7 +13,7 @@ namespace MC24View.Tests
         // Öffnet das Abbild über Datei → Öffnen (Dateidialog und Meldungen beantwortet Oberflaeche).
         private static void Oeffnen(bool typMC24, byte[] bild, string endung)
         {
-            var pfad = Path.Combine(Path.GetTempPath(), "werte-" + Guid.NewGuid().ToString("N") + endung);
+            var pfad = Path.Combine(Oberflaeche.Ordner, "werte-" + Guid.NewGuid().ToString("N") + endung);
             File.WriteAllBytes(pfad, bild);
             My.MySettingsProperty.Settings.TypMC24 = typMC24;
             Oberflaeche.Dateiname = pfad;
