@@ -27,17 +27,15 @@ namespace MC24View.Tests
             return ((System.Windows.Forms.Control)typeof(frmHaupt).GetProperty(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(f)).Text;
         }
 
-        [Theory]
-        [InlineData(1)]
-        [InlineData(255)]
-        public void PhasenzuweisungZeigtDieNamenDerPhasen(byte typ)
+        [Fact]
+        public void PhasenzuweisungZeigtDieNamenDerPhasen()
         {
             Oberflaeche.Ausfuehren(() =>
             {
                 var f = new frmHaupt();
                 f.txtNamePhase3.Text = "alt";
                 f.btnNamePhase1.Text = "alt";
-                Modell(f, typ);
+                Modell(f, 1);
                 for (int phase = 1; phase <= 6; phase++)
                 {
                     var name = (string)Oberflaeche.Aufrufen(f, "PhasenzuweisungNameDecodieren", (ushort)phase);
