@@ -1,8 +1,3 @@
-using System;
-using System.Windows.Forms;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace MC24View
 {
     public partial class frmHaupt

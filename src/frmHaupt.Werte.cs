@@ -30,25 +30,25 @@ namespace MC24View
             return WertDezimal150Prozent(WertROM(ZeigerROM), 0);
         }
 
-        // Zeilen 97 ... 159 hat WertDezimal150Prozent nicht belegt
-        private short WertKnueppelDual(string ZeigerROM, byte Art, byte Phase, string Ruder)
+        // Zeilen 97 ... 159 hat WertDezimal150Prozent nicht belegt: Meldung und 0
+        private short WertEinByteProzent(ushort Wert, string Meldung)
         {
-            if (WertROM(ZeigerROM) > 96 & WertROM(ZeigerROM) < 160)
+            if (Wert > 96 & Wert < 160)
             {
-                MessageBox.Show("Wert Dual Rate " + Art + " " + Ruder + "ruder Phase " + Phase + " liegt" + "\r\n" + "außerhalb des gültigen Bereichs!", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(Meldung, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return 0;
             }
-            return KnueppelPositionROM(ZeigerROM);
+            return WertDezimal150Prozent(Wert, 0);
+        }
+
+        private short WertKnueppelDual(string ZeigerROM, byte Art, byte Phase, string Ruder)
+        {
+            return WertEinByteProzent(WertROM(ZeigerROM), "Wert Dual Rate " + Art + " " + Ruder + "ruder Phase " + Phase + " liegt" + "\r\n" + "außerhalb des gültigen Bereichs!");
         }
 
         private short WertKnueppelMitte(string ZeigerROM, string Kanal)
         {
-            if (WertROM(ZeigerROM) > 96 & WertROM(ZeigerROM) < 160)
-            {
-                MessageBox.Show("Wert Mittelstellung " + Kanal + " liegt" + "\r\n" + "außerhalb des gültigen Bereichs!", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                return 0;
-            }
-            return KnueppelPositionROM(ZeigerROM);
+            return WertEinByteProzent(WertROM(ZeigerROM), "Wert Mittelstellung " + Kanal + " liegt" + "\r\n" + "außerhalb des gültigen Bereichs!");
         }
 
         /// <summary>
@@ -81,12 +81,7 @@ namespace MC24View
 
         private short WertMittelstellungServoDezimal(ushort WertServo, byte ServoNummer)
         {
-            if (WertServo > 96 & WertServo < 160)
-            {
-                MessageBox.Show("Mittelstellung Servo " + ServoNummer + "\r\n" + "liegt außerhalb des gültigen Bereichs!", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                return 0;
-            }
-            return WertDezimal150Prozent(WertServo, 0);
+            return WertEinByteProzent(WertServo, "Mittelstellung Servo " + ServoNummer + "\r\n" + "liegt außerhalb des gültigen Bereichs!");
         }
 
         private short WertDezimalFesteMischer(ushort Wert1, ushort Wert2)
