@@ -63,7 +63,7 @@ namespace MC24View.aldavan.HashFunktionen
 			// bytes, including an empty array, it returns 0.
 			if (Check) {
 				last = last - 4;
-				if (last < Information.LBound(Bytes)) {
+				if (last < Information.LBound(Bytes) - 1) {
 					return r;
 				}
 			}
@@ -117,56 +117,59 @@ namespace MC24View.aldavan.HashFunktionen
 			}
 			bysBuffer = new byte[4096];
 			c = 4096;
-			// The file is handled through a VB file number, which must be closed on every return
-			// path.
+			// The file is handled through a VB file number, which the finally block
+			// closes on every return path, also after a read or write error.
 			short iFileNumber = (short)FileSystem.FreeFile();
 			FileSystem.FileOpen(iFileNumber, Path, OpenMode.Binary);
-			n = (int)(FileSystem.LOF(iFileNumber));
-			// Check mode leaves out the trailing 4 bytes. Files under 4 bytes close and return 0.
-			if (Check) {
-				n = n - 4;
-				if (n < 0) {
-					FileSystem.FileClose(iFileNumber);
-					return r;
-				}
-			}
-			x = -1;
-			while (n != 0) {
-				// For the last partial chunk the buffer is shrunk so that FileGet reads only the
-				// remaining bytes.
-				if (n < c) {
-					c = n;
-					bysBuffer = new byte[n];
-				}
-				bys = bysBuffer;
-				FileSystem.FileGet(iFileNumber, ref bys);
-				bysBuffer = (byte[])bys;
-				{
-					var forLimit = c - 1;
-					for (i = 0; i <= forLimit; i++) {
-						x = (int)(((x & -256) / 256 & 0x00FFFFFF)
-							^ pTable[bysBuffer[i] ^ (x & 255)]);
+			try {
+				n = (int)(FileSystem.LOF(iFileNumber));
+				// Check mode leaves out the trailing 4 bytes. Files under 4 bytes close and return 0.
+				if (Check) {
+					n = n - 4;
+					if (n < 0) {
+						return r;
 					}
 				}
-				n = n - c;
-			}
-			r = ~x;
-			if (Check) {
-				// Reads the stored 4-byte value that follows the hashed data. With Add, that value
-				// is overwritten at LOF-3, a 1-based position for the last four bytes.
-				FileSystem.FileGet(iFileNumber, ref x);
-				if (Add) {
-					FileSystem.FilePut(iFileNumber, r, FileSystem.LOF(iFileNumber) - 3);
+				x = -1;
+				while (n != 0) {
+					// For the last partial chunk the buffer is shrunk so that FileGet reads only the
+					// remaining bytes.
+					if (n < c) {
+						c = n;
+						bysBuffer = new byte[n];
+					}
+					bys = bysBuffer;
+					FileSystem.FileGet(iFileNumber, ref bys);
+					bysBuffer = (byte[])bys;
+					{
+						var forLimit = c - 1;
+						for (i = 0; i <= forLimit; i++) {
+							x = (int)(((x & -256) / 256 & 0x00FFFFFF)
+								^ pTable[bysBuffer[i] ^ (x & 255)]);
+						}
+					}
+					n = n - c;
 				}
-				// Like CRC32, this returns -1 on match and 0 on mismatch.
-				r = ((r == x) ? -1 : 0);
+				r = ~x;
+				if (Check) {
+					// Reads the stored 4-byte value that follows the hashed data. With Add, that value
+					// is overwritten at LOF-3, a 1-based position for the last four bytes.
+					FileSystem.FileGet(iFileNumber, ref x);
+					if (Add) {
+						FileSystem.FilePut(iFileNumber, r, FileSystem.LOF(iFileNumber) - 3);
+					}
+					// Like CRC32, this returns -1 on match and 0 on mismatch.
+					r = ((r == x) ? -1 : 0);
+				}
+				else if (Add) {
+					// Without Check, Add writes the CRC at the current position, which is the end of
+					// the file.
+					FileSystem.FilePut(iFileNumber, r);
+				}
 			}
-			else if (Add) {
-				// Without Check, Add writes the CRC at the current position, which is the end of
-				// the file.
-				FileSystem.FilePut(iFileNumber, r);
+			finally {
+				FileSystem.FileClose(iFileNumber);
 			}
-			FileSystem.FileClose(iFileNumber);
 			return r;
 		}
 
