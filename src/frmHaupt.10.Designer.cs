@@ -24,7 +24,7 @@ namespace MC24View
                 strBin = MC24ROMInhalt.Substring(Conversions.ToInteger("&H0002") * 2, 4);
                 strBinLowByte = Conversions.ToByte("&H" + strBin.Substring(1, 1));
                 strBinHighByte = Conversions.ToByte("&H" + strBin.Substring(0, 1));
-                strBin3Byte = Conversions.ToByte("&H" + strBin.Substring(3, 1));
+                strBin3Byte = Conversions.ToByte("&H" + strBin.Substring(2, 2));
                 if (cbServoWert == 1)
                 {
                     if (cbServoWertValue)

@@ -294,8 +294,11 @@ namespace MC24View
 
 		private void SeitenKopf(System.Drawing.Printing.PrintPageEventArgs e, int Seite)
 		{
-			e.Graphics.DrawString("Übersicht Modell  '" + txtModellname.Text + "'  am  " + DateAndTime.DateString, new Font("Arial", 14F, FontStyle.Bold), Brushes.Black, e.MarginBounds.Left, e.MarginBounds.Top);
-			e.Graphics.DrawString("Seite " + Conversions.ToString(Seite) + " von 10", new Font("Arial", 12F, FontStyle.Regular), Brushes.Black, e.MarginBounds.Left, e.MarginBounds.Top + 20);
+			using var SchriftTitel = new Font("Arial", 14F, FontStyle.Bold);
+			using var SchriftSeite = new Font("Arial", 12F, FontStyle.Regular);
+			e.Graphics.DrawString("Übersicht Modell  '" + txtModellname.Text + "'  am  " + DateAndTime.DateString, SchriftTitel, Brushes.Black, e.MarginBounds.Left, e.MarginBounds.Top);
+			// MC-24 druckt 10 Seiten, MC-20 zwei (PrintDocument_PrintPage)
+			e.Graphics.DrawString("Seite " + Conversions.ToString(Seite) + " von " + (MySettingsProperty.Settings.TypMC24 ? "10" : "2"), SchriftSeite, Brushes.Black, e.MarginBounds.Left, e.MarginBounds.Top + 20);
 		}
 
 		private void tsmDatenDateiROMOeffnen_Click(object sender, EventArgs e)
@@ -310,7 +313,7 @@ namespace MC24View
 				withBlock.CheckFileExists = true;
 				withBlock.CheckPathExists = true;
 				withBlock.RestoreDirectory = true;
-				withBlock.InitialDirectory = System.IO.Path.GetDirectoryName("Eigene Dateien");
+				withBlock.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
 				withBlock.FilterIndex = 1;
 				if (MySettingsProperty.Settings.TypMC24)
 				{
@@ -416,7 +419,7 @@ namespace MC24View
 				var withBlock = dlgSaveFile;
 				withBlock.CheckPathExists = true;
 				withBlock.RestoreDirectory = true;
-				withBlock.InitialDirectory = System.IO.Path.GetDirectoryName("Eigene Dateien");
+				withBlock.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
 				withBlock.FilterIndex = 1;
 				if (MySettingsProperty.Settings.TypMC24)
 				{
@@ -437,17 +440,19 @@ namespace MC24View
 				return;
 			}
 
-			DateipfadROMInhalt = dlgSaveFile.FileName;
+			string DateipfadSpeichern = dlgSaveFile.FileName;
 			dlgSaveFile = null;
 
-			if (Operators.CompareString(DateipfadROMInhalt, "", false) == 0)
+			if (Operators.CompareString(DateipfadSpeichern, "", false) == 0)
 			{
 				return;
 			}
 
-			MC24ROMInhalt = rtbInhaltModellspeicher.Text;
-			if ((MySettingsProperty.Settings.TypMC24 & MC24ROMInhalt.Length == 6144) | (!MySettingsProperty.Settings.TypMC24 & MC24ROMInhalt.Length == 516))
+			// Übernommen und gespeichert werden nur Hex-Ziffern in der Länge des Typs; sonst bleiben Modellspeicher und Dateipfad.
+			if (((MySettingsProperty.Settings.TypMC24 & rtbInhaltModellspeicher.Text.Length == 6144) | (!MySettingsProperty.Settings.TypMC24 & rtbInhaltModellspeicher.Text.Length == 516)) & System.Linq.Enumerable.All(rtbInhaltModellspeicher.Text, Uri.IsHexDigit))
 			{
+				MC24ROMInhalt = rtbInhaltModellspeicher.Text;
+				DateipfadROMInhalt = DateipfadSpeichern;
 				if (MySettingsProperty.Settings.TypMC24)
 				{
 					Text = "MC24 View   " + DateipfadROMInhalt;
@@ -628,6 +633,17 @@ namespace MC24View
 				var Ex = ex;
 				MessageBox.Show(Ex.Message);
 				ProjectData.ClearProjectError();
+			}
+			finally
+			{
+				// PrintDocument_PrintPage gibt nur die Bilder gedruckter Seiten frei; nach Abbruch
+				// oder Fehler blieben die übrigen liegen.
+				foreach (var oBitmap in new[] { oBitmapGrundeinstellungen, oBitmapServoanordnung, oBitmapSteueranordnung, oBitmapServoeinstellung, oBitmapKnueppeleinstellungen, oBitmapGebereinstellung, oBitmapDualRate, oBitmapDualRateGrafik, oBitmapKanal1Kurve,
+					oBitmapGeberschalter, oBitmapPhasenschalter, oBitmapPhasenzuweisung, oBitmapPhasentrimmung, oBitmapProgrammautomatik, oBitmapUhren, oBitmapFlugphasenuhren, oBitmapFesteMischer, oBitmapFreieMischer,
+					oBitmapAktivInPhase, oBitmapNurKanalMix, oBitmapKreuzmischer, oBitmapTSMischer, oBitmapTrimmspeicher, oBitmapLehrerSchueler, oBitmapEmpfaengerausgang, oBitmapFailSafeEinstellung, oBitmapDrehzahlmesser })
+				{
+					oBitmap.Dispose();
+				}
 			}
 		}
 

@@ -18,8 +18,8 @@ namespace MC24View {
             Picture.TranslateTransform(hOffset, PictureBoxDualExpo.ClientSize.Height / 2f);
 
             //create Graphic Objects
-            Pen curvePen = new Pen(Color.Blue, 1);
-            Pen AxisPen = new Pen(Color.Blue, 1);
+            using Pen curvePen = new Pen(Color.Red, 1);
+            using Pen AxisPen = new Pen(Color.Blue, 1);
             Point xAxisMin = new Point(0, 0);                                   //   -
             Point xAxisMax = new Point(PictureBoxDualExpo.ClientSize.Width, 0); // --+
             e.Graphics.DrawLine(AxisPen, xAxisMin, xAxisMax);
@@ -87,11 +87,11 @@ namespace MC24View {
                 Convert.ToInt32(Math.Round(((0 - PictureBoxDualExpo.ClientSize.Height) / 2d) * 0.8 * Dual33)))//max x
                 };
             //Plot Graph
-            e.Graphics.DrawCurve(new Pen(Brushes.Red), curvePoints);
+            e.Graphics.DrawCurve(curvePen, curvePoints);
 
             //Draw Points
             foreach (Point p in curvePoints)
-                e.Graphics.DrawEllipse(new Pen(Brushes.Red), p.X - 2, p.Y - 2, 4, 4);
+                e.Graphics.DrawEllipse(curvePen, p.X - 2, p.Y - 2, 4, 4);
         }
 
         /// <summary>
@@ -201,14 +201,14 @@ namespace MC24View {
             PictureK1K.TranslateTransform(hOffset, pbKanal1Kurve.ClientSize.Height / 2f);
 
             //create Graphic Objects
-            Pen curvePen = new Pen(Color.Black, 1);
-            Pen AxisPen = new Pen(Color.Blue, 1);
+            using Pen curvePen = new Pen(Color.Black, 1);
+            using Pen AxisPen = new Pen(Color.Blue, 1);
             float[] dashValues;
             dashValues = new float[2] { 5, 5 };
             // Unlike the dual/expo plot, the dash pattern is set before the grid is drawn, so both
             // axes here are dashed.
             AxisPen.DashPattern = dashValues;
-            Pen curveColor = new Pen(Color.Red, 1);
+            using Pen curveColor = new Pen(Color.Red, 1);
 
             //Draw Grid
             Point xAxisMin = new Point(0, 0);                                   //   -
@@ -394,7 +394,7 @@ namespace MC24View {
 
             //Draw Points
             foreach (Point p in curvePoints)
-                e.Graphics.DrawEllipse(new Pen(Brushes.Red), p.X - 2, p.Y - 2, 4, 4);
+                e.Graphics.DrawEllipse(curveColor, p.X - 2, p.Y - 2, 4, 4);
         }
 
         /// <summary>

@@ -29,7 +29,9 @@ namespace MC24View.Tests
         {
             var pfad = Path.Combine(Oberflaeche.Ordner, "mc20-" + Guid.NewGuid().ToString("N") + ".m20");
             var neu = Path.ChangeExtension(pfad, ".neu.m20");
-            File.WriteAllBytes(pfad, new byte[258]);
+            var bild = new byte[258];
+            bild[3] = 0x20; // oberes Halbbyte von Byte 3 bleibt beim Umschalten der Servos stehen
+            File.WriteAllBytes(pfad, bild);
             Oberflaeche.Ausfuehren(() =>
             {
                 My.MySettingsProperty.Settings.TypMC24 = false;
@@ -42,7 +44,7 @@ namespace MC24View.Tests
                 Eingeben(f, f.nudWegbegrenzungNegServo4, 89);
                 Eingeben(f, f.nudMitteServo5, -10);
                 Assert.Equal(f.MC24ROMInhalt, f.rtbInhaltModellspeicher.Text);
-                Assert.Equal("02", f.rtbInhaltModellspeicher.Text.Substring(4, 2));
+                Assert.Equal("0220", f.rtbInhaltModellspeicher.Text.Substring(4, 4));
                 f.txtBeschreibungModell.Text = "Thermiksegler";
 
                 Oberflaeche.Dateiname = neu;
@@ -75,6 +77,14 @@ namespace MC24View.Tests
                 f.tsmDatenDateiROMSpeichern.PerformClick();
                 Assert.Equal(new[] { "Keine Daten zum Speichern vorhanden!" }, Oberflaeche.Meldungen);
                 Assert.False(File.Exists(pfad));
+                // Richtige Länge, aber kein Hex: dieselbe Meldung statt einer Ausnahme.
+                My.MySettingsProperty.Settings.TypMC24 = false;
+                f.rtbInhaltModellspeicher.Text = new string('G', 516);
+                Oberflaeche.Dateiname = pfad;
+                f.tsmDatenDateiROMSpeichern.PerformClick();
+                Assert.Equal(new[] { "Keine Daten zum Speichern vorhanden!", "Keine Daten zum Speichern vorhanden!" }, Oberflaeche.Meldungen);
+                Assert.False(File.Exists(pfad));
+                Assert.Equal("", f.MC24ROMInhalt);
                 f.Dispose();
             });
         }
