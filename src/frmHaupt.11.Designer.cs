@@ -449,9 +449,10 @@ namespace MC24View
 			}
 
 			// Übernommen und gespeichert werden nur Hex-Ziffern in der Länge des Typs; sonst bleiben Modellspeicher und Dateipfad.
-			if (((MySettingsProperty.Settings.TypMC24 & rtbInhaltModellspeicher.Text.Length == 6144) | (!MySettingsProperty.Settings.TypMC24 & rtbInhaltModellspeicher.Text.Length == 516)) & System.Linq.Enumerable.All(rtbInhaltModellspeicher.Text, Uri.IsHexDigit))
+			string InhaltModellspeicher = rtbInhaltModellspeicher.Text;
+			if (((MySettingsProperty.Settings.TypMC24 & InhaltModellspeicher.Length == 6144) | (!MySettingsProperty.Settings.TypMC24 & InhaltModellspeicher.Length == 516)) & System.Linq.Enumerable.All(InhaltModellspeicher, Uri.IsHexDigit))
 			{
-				MC24ROMInhalt = rtbInhaltModellspeicher.Text;
+				MC24ROMInhalt = InhaltModellspeicher;
 				DateipfadROMInhalt = DateipfadSpeichern;
 				if (MySettingsProperty.Settings.TypMC24)
 				{
