@@ -377,7 +377,7 @@ namespace MC24View {
             ProgressBar1.Value = Fortschritt;
         }
 
-        private void DataBewerten(byte[] Text, int Laenge)
+        private void DataBewerten(byte[] Daten, int Laenge)
         {
             int Index;
             string ModellSpeicher = "";
@@ -389,7 +389,7 @@ namespace MC24View {
                 {
                     if (Index < Laenge)
                     {
-                        ModellSpeicher = ModellSpeicher + string.Format("{0:X2}", Text[Index]);
+                        ModellSpeicher = ModellSpeicher + string.Format("{0:X2}", Daten[Index]);
                     }
                 }
             }
@@ -399,7 +399,7 @@ namespace MC24View {
                 {
                     if (Index < Laenge)
                     {
-                        ModellSpeicher = ModellSpeicher + string.Format("{0:X2}", Text[Index]);
+                        ModellSpeicher = ModellSpeicher + string.Format("{0:X2}", Daten[Index]);
                     }
                 }
             }

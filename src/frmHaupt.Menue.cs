@@ -39,8 +39,8 @@ namespace MC24View
 		private Bitmap oBitmapFailSafeEinstellung;
 		private Bitmap oBitmapDrehzahlmesser;
 
-		public delegate void ShowRDataCallback(byte[] Text, int Länge);
-		public delegate void ShowRDataCallback1(int Fortschritt);
+		public delegate void ShowRDataCallback(byte[] Daten, int Länge);
+		public delegate void ShowProgressCallback(int Fortschritt);
 		public delegate void ShowStatusCallback(System.IO.Ports.SerialPinChangedEventArgs e);
 
 		private void PrintDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
@@ -49,8 +49,8 @@ namespace MC24View
 			float x = e.MarginBounds.Left;
 			float y = e.MarginBounds.Top;
 
-			const int oBitmapDesktop = 250;
-			const int nBitmapDesktop = 250;
+			const int BreiteGrundeinstellungen = 250;
+			const int HoeheGrundeinstellungen = 250;
 			// Druck des grafischen Inhalt des MC-24 Modelleinstellungen
 
 			if (MySettingsProperty.Settings.TypMC24)
@@ -61,7 +61,7 @@ namespace MC24View
 
 					graphics = e.Graphics;
 
-					graphics.DrawImage(oBitmapGrundeinstellungen, x, y + 50F, oBitmapDesktop, nBitmapDesktop);
+					graphics.DrawImage(oBitmapGrundeinstellungen, x, y + 50F, BreiteGrundeinstellungen, HoeheGrundeinstellungen);
 					graphics.DrawImage(oBitmapServoanordnung, x, y + 310F, 400F, 150F);
 					graphics.DrawImage(oBitmapSteueranordnung, x, y + 470F, 400F, 150F);
 					graphics.DrawImage(oBitmapServoeinstellung, x, y + 630F, 670F, 400F);
@@ -239,7 +239,7 @@ namespace MC24View
 
 				graphics = e.Graphics;
 
-				graphics.DrawImage(oBitmapGrundeinstellungen, x, y + 50F, oBitmapDesktop, nBitmapDesktop);
+				graphics.DrawImage(oBitmapGrundeinstellungen, x, y + 50F, BreiteGrundeinstellungen, HoeheGrundeinstellungen);
 				graphics.DrawImage(oBitmapServoanordnung, x, y + 310F, 400F, 150F);
 				graphics.DrawImage(oBitmapSteueranordnung, x, y + 470F, 400F, 150F);
 				graphics.DrawImage(oBitmapServoeinstellung, x, y + 630F, 670F, 400F);
@@ -308,25 +308,22 @@ namespace MC24View
 			// Daten aus einer Datei lesen
 			// Datenfenster öffnen
 			var dlgOpenFile = new OpenFileDialog();
+			dlgOpenFile.CheckFileExists = true;
+			dlgOpenFile.CheckPathExists = true;
+			dlgOpenFile.RestoreDirectory = true;
+			dlgOpenFile.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+			dlgOpenFile.FilterIndex = 1;
+			if (MySettingsProperty.Settings.TypMC24)
 			{
-				var withBlock = dlgOpenFile;
-				withBlock.CheckFileExists = true;
-				withBlock.CheckPathExists = true;
-				withBlock.RestoreDirectory = true;
-				withBlock.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
-				withBlock.FilterIndex = 1;
-				if (MySettingsProperty.Settings.TypMC24)
-				{
-					withBlock.Title = "MC-24 Daten";
-					withBlock.DefaultExt = "*.m24";
-					withBlock.Filter = "MC-24 Dateien (*.m24)|*.m24|Alle Dateien (*.*)|*.*";
-				}
-				else
-				{
-					withBlock.Title = "MC-20 Daten";
-					withBlock.DefaultExt = "*.m20";
-					withBlock.Filter = "MC-20 Dateien (*.m20)|*.m20|Alle Dateien (*.*)|*.*";
-				}
+				dlgOpenFile.Title = "MC-24 Daten";
+				dlgOpenFile.DefaultExt = "*.m24";
+				dlgOpenFile.Filter = "MC-24 Dateien (*.m24)|*.m24|Alle Dateien (*.*)|*.*";
+			}
+			else
+			{
+				dlgOpenFile.Title = "MC-20 Daten";
+				dlgOpenFile.DefaultExt = "*.m20";
+				dlgOpenFile.Filter = "MC-20 Dateien (*.m20)|*.m20|Alle Dateien (*.*)|*.*";
 			}
 
 			var dialogResult = dlgOpenFile.ShowDialog();
@@ -415,24 +412,21 @@ namespace MC24View
 			// Daten in eine Datei schreiben
 			// Datenfenster öffnen
 			var dlgSaveFile = new SaveFileDialog();
+			dlgSaveFile.CheckPathExists = true;
+			dlgSaveFile.RestoreDirectory = true;
+			dlgSaveFile.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+			dlgSaveFile.FilterIndex = 1;
+			if (MySettingsProperty.Settings.TypMC24)
 			{
-				var withBlock = dlgSaveFile;
-				withBlock.CheckPathExists = true;
-				withBlock.RestoreDirectory = true;
-				withBlock.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
-				withBlock.FilterIndex = 1;
-				if (MySettingsProperty.Settings.TypMC24)
-				{
-					withBlock.Title = "MC-24 Daten";
-					withBlock.DefaultExt = "*.m24";
-					withBlock.Filter = "MC-24 Dateien (*.m24)|*.m24|Alle Dateien (*.*)|*.*";
-				}
-				else
-				{
-					withBlock.Title = "MC-20 Daten";
-					withBlock.DefaultExt = "*.m20";
-					withBlock.Filter = "MC-20 Dateien (*.m20)|*.m20|Alle Dateien (*.*)|*.*";
-				}
+				dlgSaveFile.Title = "MC-24 Daten";
+				dlgSaveFile.DefaultExt = "*.m24";
+				dlgSaveFile.Filter = "MC-24 Dateien (*.m24)|*.m24|Alle Dateien (*.*)|*.*";
+			}
+			else
+			{
+				dlgSaveFile.Title = "MC-20 Daten";
+				dlgSaveFile.DefaultExt = "*.m20";
+				dlgSaveFile.Filter = "MC-20 Dateien (*.m20)|*.m20|Alle Dateien (*.*)|*.*";
 			}
 			var dialogResult = dlgSaveFile.ShowDialog();
 			if (dialogResult == System.Windows.Forms.DialogResult.Cancel)
@@ -496,17 +490,14 @@ namespace MC24View
 
 			var fileStream = new System.IO.FileStream(DateipfadROMInhalt, FileMode.Create);
 			var binaryWriter = new System.IO.BinaryWriter(fileStream);
+			binaryWriter.BaseStream.Position = Conversions.ToLong("&H00");
+			if (MySettingsProperty.Settings.TypMC24)
 			{
-				var writer = binaryWriter;
-				writer.BaseStream.Position = Conversions.ToLong("&H00");
-				if (MySettingsProperty.Settings.TypMC24)
-				{
-					writer.Write(MC24);
-				}
-				else
-				{
-					writer.Write(MC20);
-				}
+				binaryWriter.Write(MC24);
+			}
+			else
+			{
+				binaryWriter.Write(MC20);
 			}
 			binaryWriter.Close();
 
@@ -631,8 +622,7 @@ namespace MC24View
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var Ex = ex;
-				MessageBox.Show(Ex.Message);
+				MessageBox.Show(ex.Message);
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -673,12 +663,9 @@ namespace MC24View
 		private void tsmReleaseNotes_Click(object sender, EventArgs e)
 		{
 			var psi = new System.Diagnostics.ProcessStartInfo("notepad.exe", "ReleaseNotes.txt");
-			{
-				var withBlock = psi;
-				withBlock.RedirectStandardOutput = true;
-				withBlock.CreateNoWindow = false;
-				withBlock.UseShellExecute = false;
-			}
+			psi.RedirectStandardOutput = true;
+			psi.CreateNoWindow = false;
+			psi.UseShellExecute = false;
 			ReleaseNotesProcess = System.Diagnostics.Process.Start(psi);
 		}
 

@@ -24,7 +24,7 @@ namespace MC24View
 
             // Nur so viele Bytes lesen, wie zum Modellspeicher noch fehlen
             EmpfangZaehler += Port.Read(Empfang, EmpfangZaehler, Math.Min(Port.BytesToRead, Laenge - EmpfangZaehler));
-            BeginInvoke(new ShowRDataCallback1(ProgressBarHochzaehlen), EmpfangZaehler);
+            BeginInvoke(new ShowProgressCallback(ProgressBarHochzaehlen), EmpfangZaehler);
 
             if (EmpfangZaehler == Laenge && ModellspeicherGelesen == false)
             {
