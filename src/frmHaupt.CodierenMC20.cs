@@ -8,128 +8,124 @@ namespace MC24View
     {
         #region cbServoCheckedChanged
 
-        private void cbServoCheckedChanged(byte cbServoWert, bool cbServoWertValue)
+        private void cbServoCheckedChanged(byte ServoNummer, bool Markiert)
         {
-            // nur change content wenn man jemand anders kann, riskiert man damit MC24 zu schaden
+            // nur den Modellspeicher der MC-20 ändern, bei der MC-24 riskiert man damit Schaden
             if (My.MySettings.Default.TypMC24)
                 return;
 
             if (My.MySettings.Default.TypMC24 & MC24ROMInhalt.Length == 6144 | My.MySettings.Default.TypMC24 == false & MC24ROMInhalt.Length == 516)
             {
                 string strBin;
-                byte strBinLowByte, strBinHighByte, strBin3Byte;
-                byte Servo8LowByte, Servo1Bis8;
-                string ZeigerROM;
+                byte HalbbyteServo1Bis4, HalbbyteServo5Bis8, ByteServo9;
+                byte ByteServo1Bis8;
 
                 strBin = MC24ROMInhalt.Substring(Conversions.ToInteger("&H0002") * 2, 4);
-                strBinLowByte = Conversions.ToByte("&H" + strBin.Substring(1, 1));
-                strBinHighByte = Conversions.ToByte("&H" + strBin.Substring(0, 1));
-                strBin3Byte = Conversions.ToByte("&H" + strBin.Substring(2, 2));
-                if (cbServoWert == 1)
+                HalbbyteServo1Bis4 = Conversions.ToByte("&H" + strBin.Substring(1, 1));
+                HalbbyteServo5Bis8 = Conversions.ToByte("&H" + strBin.Substring(0, 1));
+                ByteServo9 = Conversions.ToByte("&H" + strBin.Substring(2, 2));
+                if (ServoNummer == 1)
                 {
-                    if (cbServoWertValue)
+                    if (Markiert)
                     {
-                        strBinLowByte = Convert.ToByte(strBinLowByte | 0x1);
+                        HalbbyteServo1Bis4 = Convert.ToByte(HalbbyteServo1Bis4 | 0x1);
                     }
                     else
                     {
-                        strBinLowByte = Convert.ToByte(strBinLowByte & 0xfe);
+                        HalbbyteServo1Bis4 = Convert.ToByte(HalbbyteServo1Bis4 & 0xfe);
                     }
                 }
-                else if (cbServoWert == 2)
+                else if (ServoNummer == 2)
                 {
-                    if (cbServoWertValue )
+                    if (Markiert)
                     {
-                        strBinLowByte = Convert.ToByte(strBinLowByte | 0x2);
+                        HalbbyteServo1Bis4 = Convert.ToByte(HalbbyteServo1Bis4 | 0x2);
                     }
                     else
                     {
-                        strBinLowByte = Convert.ToByte(strBinLowByte & 0xfd);
+                        HalbbyteServo1Bis4 = Convert.ToByte(HalbbyteServo1Bis4 & 0xfd);
                     }
                 }
-                else if (cbServoWert == 3)
+                else if (ServoNummer == 3)
                 {
-                    if (cbServoWertValue)
+                    if (Markiert)
                     {
-                        strBinLowByte = Convert.ToByte(strBinLowByte | 0x4);
+                        HalbbyteServo1Bis4 = Convert.ToByte(HalbbyteServo1Bis4 | 0x4);
                     }
                     else
                     {
-                        strBinLowByte = Convert.ToByte(strBinLowByte & 0xfb);
+                        HalbbyteServo1Bis4 = Convert.ToByte(HalbbyteServo1Bis4 & 0xfb);
                     }
                 }
-                else if (cbServoWert == 4)
+                else if (ServoNummer == 4)
                 {
-                    if (cbServoWertValue)
+                    if (Markiert)
                     {
-                        strBinLowByte = Convert.ToByte(strBinLowByte | 0x8);
+                        HalbbyteServo1Bis4 = Convert.ToByte(HalbbyteServo1Bis4 | 0x8);
                     }
                     else
                     {
-                        strBinLowByte = Convert.ToByte(strBinLowByte & 0xf7);
+                        HalbbyteServo1Bis4 = Convert.ToByte(HalbbyteServo1Bis4 & 0xf7);
                     }
                 }
-                else if (cbServoWert == 5)
+                else if (ServoNummer == 5)
                 {
-                    if (cbServoWertValue)
+                    if (Markiert)
                     {
-                        strBinHighByte = Convert.ToByte(strBinHighByte | 0x1);
+                        HalbbyteServo5Bis8 = Convert.ToByte(HalbbyteServo5Bis8 | 0x1);
                     }
                     else
                     {
-                        strBinHighByte = Convert.ToByte(strBinHighByte & 0xfe);
+                        HalbbyteServo5Bis8 = Convert.ToByte(HalbbyteServo5Bis8 & 0xfe);
                     }
                 }
-                else if (cbServoWert == 6)
+                else if (ServoNummer == 6)
                 {
-                    if (cbServoWertValue)
+                    if (Markiert)
                     {
-                        strBinHighByte = Convert.ToByte(strBinHighByte | 0x2);
+                        HalbbyteServo5Bis8 = Convert.ToByte(HalbbyteServo5Bis8 | 0x2);
                     }
                     else
                     {
-                        strBinHighByte = Convert.ToByte(strBinHighByte & 0xfd);
+                        HalbbyteServo5Bis8 = Convert.ToByte(HalbbyteServo5Bis8 & 0xfd);
                     }
                 }
-                else if (cbServoWert == 7)
+                else if (ServoNummer == 7)
                 {
-                    if (cbServoWertValue)
+                    if (Markiert)
                     {
-                        strBinHighByte = Convert.ToByte(strBinHighByte | 0x4);
+                        HalbbyteServo5Bis8 = Convert.ToByte(HalbbyteServo5Bis8 | 0x4);
                     }
                     else
                     {
-                        strBinHighByte = Convert.ToByte(strBinHighByte & 0xfb);
+                        HalbbyteServo5Bis8 = Convert.ToByte(HalbbyteServo5Bis8 & 0xfb);
                     }
                 }
-                else if (cbServoWert == 8)
+                else if (ServoNummer == 8)
                 {
-                    if (cbServoWertValue)
+                    if (Markiert)
                     {
-                        strBinHighByte = Convert.ToByte(strBinHighByte | 0x8);
+                        HalbbyteServo5Bis8 = Convert.ToByte(HalbbyteServo5Bis8 | 0x8);
                     }
                     else
                     {
-                        strBinHighByte = Convert.ToByte(strBinHighByte & 0xf7);
+                        HalbbyteServo5Bis8 = Convert.ToByte(HalbbyteServo5Bis8 & 0xf7);
                     }
                 }
-                else if (cbServoWert == 9)
+                else if (ServoNummer == 9)
                 {
-                    if (cbServoWertValue)
+                    if (Markiert)
                     {
-                        strBin3Byte = Convert.ToByte(strBin3Byte | 0x1);
+                        ByteServo9 = Convert.ToByte(ByteServo9 | 0x1);
                     }
                     else
                     {
-                        strBin3Byte = Convert.ToByte(strBin3Byte & 0xfe);
+                        ByteServo9 = Convert.ToByte(ByteServo9 & 0xfe);
                     }
                 }
-                Servo8LowByte = Convert.ToByte(strBinHighByte * 16 + strBinLowByte);
-                Servo1Bis8 = strBin3Byte;
-                ZeigerROM = "&H0002";
-                WertROMWrite(ZeigerROM, (byte)Servo8LowByte);
-                ZeigerROM = "&H0003";
-                WertROMWrite(ZeigerROM, (byte)Servo1Bis8);
+                ByteServo1Bis8 = Convert.ToByte(HalbbyteServo5Bis8 * 16 + HalbbyteServo1Bis4);
+                WertROMWrite("&H0002", ByteServo1Bis8);
+                WertROMWrite("&H0003", ByteServo9);
             }
         }
 
@@ -256,23 +252,23 @@ namespace MC24View
 
         private void CodierenServoWegBegrenzungNegChanged(string ZeigerROM, System.Windows.Forms.NumericUpDown nudWegbegrenzungNegServo)
         {
-            // nur change content wenn man jemand anders kann, riskiert man damit MC24 zu schaden
+            // nur den Modellspeicher der MC-20 ändern, bei der MC-24 riskiert man damit Schaden
             if (My.MySettings.Default.TypMC24 == false & MC24ROMInhalt.Length == 516)
             {
-                byte ServoCH1NegWegbegrenzung;
-                ServoCH1NegWegbegrenzung = Conversions.ToByte("&H" + MC24ROMInhalt.Substring(Conversions.ToInteger(ZeigerROM) * 2, 2).Substring(1, 1));
-                WertROMWrite(ZeigerROM, (byte)(16 * CodierenServoWegBegrenzungChanged(Convert.ToByte(nudWegbegrenzungNegServo.Value)) + ServoCH1NegWegbegrenzung));
+                byte PosWegbegrenzung;
+                PosWegbegrenzung = Conversions.ToByte("&H" + MC24ROMInhalt.Substring(Conversions.ToInteger(ZeigerROM) * 2, 2).Substring(1, 1));
+                WertROMWrite(ZeigerROM, (byte)(16 * CodierenServoWegBegrenzungChanged(Convert.ToByte(nudWegbegrenzungNegServo.Value)) + PosWegbegrenzung));
             }
         }
 
-        private void CodierenServoWegBegrenzungPosChanged(string ZeigerROM, System.Windows.Forms.NumericUpDown nudWegbegrenzungNegServo)
+        private void CodierenServoWegBegrenzungPosChanged(string ZeigerROM, System.Windows.Forms.NumericUpDown nudWegbegrenzungPosServo)
         {
-            // nur change content wenn man jemand anders kann, riskiert man damit MC24 zu schaden
+            // nur den Modellspeicher der MC-20 ändern, bei der MC-24 riskiert man damit Schaden
             if (My.MySettings.Default.TypMC24 == false & MC24ROMInhalt.Length == 516)
             {
-                byte ServoCH1POSWegbegrenzung;
-                ServoCH1POSWegbegrenzung = Conversions.ToByte("&H" + MC24ROMInhalt.Substring(Conversions.ToInteger(ZeigerROM) * 2, 2).Substring(0, 1));
-                WertROMWrite(ZeigerROM, (byte)(16 * ServoCH1POSWegbegrenzung + CodierenServoWegBegrenzungChanged(Convert.ToByte(nudWegbegrenzungNegServo.Value))));
+                byte NegWegbegrenzung;
+                NegWegbegrenzung = Conversions.ToByte("&H" + MC24ROMInhalt.Substring(Conversions.ToInteger(ZeigerROM) * 2, 2).Substring(0, 1));
+                WertROMWrite(ZeigerROM, (byte)(16 * NegWegbegrenzung + CodierenServoWegBegrenzungChanged(Convert.ToByte(nudWegbegrenzungPosServo.Value))));
             }
         }
         private void nudWegbegrenzungNegServo1_LostFocus(object sender, EventArgs e)
@@ -376,7 +372,7 @@ namespace MC24View
         }
         private void CodierenServoWegChanged(string ZeigerROM, System.Windows.Forms.NumericUpDown nudWegServo, byte ServoNummer, string Begrenzungstyp, bool Begrenzungsrichtung)
         {
-            // nur change content wenn man jemand anders kann, riskiert man damit MC24 zu schaden
+            // nur den Modellspeicher der MC-20 ändern, bei der MC-24 riskiert man damit Schaden
             if (My.MySettings.Default.TypMC24 == false & MC24ROMInhalt.Length == 516)
             {
                 string strBegrenzungsrichtung;
@@ -396,7 +392,7 @@ namespace MC24View
                 {
                     System.Windows.Forms.MessageBox.Show("Wert Servo" + Begrenzungstyp + ServoNummer + " liegt außerhalb" + "\r\n" + "des gültigen " + strBegrenzungsrichtung + " Bereichs!", "Fehler", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     nudWegServo.Value = 0;
-                    WertROMWrite(ZeigerROM, (byte)0);
+                    WertROMWrite(ZeigerROM, 0);
                 }
 
                 ModellDecodierenMC20_Servoeinstellung();
@@ -497,24 +493,24 @@ namespace MC24View
 
         #region nudMitteServo
 
-        private void CodierenKnueppelWertROMMC20(string ZeigerROM, System.Windows.Forms.NumericUpDown nudWegServo, byte ServoNummer)
+        private void CodierenServoMitteChanged(string ZeigerROM, System.Windows.Forms.NumericUpDown nudMitteServo, byte ServoNummer)
         {
-            // nur change content wenn man jemand anders kann, riskiert man damit MC24 zu schaden
+            // nur den Modellspeicher der MC-20 ändern, bei der MC-24 riskiert man damit Schaden
             if (My.MySettings.Default.TypMC24 == false & MC24ROMInhalt.Length == 516)
             {
                 short aintDualWord, MSB, LSB;
-                aintDualWord = Convert.ToInt16(nudWegServo.Value * 4m);
+                aintDualWord = Convert.ToInt16(nudMitteServo.Value * 4m);
                 // MikroC => MacroHighByte = (MacroInWord and 0xFF00) >> 8
-                if (nudWegServo.Value > -1 & nudWegServo.Value < 151)
+                if (nudMitteServo.Value > -1 & nudMitteServo.Value < 151)
                 {
-                    MSB = (short)(Math.Round((double)((aintDualWord & 0xff00) / 256.0d)));
+                    MSB = (short)(Math.Round((aintDualWord & 0xff00) / 256.0d));
                     LSB = (short)(aintDualWord & 0xff);
                     WertROMWrite(ZeigerROM, (byte)MSB); // High Byte
                     WertROMWrite("&H" + Conversion.Hex(Conversions.ToInteger(ZeigerROM) + 1), (byte)LSB); // Low Byte
                 }
-                else if (nudWegServo.Value > -1 * 151m & nudWegServo.Value < 0)
+                else if (nudMitteServo.Value > -1 * 151m & nudMitteServo.Value < 0)
                 {
-                    MSB = (short)((long)Math.Round((double)(((65535 + aintDualWord) & 0xff00) / 256.0d)) | 0xf0);
+                    MSB = (short)((long)Math.Round(((65535 + aintDualWord) & 0xff00) / 256.0d) | 0xf0);
                     LSB = (short)((65535 + aintDualWord) & 0xff);
                     WertROMWrite(ZeigerROM, (byte)MSB); // High Byte
                     WertROMWrite("&H" + Conversion.Hex(Conversions.ToInteger(ZeigerROM) + 1), (byte)LSB); // Low Byte
@@ -522,9 +518,9 @@ namespace MC24View
                 else
                 {
                     System.Windows.Forms.MessageBox.Show("Mittelstellung Servo " + ServoNummer + "\r\n" + "liegt außerhalb des gültigen Bereichs!", "Fehler", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-                    nudWegServo.Value = 0;
-                    WertROMWrite(ZeigerROM, (byte)0);
-                    WertROMWrite("&H" + Conversion.Hex(Conversions.ToInteger(ZeigerROM) + 1), (byte)0);
+                    nudMitteServo.Value = 0;
+                    WertROMWrite(ZeigerROM, 0);
+                    WertROMWrite("&H" + Conversion.Hex(Conversions.ToInteger(ZeigerROM) + 1), 0);
                 }
                ModellDecodierenMC20_Servoeinstellung();
             }
@@ -532,47 +528,47 @@ namespace MC24View
 
         private void nudMitteServo1_LostFocus(object sender, EventArgs e)
         {
-            CodierenKnueppelWertROMMC20("&H0018", nudMitteServo1, 1);
+            CodierenServoMitteChanged("&H0018", nudMitteServo1, 1);
         }
 
         private void nudMitteServo2_LostFocus(object sender, EventArgs e)
         {
-            CodierenKnueppelWertROMMC20("&H001A", nudMitteServo2, 2);
+            CodierenServoMitteChanged("&H001A", nudMitteServo2, 2);
         }
 
         private void nudMitteServo3_LostFocus(object sender, EventArgs e)
         {
-            CodierenKnueppelWertROMMC20("&H001C", nudMitteServo3, 3);
+            CodierenServoMitteChanged("&H001C", nudMitteServo3, 3);
         }
 
         private void nudMitteServo4_LostFocus(object sender, EventArgs e)
         {
-            CodierenKnueppelWertROMMC20("&H001E", nudMitteServo4, 4);
+            CodierenServoMitteChanged("&H001E", nudMitteServo4, 4);
         }
 
         private void nudMitteServo5_LostFocus(object sender, EventArgs e)
         {
-            CodierenKnueppelWertROMMC20("&H0020", nudMitteServo5, 5);
+            CodierenServoMitteChanged("&H0020", nudMitteServo5, 5);
         }
 
         private void nudMitteServo6_LostFocus(object sender, EventArgs e)
         {
-            CodierenKnueppelWertROMMC20("&H0022", nudMitteServo6, 6);
+            CodierenServoMitteChanged("&H0022", nudMitteServo6, 6);
         }
 
         private void nudMitteServo7_LostFocus(object sender, EventArgs e)
         {
-            CodierenKnueppelWertROMMC20("&H0024", nudMitteServo7, 7);
+            CodierenServoMitteChanged("&H0024", nudMitteServo7, 7);
         }
 
         private void nudMitteServo8_LostFocus(object sender, EventArgs e)
         {
-            CodierenKnueppelWertROMMC20("&H0026", nudMitteServo8, 8);
+            CodierenServoMitteChanged("&H0026", nudMitteServo8, 8);
         }
 
         private void nudMitteServo9_LostFocus(object sender, EventArgs e)
         {
-            CodierenKnueppelWertROMMC20("&H0028", nudMitteServo9, 9);
+            CodierenServoMitteChanged("&H0028", nudMitteServo9, 9);
         }
 
         #endregion
@@ -622,7 +618,7 @@ namespace MC24View
 
         #endregion
 
-        #region Conversion
+        #region GetCRC32
 
         // According to:
         // code.activestate.com/recipes/363328-calculate-crc32-checksum-of-file/comments/
@@ -662,8 +658,7 @@ namespace MC24View
                 CRC32Result = -1;
                 while (Len > 0)
                 {
-                    int start = 0, end = Len - 1;
-                    for (I = start; I <= end; I++)
+                    for (I = 0; I <= Len - 1; I++)
                     {
                         int L = CRC32Result & 0xff ^ Buffer[I];
                         CRC32Result = (int)((CRC32Result & 0xFFFFFF00) / 256 & 0xffffff);
@@ -687,25 +682,23 @@ namespace MC24View
         {
             if (!string.IsNullOrEmpty(DateipfadROMInhalt))
             {
-                // .dsc File aus TXTBeschreibung.Text speichern
+                // .dsc File aus txtBeschreibungModell.Text speichern
                 if (!System.IO.File.Exists(DateipfadROMInhalt + ".dsc"))
                 {
                     // wenn nicht vorhanden .fullname + ".dsc" erzeugen
-                    // .dsc File aus TXTBeschreibung.Text speichern
-                    string TmpSaveFileName = txtBeschreibungModell.Text;
-                    System.IO.File.WriteAllText(DateipfadROMInhalt + ".dsc", TmpSaveFileName);
+                    // .dsc File aus txtBeschreibungModell.Text speichern
+                    System.IO.File.WriteAllText(DateipfadROMInhalt + ".dsc", txtBeschreibungModell.Text);
                 }
                 else
                 {
                     // vorhandene .fullname + ".dsc" löschen und neu erzeugen
                     System.IO.File.Delete(DateipfadROMInhalt + ".dsc");
-                    // .dsc File aus TXTBeschreibung.Text speichern
-                    string TmpSaveFileName = txtBeschreibungModell.Text;
-                    System.IO.File.WriteAllText(DateipfadROMInhalt + ".dsc", TmpSaveFileName);
+                    // .dsc File aus txtBeschreibungModell.Text speichern
+                    System.IO.File.WriteAllText(DateipfadROMInhalt + ".dsc", txtBeschreibungModell.Text);
                 }
-                // TXTBeschreibung.Text löschen, bei MC24 ROM einlesen nicht vorhandene Beschreibung bleibt leer
+                // txtBeschreibungModell.Text löschen, bei MC24 ROM einlesen nicht vorhandene Beschreibung bleibt leer
                 txtBeschreibungModell.Text = "";
-                // .dsc File in TXTBeschreibung.Text laden
+                // .dsc File in txtBeschreibungModell.Text laden
                 if (My.MyProject.Computer.FileSystem.FileExists(DateipfadROMInhalt + ".dsc"))
                 {
                     System.IO.StreamReader fileReader = new System.IO.StreamReader(DateipfadROMInhalt + ".dsc", System.Text.Encoding.UTF8);
@@ -735,7 +728,7 @@ namespace MC24View
 
         #endregion
 
-        #region DoceCrc
+        #region Docrc8
 
         public byte Docrc8(string s)
         {
@@ -744,7 +737,7 @@ namespace MC24View
             for (int i = 1; i <= len; i++)
             {
                 byte c = Conversions.ToByte(Strings.Asc(Strings.Mid(s, i, 1)));
-                for (byte k = 0, loopTo1 = 7; k <= loopTo1; k++)
+                for (byte k = 0; k <= 7; k++)
                 {
                     byte s1 = Conversions.ToByte(1 & (c ^ b));
                     b = Conversions.ToByte((long)Math.Round(Conversion.Fix(b / 2.0d)) & 0xff);

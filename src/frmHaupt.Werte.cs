@@ -129,7 +129,7 @@ namespace MC24View
         }
 
         /// <summary>
-        /// Umkehrung von CodierenKnueppelWertROMMC20: High Byte, Low Byte, Wert * 4, negative Werte
+        /// Umkehrung von CodierenServoMitteChanged: High Byte, Low Byte, Wert * 4, negative Werte
         /// als 65535 + Wert.
         /// </summary>
         private double MitteServoMC20(string ZeigerROM, byte ServoNummer)
