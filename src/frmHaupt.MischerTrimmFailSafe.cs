@@ -37,682 +37,676 @@ namespace MC24View
             this.LabelNamePhase4.Text = this.PhasenzuweisungNameDecodieren(this.WertROM("&H0690"));
             this.LabelNamePhase5.Text = this.PhasenzuweisungNameDecodieren(this.WertROM("&H0790"));
             this.LabelNamePhase6.Text = this.PhasenzuweisungNameDecodieren(this.WertROM("&H0890"));
+            // x1
+            var enumerator = this.gbAktivInPhase.Controls.GetEnumerator();
+            System.Windows.Forms.Control objControl;
+            System.Windows.Forms.CheckBox objCheckBox;
+            while (enumerator.MoveNext())
             {
-                var withBlock = this.gbAktivInPhase;
-                // x1
-                var enumerator = withBlock.Controls.GetEnumerator();
-                System.Windows.Forms.Control objControl;
-                System.Windows.Forms.CheckBox objCheckBox;
-                while (enumerator.MoveNext())
+                objControl = (System.Windows.Forms.Control)enumerator.Current;
+                if (objControl is System.Windows.Forms.CheckBox)
                 {
-                    objControl = (System.Windows.Forms.Control)enumerator.Current;
-                    if (objControl is System.Windows.Forms.CheckBox)
+                    objCheckBox = (System.Windows.Forms.CheckBox)objControl;
+                    if (objControl.Name.Substring(0, 16) == "cbAktivInPhase1_")
                     {
-                        objCheckBox = (System.Windows.Forms.CheckBox)objControl;
-                        if (objControl.Name.Substring(0, 16) == "cbAktivInPhase1_")
+                        if (this.LabelNamePhase1.Text == "")
                         {
-                            if (this.LabelNamePhase1.Text == "")
-                            {
-                                objCheckBox.Visible = false;
-                            }
-                            else
-                            {
-                                objCheckBox.Visible = true;
-                            }
+                            objCheckBox.Visible = false;
                         }
-                        if (objControl.Name.Substring(0, 16) == "cbAktivInPhase2_")
+                        else
                         {
-                            if (this.LabelNamePhase2.Text == "")
-                            {
-                                objCheckBox.Visible = false;
-                            }
-                            else
-                            {
-                                objCheckBox.Visible = true;
-                            }
+                            objCheckBox.Visible = true;
                         }
-                        if (objControl.Name.Substring(0, 16) == "cbAktivInPhase3_")
+                    }
+                    if (objControl.Name.Substring(0, 16) == "cbAktivInPhase2_")
+                    {
+                        if (this.LabelNamePhase2.Text == "")
                         {
-                            if (this.LabelNamePhase3.Text == "")
-                            {
-                                objCheckBox.Visible = false;
-                            }
-                            else
-                            {
-                                objCheckBox.Visible = true;
-                            }
+                            objCheckBox.Visible = false;
                         }
-                        if (objControl.Name.Substring(0, 16) == "cbAktivInPhase4_")
+                        else
                         {
-                            if (this.LabelNamePhase4.Text == "")
-                            {
-                                objCheckBox.Visible = false;
-                            }
-                            else
-                            {
-                                objCheckBox.Visible = true;
-                            }
+                            objCheckBox.Visible = true;
                         }
-                        if (objControl.Name.Substring(0, 16) == "cbAktivInPhase5_")
+                    }
+                    if (objControl.Name.Substring(0, 16) == "cbAktivInPhase3_")
+                    {
+                        if (this.LabelNamePhase3.Text == "")
                         {
-                            if (this.LabelNamePhase5.Text == "")
-                            {
-                                objCheckBox.Visible = false;
-                            }
-                            else
-                            {
-                                objCheckBox.Visible = true;
-                            }
+                            objCheckBox.Visible = false;
                         }
-                        if (objControl.Name.Substring(0, 16) == "cbAktivInPhase6_")
+                        else
                         {
-                            if (this.LabelNamePhase6.Text == "")
-                            {
-                                objCheckBox.Visible = false;
-                            }
-                            else
-                            {
-                                objCheckBox.Visible = true;
-                            }
+                            objCheckBox.Visible = true;
+                        }
+                    }
+                    if (objControl.Name.Substring(0, 16) == "cbAktivInPhase4_")
+                    {
+                        if (this.LabelNamePhase4.Text == "")
+                        {
+                            objCheckBox.Visible = false;
+                        }
+                        else
+                        {
+                            objCheckBox.Visible = true;
+                        }
+                    }
+                    if (objControl.Name.Substring(0, 16) == "cbAktivInPhase5_")
+                    {
+                        if (this.LabelNamePhase5.Text == "")
+                        {
+                            objCheckBox.Visible = false;
+                        }
+                        else
+                        {
+                            objCheckBox.Visible = true;
+                        }
+                    }
+                    if (objControl.Name.Substring(0, 16) == "cbAktivInPhase6_")
+                    {
+                        if (this.LabelNamePhase6.Text == "")
+                        {
+                            objCheckBox.Visible = false;
+                        }
+                        else
+                        {
+                            objCheckBox.Visible = true;
                         }
                     }
                 }
             }
+            if ((this.WertROM("&H0395") & 1) == 1)
             {
-                var withBlock1 = this;
-                if ((withBlock1.WertROM("&H0395") & 1) == 1)
-                {
-                    this.cbAktivInPhase1_1.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase1_1.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0395") & 2) == 2)
-                {
-                    this.cbAktivInPhase1_2.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase1_2.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0395") & 4) == 4)
-                {
-                    this.cbAktivInPhase1_3.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase1_3.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0395") & 8) == 8)
-                {
-                    this.cbAktivInPhase1_4.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase1_4.Checked = true;
-                }
-                string modellADRHex = withBlock1.MC24ROMInhalt.Substring(Conversions.ToInteger("&H0394") * 2, 4);
-                byte bin1 = Conversions.ToByte("&H" + modellADRHex.Substring(2, 1));
-                if ((bin1 & 1) == 1)
-                {
-                    this.cbAktivInPhase1_5.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase1_5.Checked = true;
-                }
-                if ((bin1 & 2) == 2)
-                {
-                    this.cbAktivInPhase1_6.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase1_6.Checked = true;
-                }
-                if ((bin1 & 4) == 4)
-                {
-                    this.cbAktivInPhase1_7.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase1_7.Checked = true;
-                }
-                if ((bin1 & 8) == 8)
-                {
-                    this.cbAktivInPhase1_8.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase1_8.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0394") & 1) == 1)
-                {
-                    this.cbAktivInPhase1_9.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase1_9.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0394") & 2) == 2)
-                {
-                    this.cbAktivInPhase1_10.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase1_10.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0394") & 4) == 4)
-                {
-                    this.cbAktivInPhase1_11.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase1_11.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0394") & 8) == 8)
-                {
-                    this.cbAktivInPhase1_12.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase1_12.Checked = true;
-                }
-                // x2
-                if ((withBlock1.WertROM("&H0495") & 1) == 1)
-                {
-                    this.cbAktivInPhase2_1.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase2_1.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0495") & 2) == 2)
-                {
-                    this.cbAktivInPhase2_2.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase2_2.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0495") & 4) == 4)
-                {
-                    this.cbAktivInPhase2_3.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase2_3.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0495") & 8) == 8)
-                {
-                    this.cbAktivInPhase2_4.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase2_4.Checked = true;
-                }
-                string modellADRHe = withBlock1.MC24ROMInhalt.Substring(Conversions.ToInteger("&H0494") * 2, 4);
-                byte binA = Conversions.ToByte("&H" + modellADRHe.Substring(2, 1));
-                if ((binA & 1) == 1)
-                {
-                    this.cbAktivInPhase2_5.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase2_5.Checked = true;
-                }
-                if ((binA & 2) == 2)
-                {
-                    this.cbAktivInPhase2_6.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase2_6.Checked = true;
-                }
-                if ((binA & 4) == 4)
-                {
-                    this.cbAktivInPhase2_7.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase2_7.Checked = true;
-                }
-                if ((binA & 8) == 8)
-                {
-                    this.cbAktivInPhase2_8.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase2_8.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0494") & 1) == 1)
-                {
-                    this.cbAktivInPhase2_9.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase2_9.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0494") & 2) == 2)
-                {
-                    this.cbAktivInPhase2_10.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase2_10.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0494") & 4) == 4)
-                {
-                    this.cbAktivInPhase2_11.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase2_11.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0494") & 8) == 8)
-                {
-                    this.cbAktivInPhase2_12.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase2_12.Checked = true;
-                }
-                // x3
-                if ((withBlock1.WertROM("&H0595") & 1) == 1)
-                {
-                    this.cbAktivInPhase3_1.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase3_1.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0595") & 2) == 2)
-                {
-                    this.cbAktivInPhase3_2.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase3_2.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0595") & 4) == 4)
-                {
-                    this.cbAktivInPhase3_3.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase3_3.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0595") & 8) == 8)
-                {
-                    this.cbAktivInPhase3_4.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase3_4.Checked = true;
-                }
-                string modellADRCHe = withBlock1.MC24ROMInhalt.Substring(Conversions.ToInteger("&H0594") * 2, 4);
-                byte binC = Conversions.ToByte("&H" + modellADRCHe.Substring(2, 1));
-                if ((binC & 1) == 1)
-                {
-                    this.cbAktivInPhase3_5.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase3_5.Checked = true;
-                }
-                if ((binC & 2) == 2)
-                {
-                    this.cbAktivInPhase3_6.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase3_6.Checked = true;
-                }
-                if ((binC & 4) == 4)
-                {
-                    this.cbAktivInPhase3_7.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase3_7.Checked = true;
-                }
-                if ((binC & 8) == 8)
-                {
-                    this.cbAktivInPhase3_8.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase3_8.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0594") & 1) == 1)
-                {
-                    this.cbAktivInPhase3_9.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase3_9.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0594") & 2) == 2)
-                {
-                    this.cbAktivInPhase3_10.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase3_10.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0594") & 4) == 4)
-                {
-                    this.cbAktivInPhase3_11.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase3_11.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0594") & 8) == 8)
-                {
-                    this.cbAktivInPhase3_12.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase3_12.Checked = true;
-                }
-                // x4
-                if ((withBlock1.WertROM("&H0695") & 1) == 1)
-                {
-                    this.cbAktivInPhase4_1.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase4_1.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0695") & 2) == 2)
-                {
-                    this.cbAktivInPhase4_2.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase4_2.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0695") & 4) == 4)
-                {
-                    this.cbAktivInPhase4_3.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase4_3.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0695") & 8) == 8)
-                {
-                    this.cbAktivInPhase4_4.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase4_4.Checked = true;
-                }
-                string modellADRDHe = withBlock1.MC24ROMInhalt.Substring(Conversions.ToInteger("&H0694") * 2, 4);
-                byte binD = Conversions.ToByte("&H" + modellADRDHe.Substring(2, 1));
-                if ((binD & 1) == 1)
-                {
-                    this.cbAktivInPhase4_5.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase4_5.Checked = true;
-                }
-                if ((binD & 2) == 2)
-                {
-                    this.cbAktivInPhase4_6.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase4_6.Checked = true;
-                }
-                if ((binD & 4) == 4)
-                {
-                    this.cbAktivInPhase4_7.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase4_7.Checked = true;
-                }
-                if ((binD & 8) == 8)
-                {
-                    this.cbAktivInPhase4_8.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase4_8.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0694") & 1) == 1)
-                {
-                    this.cbAktivInPhase4_9.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase4_9.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0694") & 2) == 2)
-                {
-                    this.cbAktivInPhase4_10.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase4_10.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0694") & 4) == 4)
-                {
-                    this.cbAktivInPhase4_11.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase4_11.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0694") & 8) == 8)
-                {
-                    this.cbAktivInPhase4_12.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase4_12.Checked = true;
-                }
-                // x5
-                if ((withBlock1.WertROM("&H0795") & 1) == 1)
-                {
-                    this.cbAktivInPhase5_1.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase5_1.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0795") & 2) == 2)
-                {
-                    this.cbAktivInPhase5_2.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase5_2.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0795") & 4) == 4)
-                {
-                    this.cbAktivInPhase5_3.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase5_3.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0795") & 8) == 8)
-                {
-                    this.cbAktivInPhase5_4.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase5_4.Checked = true;
-                }
-                string modellADREHe = withBlock1.MC24ROMInhalt.Substring(Conversions.ToInteger("&H0794") * 2, 4);
-                byte binE = Conversions.ToByte("&H" + modellADREHe.Substring(2, 1));
-                if ((binE & 1) == 1)
-                {
-                    this.cbAktivInPhase5_5.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase5_5.Checked = true;
-                }
-                if ((binE & 2) == 2)
-                {
-                    this.cbAktivInPhase5_6.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase5_6.Checked = true;
-                }
-                if ((binE & 4) == 4)
-                {
-                    this.cbAktivInPhase5_7.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase5_7.Checked = true;
-                }
-                if ((binE & 8) == 8)
-                {
-                    this.cbAktivInPhase5_8.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase5_8.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0794") & 1) == 1)
-                {
-                    this.cbAktivInPhase5_9.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase5_9.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0794") & 2) == 2)
-                {
-                    this.cbAktivInPhase5_10.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase5_10.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0794") & 4) == 4)
-                {
-                    this.cbAktivInPhase5_11.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase5_11.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0794") & 8) == 8)
-                {
-                    this.cbAktivInPhase5_12.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase5_12.Checked = true;
-                }
-                // x6
-                if ((withBlock1.WertROM("&H0895") & 1) == 1)
-                {
-                    this.cbAktivInPhase6_1.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase6_1.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0895") & 2) == 2)
-                {
-                    this.cbAktivInPhase6_2.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase6_2.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0895") & 4) == 4)
-                {
-                    this.cbAktivInPhase6_3.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase6_3.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0895") & 8) == 8)
-                {
-                    this.cbAktivInPhase6_4.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase6_4.Checked = true;
-                }
-                string modellADRFHe = withBlock1.MC24ROMInhalt.Substring(Conversions.ToInteger("&H0894") * 2, 4);
-                byte binF = Conversions.ToByte("&H" + modellADRFHe.Substring(2, 1));
-                if ((binF & 1) == 1)
-                {
-                    this.cbAktivInPhase6_5.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase6_5.Checked = true;
-                }
-                if ((binF & 2) == 2)
-                {
-                    this.cbAktivInPhase6_6.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase6_6.Checked = true;
-                }
-                if ((binF & 4) == 4)
-                {
-                    this.cbAktivInPhase6_7.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase6_7.Checked = true;
-                }
-                if ((binF & 8) == 8)
-                {
-                    this.cbAktivInPhase6_8.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase6_8.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0894") & 1) == 1)
-                {
-                    this.cbAktivInPhase6_9.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase6_9.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0894") & 2) == 2)
-                {
-                    this.cbAktivInPhase6_10.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase6_10.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0894") & 4) == 4)
-                {
-                    this.cbAktivInPhase6_11.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase6_11.Checked = true;
-                }
-                if ((withBlock1.WertROM("&H0894") & 8) == 8)
-                {
-                    this.cbAktivInPhase6_12.Checked = false;
-                }
-                else
-                {
-                    this.cbAktivInPhase6_12.Checked = true;
-                }
+                this.cbAktivInPhase1_1.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase1_1.Checked = true;
+            }
+            if ((this.WertROM("&H0395") & 2) == 2)
+            {
+                this.cbAktivInPhase1_2.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase1_2.Checked = true;
+            }
+            if ((this.WertROM("&H0395") & 4) == 4)
+            {
+                this.cbAktivInPhase1_3.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase1_3.Checked = true;
+            }
+            if ((this.WertROM("&H0395") & 8) == 8)
+            {
+                this.cbAktivInPhase1_4.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase1_4.Checked = true;
+            }
+            string modellADRHex1 = this.MC24ROMInhalt.Substring(Conversions.ToInteger("&H0394") * 2, 4);
+            byte bin1 = Conversions.ToByte("&H" + modellADRHex1.Substring(2, 1));
+            if ((bin1 & 1) == 1)
+            {
+                this.cbAktivInPhase1_5.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase1_5.Checked = true;
+            }
+            if ((bin1 & 2) == 2)
+            {
+                this.cbAktivInPhase1_6.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase1_6.Checked = true;
+            }
+            if ((bin1 & 4) == 4)
+            {
+                this.cbAktivInPhase1_7.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase1_7.Checked = true;
+            }
+            if ((bin1 & 8) == 8)
+            {
+                this.cbAktivInPhase1_8.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase1_8.Checked = true;
+            }
+            if ((this.WertROM("&H0394") & 1) == 1)
+            {
+                this.cbAktivInPhase1_9.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase1_9.Checked = true;
+            }
+            if ((this.WertROM("&H0394") & 2) == 2)
+            {
+                this.cbAktivInPhase1_10.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase1_10.Checked = true;
+            }
+            if ((this.WertROM("&H0394") & 4) == 4)
+            {
+                this.cbAktivInPhase1_11.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase1_11.Checked = true;
+            }
+            if ((this.WertROM("&H0394") & 8) == 8)
+            {
+                this.cbAktivInPhase1_12.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase1_12.Checked = true;
+            }
+            // x2
+            if ((this.WertROM("&H0495") & 1) == 1)
+            {
+                this.cbAktivInPhase2_1.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase2_1.Checked = true;
+            }
+            if ((this.WertROM("&H0495") & 2) == 2)
+            {
+                this.cbAktivInPhase2_2.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase2_2.Checked = true;
+            }
+            if ((this.WertROM("&H0495") & 4) == 4)
+            {
+                this.cbAktivInPhase2_3.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase2_3.Checked = true;
+            }
+            if ((this.WertROM("&H0495") & 8) == 8)
+            {
+                this.cbAktivInPhase2_4.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase2_4.Checked = true;
+            }
+            string modellADRHex2 = this.MC24ROMInhalt.Substring(Conversions.ToInteger("&H0494") * 2, 4);
+            byte bin2 = Conversions.ToByte("&H" + modellADRHex2.Substring(2, 1));
+            if ((bin2 & 1) == 1)
+            {
+                this.cbAktivInPhase2_5.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase2_5.Checked = true;
+            }
+            if ((bin2 & 2) == 2)
+            {
+                this.cbAktivInPhase2_6.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase2_6.Checked = true;
+            }
+            if ((bin2 & 4) == 4)
+            {
+                this.cbAktivInPhase2_7.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase2_7.Checked = true;
+            }
+            if ((bin2 & 8) == 8)
+            {
+                this.cbAktivInPhase2_8.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase2_8.Checked = true;
+            }
+            if ((this.WertROM("&H0494") & 1) == 1)
+            {
+                this.cbAktivInPhase2_9.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase2_9.Checked = true;
+            }
+            if ((this.WertROM("&H0494") & 2) == 2)
+            {
+                this.cbAktivInPhase2_10.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase2_10.Checked = true;
+            }
+            if ((this.WertROM("&H0494") & 4) == 4)
+            {
+                this.cbAktivInPhase2_11.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase2_11.Checked = true;
+            }
+            if ((this.WertROM("&H0494") & 8) == 8)
+            {
+                this.cbAktivInPhase2_12.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase2_12.Checked = true;
+            }
+            // x3
+            if ((this.WertROM("&H0595") & 1) == 1)
+            {
+                this.cbAktivInPhase3_1.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase3_1.Checked = true;
+            }
+            if ((this.WertROM("&H0595") & 2) == 2)
+            {
+                this.cbAktivInPhase3_2.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase3_2.Checked = true;
+            }
+            if ((this.WertROM("&H0595") & 4) == 4)
+            {
+                this.cbAktivInPhase3_3.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase3_3.Checked = true;
+            }
+            if ((this.WertROM("&H0595") & 8) == 8)
+            {
+                this.cbAktivInPhase3_4.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase3_4.Checked = true;
+            }
+            string modellADRHex3 = this.MC24ROMInhalt.Substring(Conversions.ToInteger("&H0594") * 2, 4);
+            byte bin3 = Conversions.ToByte("&H" + modellADRHex3.Substring(2, 1));
+            if ((bin3 & 1) == 1)
+            {
+                this.cbAktivInPhase3_5.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase3_5.Checked = true;
+            }
+            if ((bin3 & 2) == 2)
+            {
+                this.cbAktivInPhase3_6.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase3_6.Checked = true;
+            }
+            if ((bin3 & 4) == 4)
+            {
+                this.cbAktivInPhase3_7.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase3_7.Checked = true;
+            }
+            if ((bin3 & 8) == 8)
+            {
+                this.cbAktivInPhase3_8.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase3_8.Checked = true;
+            }
+            if ((this.WertROM("&H0594") & 1) == 1)
+            {
+                this.cbAktivInPhase3_9.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase3_9.Checked = true;
+            }
+            if ((this.WertROM("&H0594") & 2) == 2)
+            {
+                this.cbAktivInPhase3_10.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase3_10.Checked = true;
+            }
+            if ((this.WertROM("&H0594") & 4) == 4)
+            {
+                this.cbAktivInPhase3_11.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase3_11.Checked = true;
+            }
+            if ((this.WertROM("&H0594") & 8) == 8)
+            {
+                this.cbAktivInPhase3_12.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase3_12.Checked = true;
+            }
+            // x4
+            if ((this.WertROM("&H0695") & 1) == 1)
+            {
+                this.cbAktivInPhase4_1.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase4_1.Checked = true;
+            }
+            if ((this.WertROM("&H0695") & 2) == 2)
+            {
+                this.cbAktivInPhase4_2.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase4_2.Checked = true;
+            }
+            if ((this.WertROM("&H0695") & 4) == 4)
+            {
+                this.cbAktivInPhase4_3.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase4_3.Checked = true;
+            }
+            if ((this.WertROM("&H0695") & 8) == 8)
+            {
+                this.cbAktivInPhase4_4.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase4_4.Checked = true;
+            }
+            string modellADRHex4 = this.MC24ROMInhalt.Substring(Conversions.ToInteger("&H0694") * 2, 4);
+            byte bin4 = Conversions.ToByte("&H" + modellADRHex4.Substring(2, 1));
+            if ((bin4 & 1) == 1)
+            {
+                this.cbAktivInPhase4_5.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase4_5.Checked = true;
+            }
+            if ((bin4 & 2) == 2)
+            {
+                this.cbAktivInPhase4_6.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase4_6.Checked = true;
+            }
+            if ((bin4 & 4) == 4)
+            {
+                this.cbAktivInPhase4_7.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase4_7.Checked = true;
+            }
+            if ((bin4 & 8) == 8)
+            {
+                this.cbAktivInPhase4_8.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase4_8.Checked = true;
+            }
+            if ((this.WertROM("&H0694") & 1) == 1)
+            {
+                this.cbAktivInPhase4_9.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase4_9.Checked = true;
+            }
+            if ((this.WertROM("&H0694") & 2) == 2)
+            {
+                this.cbAktivInPhase4_10.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase4_10.Checked = true;
+            }
+            if ((this.WertROM("&H0694") & 4) == 4)
+            {
+                this.cbAktivInPhase4_11.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase4_11.Checked = true;
+            }
+            if ((this.WertROM("&H0694") & 8) == 8)
+            {
+                this.cbAktivInPhase4_12.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase4_12.Checked = true;
+            }
+            // x5
+            if ((this.WertROM("&H0795") & 1) == 1)
+            {
+                this.cbAktivInPhase5_1.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase5_1.Checked = true;
+            }
+            if ((this.WertROM("&H0795") & 2) == 2)
+            {
+                this.cbAktivInPhase5_2.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase5_2.Checked = true;
+            }
+            if ((this.WertROM("&H0795") & 4) == 4)
+            {
+                this.cbAktivInPhase5_3.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase5_3.Checked = true;
+            }
+            if ((this.WertROM("&H0795") & 8) == 8)
+            {
+                this.cbAktivInPhase5_4.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase5_4.Checked = true;
+            }
+            string modellADRHex5 = this.MC24ROMInhalt.Substring(Conversions.ToInteger("&H0794") * 2, 4);
+            byte bin5 = Conversions.ToByte("&H" + modellADRHex5.Substring(2, 1));
+            if ((bin5 & 1) == 1)
+            {
+                this.cbAktivInPhase5_5.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase5_5.Checked = true;
+            }
+            if ((bin5 & 2) == 2)
+            {
+                this.cbAktivInPhase5_6.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase5_6.Checked = true;
+            }
+            if ((bin5 & 4) == 4)
+            {
+                this.cbAktivInPhase5_7.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase5_7.Checked = true;
+            }
+            if ((bin5 & 8) == 8)
+            {
+                this.cbAktivInPhase5_8.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase5_8.Checked = true;
+            }
+            if ((this.WertROM("&H0794") & 1) == 1)
+            {
+                this.cbAktivInPhase5_9.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase5_9.Checked = true;
+            }
+            if ((this.WertROM("&H0794") & 2) == 2)
+            {
+                this.cbAktivInPhase5_10.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase5_10.Checked = true;
+            }
+            if ((this.WertROM("&H0794") & 4) == 4)
+            {
+                this.cbAktivInPhase5_11.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase5_11.Checked = true;
+            }
+            if ((this.WertROM("&H0794") & 8) == 8)
+            {
+                this.cbAktivInPhase5_12.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase5_12.Checked = true;
+            }
+            // x6
+            if ((this.WertROM("&H0895") & 1) == 1)
+            {
+                this.cbAktivInPhase6_1.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase6_1.Checked = true;
+            }
+            if ((this.WertROM("&H0895") & 2) == 2)
+            {
+                this.cbAktivInPhase6_2.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase6_2.Checked = true;
+            }
+            if ((this.WertROM("&H0895") & 4) == 4)
+            {
+                this.cbAktivInPhase6_3.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase6_3.Checked = true;
+            }
+            if ((this.WertROM("&H0895") & 8) == 8)
+            {
+                this.cbAktivInPhase6_4.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase6_4.Checked = true;
+            }
+            string modellADRHex6 = this.MC24ROMInhalt.Substring(Conversions.ToInteger("&H0894") * 2, 4);
+            byte bin6 = Conversions.ToByte("&H" + modellADRHex6.Substring(2, 1));
+            if ((bin6 & 1) == 1)
+            {
+                this.cbAktivInPhase6_5.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase6_5.Checked = true;
+            }
+            if ((bin6 & 2) == 2)
+            {
+                this.cbAktivInPhase6_6.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase6_6.Checked = true;
+            }
+            if ((bin6 & 4) == 4)
+            {
+                this.cbAktivInPhase6_7.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase6_7.Checked = true;
+            }
+            if ((bin6 & 8) == 8)
+            {
+                this.cbAktivInPhase6_8.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase6_8.Checked = true;
+            }
+            if ((this.WertROM("&H0894") & 1) == 1)
+            {
+                this.cbAktivInPhase6_9.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase6_9.Checked = true;
+            }
+            if ((this.WertROM("&H0894") & 2) == 2)
+            {
+                this.cbAktivInPhase6_10.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase6_10.Checked = true;
+            }
+            if ((this.WertROM("&H0894") & 4) == 4)
+            {
+                this.cbAktivInPhase6_11.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase6_11.Checked = true;
+            }
+            if ((this.WertROM("&H0894") & 8) == 8)
+            {
+                this.cbAktivInPhase6_12.Checked = false;
+            }
+            else
+            {
+                this.cbAktivInPhase6_12.Checked = true;
             }
         }
 
@@ -926,10 +920,10 @@ namespace MC24View
 
         private void ModellDecodieren_81_Trimmspeicher()
         {
-            this.nudTrimmKanal1.Value = new decimal(this.KnueppelWertROM("&H0046"));
-            this.nudTrimmQuerruder.Value = new decimal(this.KnueppelWertROM("&H0048"));
-            this.nudTrimmHoehenruder.Value = new decimal(this.KnueppelWertROM("&H004A"));
-            this.nudTrimmSeitenruder.Value = new decimal(this.KnueppelWertROM("&H004C"));
+            this.nudTrimmKanal1.Value = this.KnueppelWertROM("&H0046");
+            this.nudTrimmQuerruder.Value = this.KnueppelWertROM("&H0048");
+            this.nudTrimmHoehenruder.Value = this.KnueppelWertROM("&H004A");
+            this.nudTrimmSeitenruder.Value = this.KnueppelWertROM("&H004C");
             if (this.WertROM("&H0BF9") == 1)
             {
                 this.LabelTrimmKanal1.Text = "Kanal1";
