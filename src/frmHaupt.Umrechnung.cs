@@ -411,9 +411,7 @@ namespace MC24View
 
                 // The table holds only values from -150 to 150, so the cast to short cannot
                 // overflow.
-                short FunktionsRet = (short)WertArray[(int)Wert1, (int)Wert2];
-
-                return FunktionsRet;
+                return (short)WertArray[Wert1, Wert2];
             }
         }
         /// <summary>
@@ -557,9 +555,7 @@ namespace MC24View
                 WertArray[127] = 99;
                 WertArray[128] = 100;
 
-                short FunktionsRet = (short)WertArray[(int)WertMischer];
-
-                return FunktionsRet;
+                return (short)WertArray[WertMischer];
             }
         }
         /// <summary>
@@ -806,9 +802,9 @@ namespace MC24View
 
                     byte[] MC24ROM = new byte[3072];   // Temporärer Speicher für den ROM-Inhalt des mc-24
 
-                    byte[] mc3030 = new byte[258];    // Temporärer Speicher für den kürzeren ROM-Inhalt
+                    byte[] MC20ROM = new byte[258];    // Temporärer Speicher für den kürzeren ROM-Inhalt
 
-                    int ModellnameLänge2 = txtModellname.Text.Length;
+                    int ModellnameLänge = txtModellname.Text.Length;
 
                     if (global::MC24View.My.MySettingsProperty.Settings.TypMC24)
                     {
@@ -828,7 +824,7 @@ namespace MC24View
                         i = 0;
                         do
                         {
-                            mc3030[i] = Conversions.ToByte("&H" + MC24ROMInhalt.Substring(i * 2, 2));
+                            MC20ROM[i] = Conversions.ToByte("&H" + MC24ROMInhalt.Substring(i * 2, 2));
                             i += 1;
                         }
                         while (i <= 257);
@@ -837,7 +833,7 @@ namespace MC24View
                     // Exactly 11 bytes are written, whatever the length of the typed name.
                     byte[] Modellspeicher1 = new byte[11];   // Temporärer Modellspeicher
 
-                    if (ModellnameLänge2 == 11)
+                    if (ModellnameLänge == 11)
                     {
                         i = 0;
                         do
@@ -849,18 +845,16 @@ namespace MC24View
                         }
                         while (i <= 10);
                     }
-                    else if (ModellnameLänge2 < 11)
+                    else if (ModellnameLänge < 11)
                     {
-                        int loopTo = checked(ModellnameLänge2 - 1);
-                        for (i = 0; i <= loopTo; i++)
+                        for (i = 0; i <= ModellnameLänge - 1; i++)
                         {
                             Modellspeicher1[i] = (byte)Strings.AscW(Strings.Mid(txtModellname.Text, i + 1, 1));
                         }
 
                         // Shorter names are padded to 11 bytes with spaces. For example, "ABC"
                         // becomes "ABC" followed by 8 spaces.
-                        int loopTo1 = 10;
-                        for (i = ModellnameLänge2; i <= loopTo1; i++)
+                        for (i = ModellnameLänge; i <= 10; i++)
                             Modellspeicher1[i] = 32;   // Ascii-Code der Leerstellen
                     }
                     else
@@ -890,17 +884,17 @@ namespace MC24View
                     {
                         // 0x00A6 is 166, so the name fills bytes 166..176, inside the 258-byte
                         // image.
-                        mc3030[(int)Conversion.Val("&H00A6")] = Modellspeicher1[0];
-                        mc3030[(int)Conversion.Val("&H00A6") + 1] = Modellspeicher1[1];
-                        mc3030[(int)Conversion.Val("&H00A6") + 2] = Modellspeicher1[2];
-                        mc3030[(int)Conversion.Val("&H00A6") + 3] = Modellspeicher1[3];
-                        mc3030[(int)Conversion.Val("&H00A6") + 4] = Modellspeicher1[4];
-                        mc3030[(int)Conversion.Val("&H00A6") + 5] = Modellspeicher1[5];
-                        mc3030[(int)Conversion.Val("&H00A6") + 6] = Modellspeicher1[6];
-                        mc3030[(int)Conversion.Val("&H00A6") + 7] = Modellspeicher1[7];
-                        mc3030[(int)Conversion.Val("&H00A6") + 8] = Modellspeicher1[8];
-                        mc3030[(int)Conversion.Val("&H00A6") + 9] = Modellspeicher1[9];
-                        mc3030[(int)Conversion.Val("&H00A6") + 10] = Modellspeicher1[10];
+                        MC20ROM[(int)Conversion.Val("&H00A6")] = Modellspeicher1[0];
+                        MC20ROM[(int)Conversion.Val("&H00A6") + 1] = Modellspeicher1[1];
+                        MC20ROM[(int)Conversion.Val("&H00A6") + 2] = Modellspeicher1[2];
+                        MC20ROM[(int)Conversion.Val("&H00A6") + 3] = Modellspeicher1[3];
+                        MC20ROM[(int)Conversion.Val("&H00A6") + 4] = Modellspeicher1[4];
+                        MC20ROM[(int)Conversion.Val("&H00A6") + 5] = Modellspeicher1[5];
+                        MC20ROM[(int)Conversion.Val("&H00A6") + 6] = Modellspeicher1[6];
+                        MC20ROM[(int)Conversion.Val("&H00A6") + 7] = Modellspeicher1[7];
+                        MC20ROM[(int)Conversion.Val("&H00A6") + 8] = Modellspeicher1[8];
+                        MC20ROM[(int)Conversion.Val("&H00A6") + 9] = Modellspeicher1[9];
+                        MC20ROM[(int)Conversion.Val("&H00A6") + 10] = Modellspeicher1[10];
                     };
 
                     // The image is rebuilt from the byte array as uppercase two-digit hex, so its
@@ -922,7 +916,7 @@ namespace MC24View
                         i = 0;
                         do
                         {
-                            MC24ROMInhalt = (MC24ROMInhalt + string.Format("{0:X2}", mc3030[i]));
+                            MC24ROMInhalt = (MC24ROMInhalt + string.Format("{0:X2}", MC20ROM[i]));
                             i += 1;
                         }
                         while (i <= 257);
@@ -958,7 +952,7 @@ namespace MC24View
 
                         byte[] MC24ROM = new byte[3072];   // Temporärer Speicher für den ROM-Inhalt des mc-24
 
-                        byte[] mc3030 = new byte[258];    // Temporärer Speicher für den kürzeren ROM-Inhalt
+                        byte[] MC20ROM = new byte[258];    // Temporärer Speicher für den kürzeren ROM-Inhalt
 
                         if (global::MC24View.My.MySettingsProperty.Settings.TypMC24)
                         {
@@ -975,7 +969,7 @@ namespace MC24View
                             i = 0;
                             do
                             {
-                                mc3030[i] = Conversions.ToByte("&H" + MC24ROMInhalt.Substring(i * 2, 2));
+                                MC20ROM[i] = Conversions.ToByte("&H" + MC24ROMInhalt.Substring(i * 2, 2));
                                 i += 1;
                             }
                             while (i <= 257);
@@ -988,7 +982,7 @@ namespace MC24View
                         }
                         else
                         {
-                            mc3030[Conversions.ToInteger(ZeigerROM)] = WertROMByte;
+                            MC20ROM[Conversions.ToInteger(ZeigerROM)] = WertROMByte;
                         };
 
                         // Rebuilding through the byte array keeps every untouched byte identical.
@@ -1010,7 +1004,7 @@ namespace MC24View
                             i = 0;
                             do
                             {
-                                MC24ROMInhalt = (MC24ROMInhalt + string.Format("{0:X2}", mc3030[i]));
+                                MC24ROMInhalt = (MC24ROMInhalt + string.Format("{0:X2}", MC20ROM[i]));
                                 i += 1;
                             }
                             while (i <= 257);
