@@ -36,8 +36,7 @@ public partial class frmHaupt : System.Windows.Forms.Form
 			{
 				if (c is System.Windows.Forms.TextBox)
 				{
-					System.Windows.Forms.TextBox txt = (System.Windows.Forms.TextBox) c;
-					txt.Text = "";
+					c.Text = "";
 				}
 			}
 			// Namen der Phasen
@@ -100,108 +99,108 @@ public partial class frmHaupt : System.Windows.Forms.Form
 			// Kanal      Wert        Kanal      Sonderfunktion          
 			// (&H03CC)   (&H03CD)    (&H03CE)   (&H03CF)                
 			// +----------+----------+----------+--------------------------
-			nudFlaechenMischer1_1.Value = (decimal) WertDezimalFesteMischer(WertROM("&H03C8"), WertROM("&H03C9"));
-			nudFlaechenMischer1_2.Value = (decimal) WertDezimalFesteMischer(WertROM("&H03CA"), WertROM("&H03CB"));
-			nudFlaechenMischer1_3.Value = (decimal) WertDezimalFesteMischer(WertROM("&H03CC"), WertROM("&H03CD"));
-			nudFlaechenMischer1_4.Value = (decimal) WertDezimalFesteMischer(WertROM("&H03CE"), WertROM("&H03CF"));
-			nudFlaechenMischer1_5.Value = (decimal) WertDezimalFesteMischer(WertROM("&H03D0"), WertROM("&H03D1"));
-			nudFlaechenMischer1_6.Value = (decimal) WertDezimalFesteMischer(WertROM("&H03D2"), WertROM("&H03D3"));
-			nudFlaechenMischer1_7.Value = (decimal) WertDezimalFesteMischer(WertROM("&H03D4"), WertROM("&H03D5"));
-			nudFlaechenMischer1_8.Value = (decimal) WertDezimalFesteMischer(WertROM("&H03D6"), WertROM("&H03D7"));
-			nudFlaechenMischer1_9.Value = (decimal) WertDezimalFesteMischer(WertROM("&H03D8"), WertROM("&H03D9"));
-			nudFlaechenMischer1_10.Value = (decimal) WertDezimalFesteMischer(WertROM("&H03DA"), WertROM("&H03DB"));
-			nudFlaechenMischer1_11.Value = (decimal) WertDezimalFesteMischer(WertROM("&H03DC"), WertROM("&H03DD"));
-			nudFlaechenMischer1_12.Value = (decimal) WertDezimalFesteMischer(WertROM("&H03DE"), WertROM("&H03DF"));
+			nudFlaechenMischer1_1.Value = WertDezimalFesteMischer(WertROM("&H03C8"), WertROM("&H03C9"));
+			nudFlaechenMischer1_2.Value = WertDezimalFesteMischer(WertROM("&H03CA"), WertROM("&H03CB"));
+			nudFlaechenMischer1_3.Value = WertDezimalFesteMischer(WertROM("&H03CC"), WertROM("&H03CD"));
+			nudFlaechenMischer1_4.Value = WertDezimalFesteMischer(WertROM("&H03CE"), WertROM("&H03CF"));
+			nudFlaechenMischer1_5.Value = WertDezimalFesteMischer(WertROM("&H03D0"), WertROM("&H03D1"));
+			nudFlaechenMischer1_6.Value = WertDezimalFesteMischer(WertROM("&H03D2"), WertROM("&H03D3"));
+			nudFlaechenMischer1_7.Value = WertDezimalFesteMischer(WertROM("&H03D4"), WertROM("&H03D5"));
+			nudFlaechenMischer1_8.Value = WertDezimalFesteMischer(WertROM("&H03D6"), WertROM("&H03D7"));
+			nudFlaechenMischer1_9.Value = WertDezimalFesteMischer(WertROM("&H03D8"), WertROM("&H03D9"));
+			nudFlaechenMischer1_10.Value = WertDezimalFesteMischer(WertROM("&H03DA"), WertROM("&H03DB"));
+			nudFlaechenMischer1_11.Value = WertDezimalFesteMischer(WertROM("&H03DC"), WertROM("&H03DD"));
+			nudFlaechenMischer1_12.Value = WertDezimalFesteMischer(WertROM("&H03DE"), WertROM("&H03DF"));
 			// ----------------------------------------------------------------------------
 			// (2. Fester Mischer)
 			// +----------+----------+----------+-------------------------
 			// Kanal      Wert        Kanal      Sonderfunktion          
 			// (&H04CC)   (&H04CD)    (&H04CE)   (&H04CF)                
 			// +----------+----------+----------+--------------------------
-			nudFlaechenMischer2_1.Value = (decimal) WertDezimalFesteMischer(WertROM("&H04C8"), WertROM("&H04C9"));
-			nudFlaechenMischer2_2.Value = (decimal) WertDezimalFesteMischer(WertROM("&H04CA"), WertROM("&H04CB"));
-			nudFlaechenMischer2_3.Value = (decimal) WertDezimalFesteMischer(WertROM("&H04CC"), WertROM("&H04CD"));
-			nudFlaechenMischer2_4.Value = (decimal) WertDezimalFesteMischer(WertROM("&H04CE"), WertROM("&H04CF"));
-			nudFlaechenMischer2_5.Value = (decimal) WertDezimalFesteMischer(WertROM("&H04D0"), WertROM("&H04D1"));
-			nudFlaechenMischer2_6.Value = (decimal) WertDezimalFesteMischer(WertROM("&H04D2"), WertROM("&H04D3"));
-			nudFlaechenMischer2_7.Value = (decimal) WertDezimalFesteMischer(WertROM("&H04D4"), WertROM("&H04D5"));
-			nudFlaechenMischer2_8.Value = (decimal) WertDezimalFesteMischer(WertROM("&H04D6"), WertROM("&H04D7"));
-			nudFlaechenMischer2_9.Value = (decimal) WertDezimalFesteMischer(WertROM("&H04D8"), WertROM("&H04D9"));
-			nudFlaechenMischer2_10.Value = (decimal) WertDezimalFesteMischer(WertROM("&H04DA"), WertROM("&H04DB"));
-			nudFlaechenMischer2_11.Value = (decimal) WertDezimalFesteMischer(WertROM("&H04DC"), WertROM("&H04DD"));
-			nudFlaechenMischer2_12.Value = (decimal) WertDezimalFesteMischer(WertROM("&H04DE"), WertROM("&H04DF"));
+			nudFlaechenMischer2_1.Value = WertDezimalFesteMischer(WertROM("&H04C8"), WertROM("&H04C9"));
+			nudFlaechenMischer2_2.Value = WertDezimalFesteMischer(WertROM("&H04CA"), WertROM("&H04CB"));
+			nudFlaechenMischer2_3.Value = WertDezimalFesteMischer(WertROM("&H04CC"), WertROM("&H04CD"));
+			nudFlaechenMischer2_4.Value = WertDezimalFesteMischer(WertROM("&H04CE"), WertROM("&H04CF"));
+			nudFlaechenMischer2_5.Value = WertDezimalFesteMischer(WertROM("&H04D0"), WertROM("&H04D1"));
+			nudFlaechenMischer2_6.Value = WertDezimalFesteMischer(WertROM("&H04D2"), WertROM("&H04D3"));
+			nudFlaechenMischer2_7.Value = WertDezimalFesteMischer(WertROM("&H04D4"), WertROM("&H04D5"));
+			nudFlaechenMischer2_8.Value = WertDezimalFesteMischer(WertROM("&H04D6"), WertROM("&H04D7"));
+			nudFlaechenMischer2_9.Value = WertDezimalFesteMischer(WertROM("&H04D8"), WertROM("&H04D9"));
+			nudFlaechenMischer2_10.Value = WertDezimalFesteMischer(WertROM("&H04DA"), WertROM("&H04DB"));
+			nudFlaechenMischer2_11.Value = WertDezimalFesteMischer(WertROM("&H04DC"), WertROM("&H04DD"));
+			nudFlaechenMischer2_12.Value = WertDezimalFesteMischer(WertROM("&H04DE"), WertROM("&H04DF"));
 			// ----------------------------------------------------------------------------
 			// (3. Fester Mischer)
 			// +----------+----------+----------+-------------------------
 			// Kanal      Wert        Kanal      Sonderfunktion          
 			// (&H05CC)   (&H05CD)    (&H05CE)   (&H05CF)                
 			// +----------+----------+----------+--------------------------
-			nudFlaechenMischer3_1.Value = (decimal) WertDezimalFesteMischer(WertROM("&H05C8"), WertROM("&H05C9"));
-			nudFlaechenMischer3_2.Value = (decimal) WertDezimalFesteMischer(WertROM("&H05CA"), WertROM("&H05CB"));
-			nudFlaechenMischer3_3.Value = (decimal) WertDezimalFesteMischer(WertROM("&H05CC"), WertROM("&H05CD"));
-			nudFlaechenMischer3_4.Value = (decimal) WertDezimalFesteMischer(WertROM("&H05CE"), WertROM("&H05CF"));
-			nudFlaechenMischer3_5.Value = (decimal) WertDezimalFesteMischer(WertROM("&H05D0"), WertROM("&H05D1"));
-			nudFlaechenMischer3_6.Value = (decimal) WertDezimalFesteMischer(WertROM("&H05D2"), WertROM("&H05D3"));
-			nudFlaechenMischer3_7.Value = (decimal) WertDezimalFesteMischer(WertROM("&H05D4"), WertROM("&H05D5"));
-			nudFlaechenMischer3_8.Value = (decimal) WertDezimalFesteMischer(WertROM("&H05D6"), WertROM("&H05D7"));
-			nudFlaechenMischer3_9.Value = (decimal) WertDezimalFesteMischer(WertROM("&H05D8"), WertROM("&H05D9"));
-			nudFlaechenMischer3_10.Value = (decimal) WertDezimalFesteMischer(WertROM("&H05DA"), WertROM("&H05DB"));
-			nudFlaechenMischer3_11.Value = (decimal) WertDezimalFesteMischer(WertROM("&H05DC"), WertROM("&H05DD"));
-			nudFlaechenMischer3_12.Value = (decimal) WertDezimalFesteMischer(WertROM("&H05DE"), WertROM("&H05DF"));
+			nudFlaechenMischer3_1.Value = WertDezimalFesteMischer(WertROM("&H05C8"), WertROM("&H05C9"));
+			nudFlaechenMischer3_2.Value = WertDezimalFesteMischer(WertROM("&H05CA"), WertROM("&H05CB"));
+			nudFlaechenMischer3_3.Value = WertDezimalFesteMischer(WertROM("&H05CC"), WertROM("&H05CD"));
+			nudFlaechenMischer3_4.Value = WertDezimalFesteMischer(WertROM("&H05CE"), WertROM("&H05CF"));
+			nudFlaechenMischer3_5.Value = WertDezimalFesteMischer(WertROM("&H05D0"), WertROM("&H05D1"));
+			nudFlaechenMischer3_6.Value = WertDezimalFesteMischer(WertROM("&H05D2"), WertROM("&H05D3"));
+			nudFlaechenMischer3_7.Value = WertDezimalFesteMischer(WertROM("&H05D4"), WertROM("&H05D5"));
+			nudFlaechenMischer3_8.Value = WertDezimalFesteMischer(WertROM("&H05D6"), WertROM("&H05D7"));
+			nudFlaechenMischer3_9.Value = WertDezimalFesteMischer(WertROM("&H05D8"), WertROM("&H05D9"));
+			nudFlaechenMischer3_10.Value = WertDezimalFesteMischer(WertROM("&H05DA"), WertROM("&H05DB"));
+			nudFlaechenMischer3_11.Value = WertDezimalFesteMischer(WertROM("&H05DC"), WertROM("&H05DD"));
+			nudFlaechenMischer3_12.Value = WertDezimalFesteMischer(WertROM("&H05DE"), WertROM("&H05DF"));
 			// ----------------------------------------------------------------------------
 			// (4. Fester Mischer)
 			// +----------+----------+----------+-------------------------
 			// Kanal      Wert        Kanal      Sonderfunktion          
 			// (&H06CC)   (&H06CD)    (&H06CE)   (&H06CF)                
 			// +----------+----------+----------+--------------------------
-			nudFlaechenMischer4_1.Value = (decimal) WertDezimalFesteMischer(WertROM("&H06C8"), WertROM("&H06C9"));
-			nudFlaechenMischer4_2.Value = (decimal) WertDezimalFesteMischer(WertROM("&H06CA"), WertROM("&H06CB"));
-			nudFlaechenMischer4_3.Value = (decimal) WertDezimalFesteMischer(WertROM("&H06CC"), WertROM("&H06CD"));
-			nudFlaechenMischer4_4.Value = (decimal) WertDezimalFesteMischer(WertROM("&H06CE"), WertROM("&H06CF"));
-			nudFlaechenMischer4_5.Value = (decimal) WertDezimalFesteMischer(WertROM("&H06D0"), WertROM("&H06D1"));
-			nudFlaechenMischer4_6.Value = (decimal) WertDezimalFesteMischer(WertROM("&H06D2"), WertROM("&H06D3"));
-			nudFlaechenMischer4_7.Value = (decimal) WertDezimalFesteMischer(WertROM("&H06D4"), WertROM("&H06D5"));
-			nudFlaechenMischer4_8.Value = (decimal) WertDezimalFesteMischer(WertROM("&H06D6"), WertROM("&H06D7"));
-			nudFlaechenMischer4_9.Value = (decimal) WertDezimalFesteMischer(WertROM("&H06D8"), WertROM("&H06D9"));
-			nudFlaechenMischer4_10.Value = (decimal) WertDezimalFesteMischer(WertROM("&H06DA"), WertROM("&H06DB"));
-			nudFlaechenMischer4_11.Value = (decimal) WertDezimalFesteMischer(WertROM("&H06DC"), WertROM("&H06DD"));
-			nudFlaechenMischer4_12.Value = (decimal) WertDezimalFesteMischer(WertROM("&H06DE"), WertROM("&H06DF"));
+			nudFlaechenMischer4_1.Value = WertDezimalFesteMischer(WertROM("&H06C8"), WertROM("&H06C9"));
+			nudFlaechenMischer4_2.Value = WertDezimalFesteMischer(WertROM("&H06CA"), WertROM("&H06CB"));
+			nudFlaechenMischer4_3.Value = WertDezimalFesteMischer(WertROM("&H06CC"), WertROM("&H06CD"));
+			nudFlaechenMischer4_4.Value = WertDezimalFesteMischer(WertROM("&H06CE"), WertROM("&H06CF"));
+			nudFlaechenMischer4_5.Value = WertDezimalFesteMischer(WertROM("&H06D0"), WertROM("&H06D1"));
+			nudFlaechenMischer4_6.Value = WertDezimalFesteMischer(WertROM("&H06D2"), WertROM("&H06D3"));
+			nudFlaechenMischer4_7.Value = WertDezimalFesteMischer(WertROM("&H06D4"), WertROM("&H06D5"));
+			nudFlaechenMischer4_8.Value = WertDezimalFesteMischer(WertROM("&H06D6"), WertROM("&H06D7"));
+			nudFlaechenMischer4_9.Value = WertDezimalFesteMischer(WertROM("&H06D8"), WertROM("&H06D9"));
+			nudFlaechenMischer4_10.Value = WertDezimalFesteMischer(WertROM("&H06DA"), WertROM("&H06DB"));
+			nudFlaechenMischer4_11.Value = WertDezimalFesteMischer(WertROM("&H06DC"), WertROM("&H06DD"));
+			nudFlaechenMischer4_12.Value = WertDezimalFesteMischer(WertROM("&H06DE"), WertROM("&H06DF"));
 			// ----------------------------------------------------------------------------
 			// (5. Fester Mischer)
 			// +----------+----------+----------+-------------------------
 			// Kanal      Wert        Kanal      Sonderfunktion          
 			// (&H07CC)   (&H07CD)    (&H07CE)   (&H07CF)                
 			// +----------+----------+----------+--------------------------
-			nudFlaechenMischer5_1.Value = (decimal) WertDezimalFesteMischer(WertROM("&H07C8"), WertROM("&H07C9"));
-			nudFlaechenMischer5_2.Value = (decimal) WertDezimalFesteMischer(WertROM("&H07CA"), WertROM("&H07CB"));
-			nudFlaechenMischer5_3.Value = (decimal) WertDezimalFesteMischer(WertROM("&H07CC"), WertROM("&H07CD"));
-			nudFlaechenMischer5_4.Value = (decimal) WertDezimalFesteMischer(WertROM("&H07CE"), WertROM("&H07CF"));
-			nudFlaechenMischer5_5.Value = (decimal) WertDezimalFesteMischer(WertROM("&H07D0"), WertROM("&H07D1"));
-			nudFlaechenMischer5_6.Value = (decimal) WertDezimalFesteMischer(WertROM("&H07D2"), WertROM("&H07D3"));
-			nudFlaechenMischer5_7.Value = (decimal) WertDezimalFesteMischer(WertROM("&H07D4"), WertROM("&H07D5"));
-			nudFlaechenMischer5_8.Value = (decimal) WertDezimalFesteMischer(WertROM("&H07D6"), WertROM("&H07D7"));
-			nudFlaechenMischer5_9.Value = (decimal) WertDezimalFesteMischer(WertROM("&H07D8"), WertROM("&H07D9"));
-			nudFlaechenMischer5_10.Value = (decimal) WertDezimalFesteMischer(WertROM("&H07DA"), WertROM("&H07DB"));
-			nudFlaechenMischer5_11.Value = (decimal) WertDezimalFesteMischer(WertROM("&H07DC"), WertROM("&H07DD"));
-			nudFlaechenMischer5_12.Value = (decimal) WertDezimalFesteMischer(WertROM("&H07DE"), WertROM("&H07DF"));
+			nudFlaechenMischer5_1.Value = WertDezimalFesteMischer(WertROM("&H07C8"), WertROM("&H07C9"));
+			nudFlaechenMischer5_2.Value = WertDezimalFesteMischer(WertROM("&H07CA"), WertROM("&H07CB"));
+			nudFlaechenMischer5_3.Value = WertDezimalFesteMischer(WertROM("&H07CC"), WertROM("&H07CD"));
+			nudFlaechenMischer5_4.Value = WertDezimalFesteMischer(WertROM("&H07CE"), WertROM("&H07CF"));
+			nudFlaechenMischer5_5.Value = WertDezimalFesteMischer(WertROM("&H07D0"), WertROM("&H07D1"));
+			nudFlaechenMischer5_6.Value = WertDezimalFesteMischer(WertROM("&H07D2"), WertROM("&H07D3"));
+			nudFlaechenMischer5_7.Value = WertDezimalFesteMischer(WertROM("&H07D4"), WertROM("&H07D5"));
+			nudFlaechenMischer5_8.Value = WertDezimalFesteMischer(WertROM("&H07D6"), WertROM("&H07D7"));
+			nudFlaechenMischer5_9.Value = WertDezimalFesteMischer(WertROM("&H07D8"), WertROM("&H07D9"));
+			nudFlaechenMischer5_10.Value = WertDezimalFesteMischer(WertROM("&H07DA"), WertROM("&H07DB"));
+			nudFlaechenMischer5_11.Value = WertDezimalFesteMischer(WertROM("&H07DC"), WertROM("&H07DD"));
+			nudFlaechenMischer5_12.Value = WertDezimalFesteMischer(WertROM("&H07DE"), WertROM("&H07DF"));
 			// ----------------------------------------------------------------------------
 			// (6. Fester Mischer)
 			// +----------+----------+----------+-------------------------
 			// Kanal      Wert        Kanal      Sonderfunktion          
 			// (&H08CC)   (&H08CD)    (&H08CE)   (&H08CF)                
 			// +----------+----------+----------+--------------------------
-			nudFlaechenMischer6_1.Value = (decimal) WertDezimalFesteMischer(WertROM("&H08C8"), WertROM("&H08C9"));
-			nudFlaechenMischer6_2.Value = (decimal) WertDezimalFesteMischer(WertROM("&H08CA"), WertROM("&H08CB"));
-			nudFlaechenMischer6_3.Value = (decimal) WertDezimalFesteMischer(WertROM("&H08CC"), WertROM("&H08CD"));
-			nudFlaechenMischer6_4.Value = (decimal) WertDezimalFesteMischer(WertROM("&H08CE"), WertROM("&H08CF"));
-			nudFlaechenMischer6_5.Value = (decimal) WertDezimalFesteMischer(WertROM("&H08D0"), WertROM("&H08D1"));
-			nudFlaechenMischer6_6.Value = (decimal) WertDezimalFesteMischer(WertROM("&H08D2"), WertROM("&H08D3"));
-			nudFlaechenMischer6_7.Value = (decimal) WertDezimalFesteMischer(WertROM("&H08D4"), WertROM("&H08D5"));
-			nudFlaechenMischer6_8.Value = (decimal) WertDezimalFesteMischer(WertROM("&H08D6"), WertROM("&H08D7"));
-			nudFlaechenMischer6_9.Value = (decimal) WertDezimalFesteMischer(WertROM("&H08D8"), WertROM("&H08D9"));
-			nudFlaechenMischer6_10.Value = (decimal) WertDezimalFesteMischer(WertROM("&H08DA"), WertROM("&H08DB"));
-			nudFlaechenMischer6_11.Value = (decimal) WertDezimalFesteMischer(WertROM("&H08DC"), WertROM("&H08DD"));
-			nudFlaechenMischer6_12.Value = (decimal) WertDezimalFesteMischer(WertROM("&H08DE"), WertROM("&H08DF"));
+			nudFlaechenMischer6_1.Value = WertDezimalFesteMischer(WertROM("&H08C8"), WertROM("&H08C9"));
+			nudFlaechenMischer6_2.Value = WertDezimalFesteMischer(WertROM("&H08CA"), WertROM("&H08CB"));
+			nudFlaechenMischer6_3.Value = WertDezimalFesteMischer(WertROM("&H08CC"), WertROM("&H08CD"));
+			nudFlaechenMischer6_4.Value = WertDezimalFesteMischer(WertROM("&H08CE"), WertROM("&H08CF"));
+			nudFlaechenMischer6_5.Value = WertDezimalFesteMischer(WertROM("&H08D0"), WertROM("&H08D1"));
+			nudFlaechenMischer6_6.Value = WertDezimalFesteMischer(WertROM("&H08D2"), WertROM("&H08D3"));
+			nudFlaechenMischer6_7.Value = WertDezimalFesteMischer(WertROM("&H08D4"), WertROM("&H08D5"));
+			nudFlaechenMischer6_8.Value = WertDezimalFesteMischer(WertROM("&H08D6"), WertROM("&H08D7"));
+			nudFlaechenMischer6_9.Value = WertDezimalFesteMischer(WertROM("&H08D8"), WertROM("&H08D9"));
+			nudFlaechenMischer6_10.Value = WertDezimalFesteMischer(WertROM("&H08DA"), WertROM("&H08DB"));
+			nudFlaechenMischer6_11.Value = WertDezimalFesteMischer(WertROM("&H08DC"), WertROM("&H08DD"));
+			nudFlaechenMischer6_12.Value = WertDezimalFesteMischer(WertROM("&H08DE"), WertROM("&H08DF"));
 			// The switch bytes sit right after the phase-1 mixer block, one byte per mixer. They
 			// start with mixer 3 at &H03E0 and end with mixer 12 at &H03E9. Mixers 1 and 2 have no
 			// switch byte, and only one set of switches is read for all phases. The byte cast
@@ -245,8 +244,7 @@ public partial class frmHaupt : System.Windows.Forms.Form
 			{
 				if (c is System.Windows.Forms.TextBox)
 				{
-					System.Windows.Forms.TextBox txt = (System.Windows.Forms.TextBox) c;
-					txt.Text = "";
+					c.Text = "";
 				}
 			}
 			// Namen der Phasen
@@ -293,45 +291,45 @@ public partial class frmHaupt : System.Windows.Forms.Form
 			LabelEinheitTaumelscheibendreh4.Text = "°";
 			LabelEinheitTaumelscheibendreh5.Text = "°";
 			// (1,4:4a) Phase 1 PIT->Gas
-			nudFlaechenMischer1_4.Value = (decimal) WertDezimalMischer(WertROM("&H044A"));
+			nudFlaechenMischer1_4.Value = WertDezimalMischer(WertROM("&H044A"));
 			// (2,4:4b) Phase 2 PIT->Gas
-			nudFlaechenMischer2_4.Value = (decimal) WertDezimalMischer(WertROM("&H054A"));
+			nudFlaechenMischer2_4.Value = WertDezimalMischer(WertROM("&H054A"));
 			// (3,4:4c) Phase 3 PIT->Gas
-			nudFlaechenMischer3_4.Value = (decimal) WertDezimalMischer(WertROM("&H064A"));
+			nudFlaechenMischer3_4.Value = WertDezimalMischer(WertROM("&H064A"));
 			// (4,4:4d) Phase 4 PIT->Gas
-			nudFlaechenMischer4_4.Value = (decimal) WertDezimalMischer(WertROM("&H074A"));
+			nudFlaechenMischer4_4.Value = WertDezimalMischer(WertROM("&H074A"));
 			// (1,5:4a) Phase 1 PIT->BL
-			nudFlaechenMischer1_5.Value = (decimal) WertDezimalMischer(WertROM("&H044B"));
+			nudFlaechenMischer1_5.Value = WertDezimalMischer(WertROM("&H044B"));
 			// (2,5:4b) Phase 2 PIT->BL
-			nudFlaechenMischer2_5.Value = (decimal) WertDezimalMischer(WertROM("&H054B"));
+			nudFlaechenMischer2_5.Value = WertDezimalMischer(WertROM("&H054B"));
 			// (3,5:4c) Phase 3 PIT->BL
-			nudFlaechenMischer3_5.Value = (decimal) WertDezimalMischer(WertROM("&H064B"));
+			nudFlaechenMischer3_5.Value = WertDezimalMischer(WertROM("&H064B"));
 			// (4,5:4d) Phase 4 PIT->BL
-			nudFlaechenMischer4_5.Value = (decimal) WertDezimalMischer(WertROM("&H074B"));
+			nudFlaechenMischer4_5.Value = WertDezimalMischer(WertROM("&H074B"));
 			// (1,6:4a) Phase 1 PIT->BK
-			nudFlaechenMischer1_6.Value = (decimal) WertDezimalMischer(WertROM("&H044C"));
+			nudFlaechenMischer1_6.Value = WertDezimalMischer(WertROM("&H044C"));
 			// (2,6:4b) Phase 2 PIT->BK
-			nudFlaechenMischer2_6.Value = (decimal) WertDezimalMischer(WertROM("&H054C"));
+			nudFlaechenMischer2_6.Value = WertDezimalMischer(WertROM("&H054C"));
 			// (3,6:4c) Phase 3 PIT->BK
-			nudFlaechenMischer3_6.Value = (decimal) WertDezimalMischer(WertROM("&H064C"));
+			nudFlaechenMischer3_6.Value = WertDezimalMischer(WertROM("&H064C"));
 			// (4,6:4d) Phase 4 PIT->BK
-			nudFlaechenMischer4_6.Value = (decimal) WertDezimalMischer(WertROM("&H074C"));
+			nudFlaechenMischer4_6.Value = WertDezimalMischer(WertROM("&H074C"));
 			// (1,7:4a) Phase 1 PIT->ND
-			nudFlaechenMischer1_7.Value = (decimal) WertDezimalMischer(WertROM("&H044D"));
+			nudFlaechenMischer1_7.Value = WertDezimalMischer(WertROM("&H044D"));
 			// (2,7:4b) Phase 2 PIT->ND
-			nudFlaechenMischer2_7.Value = (decimal) WertDezimalMischer(WertROM("&H054D"));
+			nudFlaechenMischer2_7.Value = WertDezimalMischer(WertROM("&H054D"));
 			// (3,7:4c) Phase 3 PIT->ND
-			nudFlaechenMischer3_7.Value = (decimal) WertDezimalMischer(WertROM("&H064D"));
+			nudFlaechenMischer3_7.Value = WertDezimalMischer(WertROM("&H064D"));
 			// (4,7:4d) Phase 4 PIT->ND
-			nudFlaechenMischer4_7.Value = (decimal) WertDezimalMischer(WertROM("&H074D"));
+			nudFlaechenMischer4_7.Value = WertDezimalMischer(WertROM("&H074D"));
 			// (1,8:4a) Phase 1 PIT->SR
-			nudFlaechenMischer1_8.Value = (decimal) WertDezimalMischer(WertROM("&H044E"));
+			nudFlaechenMischer1_8.Value = WertDezimalMischer(WertROM("&H044E"));
 			// (2,8:4b) Phase 2 PIT->SR
-			nudFlaechenMischer2_8.Value = (decimal) WertDezimalMischer(WertROM("&H054E"));
+			nudFlaechenMischer2_8.Value = WertDezimalMischer(WertROM("&H054E"));
 			// (3,8:4c) Phase 3 PIT->SR
-			nudFlaechenMischer3_8.Value = (decimal) WertDezimalMischer(WertROM("&H064E"));
+			nudFlaechenMischer3_8.Value = WertDezimalMischer(WertROM("&H064E"));
 			// (4,8:4d) Phase 4 PIT->SR
-			nudFlaechenMischer4_8.Value = (decimal) WertDezimalMischer(WertROM("&H074E"));
+			nudFlaechenMischer4_8.Value = WertDezimalMischer(WertROM("&H074E"));
 			// (5,8:4e) Autorotation PIT->SR
 			if (WertROM("&H0A05") < 126)
 			{
@@ -342,15 +340,15 @@ public partial class frmHaupt : System.Windows.Forms.Form
 				nudFlaechenMischer5_8.Value = WertROM("&H0A05") - 256;
 			}
 			// (1,9:4a) Phase 1 Kanal 1->Gas
-			nudFlaechenMischer1_9.Value = (decimal) WertDezimalMischer(WertROM("&H0400"));
+			nudFlaechenMischer1_9.Value = WertDezimalMischer(WertROM("&H0400"));
 			// (2,9:4b) Phase 2 Kanal 1->Gas
-			nudFlaechenMischer2_9.Value = (decimal) WertDezimalMischer(WertROM("&H0500"));
+			nudFlaechenMischer2_9.Value = WertDezimalMischer(WertROM("&H0500"));
 			// (3,9:4c) Phase 3 Kanal 1->Gas
-			nudFlaechenMischer3_9.Value = (decimal) WertDezimalMischer(WertROM("&H0600"));
+			nudFlaechenMischer3_9.Value = WertDezimalMischer(WertROM("&H0600"));
 			// (4,9:4d) Phase 4 Kanal 1->Gas
-			nudFlaechenMischer4_9.Value = (decimal) WertDezimalMischer(WertROM("&H0700"));
+			nudFlaechenMischer4_9.Value = WertDezimalMischer(WertROM("&H0700"));
 			// (5,9:4e) Autorotation Kanal 1->Gas
-			nudFlaechenMischer5_9.Value = (decimal) WertDezimalMischer(WertROM("&H0A00"));
+			nudFlaechenMischer5_9.Value = WertDezimalMischer(WertROM("&H0A00"));
 			// Rows 10 to 12 are not passed through WertDezimalMischer. They use the same direct
 			// signed-byte rule as the autorotation point above, so they show the raw signed byte
 			// rather than a scaled value.
@@ -501,8 +499,7 @@ public partial class frmHaupt : System.Windows.Forms.Form
 			{
 				if (c is System.Windows.Forms.TextBox)
 				{
-					System.Windows.Forms.TextBox txtBox = (System.Windows.Forms.TextBox) c;
-					txtBox.Text = "E";
+					c.Text = "E";
 				}
 			}
 			LabelEinheitTaumelscheibendreh1.Text = "%";
