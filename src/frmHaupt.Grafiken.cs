@@ -9,13 +9,11 @@ namespace MC24View {
         // PictureBox
         private void GraphDualExpo_Paint(object sender, PaintEventArgs e)
         {
-            Graphics Picture = e.Graphics;
-
             //Transform Picture-Origin to VisibleCenter-Coordinates
             float hOffset = 0;
             // Moves the origin to the vertical middle of the box. GDI+ y still grows downward, so
             // a positive y is drawn below the horizontal axis and a negative y above it.
-            Picture.TranslateTransform(hOffset, PictureBoxDualExpo.ClientSize.Height / 2f);
+            e.Graphics.TranslateTransform(hOffset, PictureBoxDualExpo.ClientSize.Height / 2f);
 
             //create Graphic Objects
             using Pen curvePen = new Pen(Color.Red, 1);
@@ -49,10 +47,9 @@ namespace MC24View {
             // Both start at 0. If none of the three radio buttons is checked, every point is
             // computed as 0 and the curve lies flat on the horizontal axis.
             float Dual33 = 0, Expo33 = 0;
-            bool bTemp33Querruder = true;
-            // Compares true against each Checked in turn, so the first checked button in this
-            // order decides which surface is plotted.
-            if (bTemp33Querruder == rb33GraphQuerruder.Checked)
+            // Tests each Checked in turn, so the first checked button in this order decides which
+            // surface is plotted.
+            if (rb33GraphQuerruder.Checked)
             {
                 // The stored settings are percentages and become factors here. The outer points
                 // get height/2 * 0.8 * Dual, and the quarter points get height/4 * 0.8 * Dual * (1
@@ -62,12 +59,12 @@ namespace MC24View {
                 // below the axis.
                 Dual33 = QuerruderDual33 / 100f;
                 Expo33 = QuerruderExpo33 / 100f;
-            } else if (bTemp33Querruder == rb33GraphHoehenruder.Checked)
+            } else if (rb33GraphHoehenruder.Checked)
             {
                 Dual33 = HoehenruderDual33 / 100f;
                 Expo33 = HoehenruderExpo33 / 100f;
             }
-            else if (bTemp33Querruder == rb33GraphSeitenruder.Checked)
+            else if (rb33GraphSeitenruder.Checked)
             {
                 Dual33 = SeitenruderDual33 / 100f;
                 Expo33 = SeitenruderExpo33 / 100f;
@@ -107,15 +104,14 @@ namespace MC24View {
 
             // Same order of tests as in the paint method, so the caption always names the surface
             // that is plotted.
-            bool bTemp33Querruder = true;
-            if (bTemp33Querruder == rb33GraphQuerruder.Checked)
+            if (rb33GraphQuerruder.Checked)
             {
                 txtFlugPhaseGrafikRuder.Text = Label33Querruder.Text;
-            } else if (bTemp33Querruder == rb33GraphHoehenruder.Checked)
+            } else if (rb33GraphHoehenruder.Checked)
             {
                 txtFlugPhaseGrafikRuder.Text = Label33Hoehenruder.Text;
             }
-            else if (bTemp33Querruder == rb33GraphSeitenruder.Checked)
+            else if (rb33GraphSeitenruder.Checked)
             {
                 txtFlugPhaseGrafikRuder.Text = Label33Seitenruder.Text;
             }
@@ -124,16 +120,15 @@ namespace MC24View {
         {
             PictureBoxDualExpo.Invalidate();
 
-            bool bTemp33Querruder = true;
-            if (bTemp33Querruder == rb33GraphQuerruder.Checked)
+            if (rb33GraphQuerruder.Checked)
             {
                 txtFlugPhaseGrafikRuder.Text = Label33Querruder.Text;
             }
-            else if (bTemp33Querruder == rb33GraphHoehenruder.Checked)
+            else if (rb33GraphHoehenruder.Checked)
             {
                 txtFlugPhaseGrafikRuder.Text = Label33Hoehenruder.Text;
             }
-            else if (bTemp33Querruder == rb33GraphSeitenruder.Checked)
+            else if (rb33GraphSeitenruder.Checked)
             {
                 txtFlugPhaseGrafikRuder.Text = Label33Seitenruder.Text;
             }
@@ -142,16 +137,15 @@ namespace MC24View {
         {
             PictureBoxDualExpo.Invalidate();
 
-            bool bTemp33Querruder = true;
-            if (bTemp33Querruder == rb33GraphQuerruder.Checked)
+            if (rb33GraphQuerruder.Checked)
             {
                 txtFlugPhaseGrafikRuder.Text = Label33Querruder.Text;
             }
-            else if (bTemp33Querruder == rb33GraphHoehenruder.Checked)
+            else if (rb33GraphHoehenruder.Checked)
             {
                 txtFlugPhaseGrafikRuder.Text = Label33Hoehenruder.Text;
             }
-            else if (bTemp33Querruder == rb33GraphSeitenruder.Checked)
+            else if (rb33GraphSeitenruder.Checked)
             {
                 txtFlugPhaseGrafikRuder.Text = Label33Seitenruder.Text;
             }
@@ -192,23 +186,20 @@ namespace MC24View {
 
         private void Kanal1Kurve_Paint(System.Object sender, PaintEventArgs e)
         {
-            Graphics PictureK1K = e.Graphics;
-
             //Transform Picture-Origin to VisibleCenter-Coordinates
             float hOffset = 0;
             // Same origin shift as the dual/expo plot. Values are negated below so that positive
             // settings appear above the axis.
-            PictureK1K.TranslateTransform(hOffset, pbKanal1Kurve.ClientSize.Height / 2f);
+            e.Graphics.TranslateTransform(hOffset, pbKanal1Kurve.ClientSize.Height / 2f);
 
             //create Graphic Objects
-            using Pen curvePen = new Pen(Color.Black, 1);
             using Pen AxisPen = new Pen(Color.Blue, 1);
             float[] dashValues;
             dashValues = new float[2] { 5, 5 };
             // Unlike the dual/expo plot, the dash pattern is set before the grid is drawn, so both
             // axes here are dashed.
             AxisPen.DashPattern = dashValues;
-            using Pen curveColor = new Pen(Color.Red, 1);
+            using Pen curvePen = new Pen(Color.Red, 1);
 
             //Draw Grid
             Point xAxisMin = new Point(0, 0);                                   //   -
@@ -385,40 +376,40 @@ namespace MC24View {
                 // points between them. DrawLines joins them with straight segments. Both connect
                 // the points in array order, not sorted by x, so e values out of order make the
                 // line double back.
-                PictureK1K.DrawCurve(curveColor, curvePoints);
+                e.Graphics.DrawCurve(curvePen, curvePoints);
             } else
             {
                 // DrawLines needs at least two points. The array always holds eight.
-                PictureK1K.DrawLines(curveColor, curvePoints);
+                e.Graphics.DrawLines(curvePen, curvePoints);
             }
 
             //Draw Points
             foreach (Point p in curvePoints)
-                e.Graphics.DrawEllipse(curveColor, p.X - 2, p.Y - 2, 4, 4);
+                e.Graphics.DrawEllipse(curvePen, p.X - 2, p.Y - 2, 4, 4);
         }
 
         /// <summary>
         /// Each phase radio button only invalidates the box. The paint method itself re-reads which
         /// phase is checked and fetches that phase's values.
         /// </summary>
-        private void rbKanal1Kurve1_ValueChanged(System.Object sender, System.EventArgs e)
+        private void rbKanal1Kurve1_CheckedChanged(System.Object sender, System.EventArgs e)
         {
             pbKanal1Kurve.Invalidate();
         }
 
-        private void rbKanal1Kurve2_ValueChanged(System.Object sender, System.EventArgs e)
+        private void rbKanal1Kurve2_CheckedChanged(System.Object sender, System.EventArgs e)
         {
             pbKanal1Kurve.Invalidate();
         }
-        private void rbKanal1Kurve3_ValueChanged(System.Object sender, System.EventArgs e)
+        private void rbKanal1Kurve3_CheckedChanged(System.Object sender, System.EventArgs e)
         {
             pbKanal1Kurve.Invalidate();
         }
-        private void rbKanal1Kurve4_ValueChanged(System.Object sender, System.EventArgs e)
+        private void rbKanal1Kurve4_CheckedChanged(System.Object sender, System.EventArgs e)
         {
             pbKanal1Kurve.Invalidate();
         }
-        private void rbKanal1Kurve5_ValueChanged(System.Object sender, System.EventArgs e)
+        private void rbKanal1Kurve5_CheckedChanged(System.Object sender, System.EventArgs e)
         {
             pbKanal1Kurve.Invalidate();
         }

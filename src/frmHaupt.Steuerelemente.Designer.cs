@@ -1424,7 +1424,7 @@ namespace MC24View
             }
 
             set {
-                EventHandler eventHandler = rbKanal1Kurve1_ValueChanged;
+                EventHandler eventHandler = rbKanal1Kurve1_CheckedChanged;
                 if (_rbKanal1Kurve1 != null) {
                     _rbKanal1Kurve1.CheckedChanged -= eventHandler;
                 }
@@ -1443,7 +1443,7 @@ namespace MC24View
             }
 
             set {
-                EventHandler eventHandler = rbKanal1Kurve2_ValueChanged;
+                EventHandler eventHandler = rbKanal1Kurve2_CheckedChanged;
                 if (_rbKanal1Kurve2 != null) {
                     _rbKanal1Kurve2.CheckedChanged -= eventHandler;
                 }
@@ -1462,7 +1462,7 @@ namespace MC24View
             }
 
             set {
-                EventHandler eventHandler = rbKanal1Kurve3_ValueChanged;
+                EventHandler eventHandler = rbKanal1Kurve3_CheckedChanged;
                 if (_rbKanal1Kurve3 != null) {
                     _rbKanal1Kurve3.CheckedChanged -= eventHandler;
                 }
@@ -1481,7 +1481,7 @@ namespace MC24View
             }
 
             set {
-                EventHandler eventHandler = rbKanal1Kurve4_ValueChanged;
+                EventHandler eventHandler = rbKanal1Kurve4_CheckedChanged;
                 if (_rbKanal1Kurve4 != null) {
                     _rbKanal1Kurve4.CheckedChanged -= eventHandler;
                 }
@@ -1500,7 +1500,7 @@ namespace MC24View
             }
 
             set {
-                EventHandler eventHandler = rbKanal1Kurve5_ValueChanged;
+                EventHandler eventHandler = rbKanal1Kurve5_CheckedChanged;
                 if (_rbKanal1Kurve5 != null) {
                     _rbKanal1Kurve5.CheckedChanged -= eventHandler;
                 }
