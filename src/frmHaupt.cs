@@ -441,11 +441,11 @@ namespace MC24View
 
             // Wert 0x154 für letzte vier Geber
             string WertMC24 = MC24ROMInhalt.Substring(Conversions.ToInteger("&H0154") * 2, 4);
-            byte WertROM8 = Conversions.ToByte(string.Concat("&H", WertMC24.Substring(2, 1)));
+            byte HalbbyteGeber5Bis8 = Conversions.ToByte(string.Concat("&H", WertMC24.Substring(2, 1)));
 
             // The masks here test the nibble that was extracted, so values 1, 2, 4 and 8 match
             // bits 4, 5, 6 and 7 of byte 0x155.
-            if ((WertROM8 & 1) == 1)
+            if ((HalbbyteGeber5Bis8 & 1) == 1)
             {
                 cbUmkehrGeberKnueppel5.Checked = true;
             }
@@ -454,7 +454,7 @@ namespace MC24View
                 cbUmkehrGeberKnueppel5.Checked = false;
             }
 
-            if ((WertROM8 & 2) == 2)
+            if ((HalbbyteGeber5Bis8 & 2) == 2)
             {
                 cbUmkehrGeberKnueppel6.Checked = true;
             }
@@ -463,7 +463,7 @@ namespace MC24View
                 cbUmkehrGeberKnueppel6.Checked = false;
             }
 
-            if ((WertROM8 & 4) == 4)
+            if ((HalbbyteGeber5Bis8 & 4) == 4)
             {
                 cbUmkehrGeberKnueppel7.Checked = true;
             }
@@ -472,7 +472,7 @@ namespace MC24View
                 cbUmkehrGeberKnueppel7.Checked = false;
             }
 
-            if ((WertROM8 & 8) == 8)
+            if ((HalbbyteGeber5Bis8 & 8) == 8)
             {
                 cbUmkehrGeberKnueppel8.Checked = true;
             }
@@ -490,9 +490,9 @@ namespace MC24View
 
             // A value of 0 means the input is unassigned, and 1 to 12 are shown as "Geber n".
             // Every value from 13 upward is reported as "Error".
-            if ((int)WertROM(ZeigerROM) < 13) // alle Schalter (1 ... 12)
+            if (WertROM(ZeigerROM) < 13) // alle Schalter (1 ... 12)
             {
-                if ((int)WertROM(ZeigerROM) == 0)
+                if (WertROM(ZeigerROM) == 0)
                 {
                     functionReturnValue = "nicht belegt";
                 }
@@ -514,12 +514,12 @@ namespace MC24View
         private void ModellDecodieren_49_Phasenschalter()
         {
             // Flugphasenschalter 
-            string Wert01 = MC24ROMInhalt.Substring(Conversions.ToInteger("&H0BF9") * 2, 2);
+            string ModelltypString = MC24ROMInhalt.Substring(Conversions.ToInteger("&H0BF9") * 2, 2);
             // The whole byte at 0x0BF9 is parsed from its two hex characters. This is the same
             // mode byte that the curve decoding tests through WertROM, so both views must agree on
             // the values 1 and 255.
-            ushort Wert01_ = Conversions.ToUShort("&H" + Wert01.Substring(0, 2));
-            if (Wert01_ == 1) // anderer Flugphasenschalter-Modus
+            ushort ModelltypInt = Conversions.ToUShort("&H" + ModelltypString.Substring(0, 2));
+            if (ModelltypInt == 1) // anderer Flugphasenschalter-Modus
             {
                 // Flugphasenschalter
                 LabelPhasenschalter1.Text = "Flugphasenschalter 1";
@@ -570,7 +570,7 @@ namespace MC24View
                 // others. It is read from 0x1E1.
                 txtPhasenschalter6.Text = PhasenschalterDecodieren(Conversions.ToByte(WertROM("&H01E1")));
             }
-            else if (Wert01_ == 255) // Flugphasenschalter
+            else if (ModelltypInt == 255) // Flugphasenschalter
             {
                 // Every row hidden by the other mode is shown again here, because the same form
                 // can decode several models in a row.
