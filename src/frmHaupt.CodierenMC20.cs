@@ -578,41 +578,41 @@ namespace MC24View
         private void btnNamePhase1_Click(object sender, EventArgs e)
         {
             // Seite 1
-            KurveFunktion33 = 0;
+            Phase33 = 0;
             ModellDecodieren_33_DualRatExpoEinstellungen();
         }
 
         private void btnNamePhase2_Click(object sender, EventArgs e)
         {
             // Seite 2
-            KurveFunktion33 = 1;
+            Phase33 = 1;
             ModellDecodieren_33_DualRatExpoEinstellungen();
         }
 
         private void btnNamePhase3_Click(object sender, EventArgs e)
         {
             // Seite 3
-            KurveFunktion33 = 2;
+            Phase33 = 2;
             ModellDecodieren_33_DualRatExpoEinstellungen();
         }
 
         private void btnNamePhase4_Click(object sender, EventArgs e)
         {
             // Seite 4
-            KurveFunktion33 = 3;
+            Phase33 = 3;
             ModellDecodieren_33_DualRatExpoEinstellungen();
         }
         private void btnNamePhase5_Click(object sender, EventArgs e)
         {
             // Seite 5
-            KurveFunktion33 = 4;
+            Phase33 = 4;
             ModellDecodieren_33_DualRatExpoEinstellungen();
         }
 
         private void btnNamePhase6_Click(object sender, EventArgs e)
         {
             // Seite 6
-            KurveFunktion33 = 5;
+            Phase33 = 5;
             ModellDecodieren_33_DualRatExpoEinstellungen();
         }
 

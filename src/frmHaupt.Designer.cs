@@ -7,9 +7,9 @@ namespace MC24View
         private int EmpfangZaehler = 0;
         public string MC24ROMInhalt = "";
         public string DateipfadROMInhalt = "";
-        private bool ModelltypMC20 = true;
+        private bool FlaechenmodellMC20 = true;
         private MC24View.aldavan.HashFunktionen.modCRC32 mymodCRC = new MC24View.aldavan.HashFunktionen.modCRC32();
-        private byte KurveFunktion33 = 0;
+        private byte Phase33 = 0;
         private float QuerruderDual33 = 100f;
         private float QuerruderExpo33 = 0f;
         private float HoehenruderDual33 = 100f;

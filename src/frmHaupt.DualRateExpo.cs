@@ -253,7 +253,7 @@ namespace MC24View
                     Label33Hoehenruder.Text = "Nick";
                     Label33Seitenruder.Text = "Heckrotor";
 
-                    // With the sixth button hidden, KurveFunktion33 can still hold 5 from an
+                    // With the sixth button hidden, Phase33 can still hold 5 from an
                     // earlier airplane model, and the last branch below would then read phase six
                     // for a helicopter.
                     btnNamePhase6.Visible = false;
@@ -277,12 +277,12 @@ namespace MC24View
                     btnNamePhase6.Enabled = false;
                 }
 
-                // KurveFunktion33 picks the phase, 0 to 5 for phases one to six. Each phase block
+                // Phase33 picks the phase, 0 to 5 for phases one to six. Each phase block
                 // sits 0x100 bytes after the previous one, so phase one starts its fields at
                 // 0x0396 and phase six at 0x0896. A value above 5 matches no branch and leaves the
                 // old phase values in the fields, while the highlighting and curve values below
                 // are still recomputed from them.
-                if (KurveFunktion33 == 0)
+                if (Phase33 == 0)
                 {
                     txtFlugPhase33.Text = btnNamePhase1.Text;
                     txtFlugPhase33Graf.Text = btnNamePhase1.Text;
@@ -301,12 +301,12 @@ namespace MC24View
                     txt33SchalterSeitenruderExpo.Text = PhasenschalterDecodieren((byte)WertROM("&H03A1"));
 
                     // The second argument selects the first or second dual-rate value and the
-                    // third is the phase number counted from 1, one more than KurveFunktion33.
+                    // third is the phase number counted from 1, one more than Phase33.
                     nud33QuerruderDual1.Value = WertKnueppelDual("&H0399",1, 1, "Quer");
                     nud33HoehenruderDual1.Value = WertKnueppelDual("&H039A", 1, 1, "Höhen");
                     nud33SeitenruderDual1.Value = WertKnueppelDual("&H039B", 1, 1, "Seiten");
 
-                    nud33QuerruderDual2.Value = WertKnueppelDual("&H039C", 2, 1, "Quer"); ;
+                    nud33QuerruderDual2.Value = WertKnueppelDual("&H039C", 2, 1, "Quer");
                     nud33HoehenruderDual2.Value = WertKnueppelDual("&H039D", 2, 1, "Höhen");
                     nud33SeitenruderDual2.Value = WertKnueppelDual("&H039E", 2, 1, "Seiten");
 
@@ -323,7 +323,7 @@ namespace MC24View
                     nud33HoehenruderExpo2.Value = 128 - WertROM("&H03A6");
                     nud33SeitenruderExpo2.Value = 128 - WertROM("&H03A7");
                 }
-                else if (KurveFunktion33 == 1)
+                else if (Phase33 == 1)
                 {
                     // Phase two: the same layout as phase one, shifted by 0x100.
                     txtFlugPhase33.Text = btnNamePhase2.Text;
@@ -341,7 +341,7 @@ namespace MC24View
                     nud33HoehenruderDual1.Value = WertKnueppelDual("&H049A", 1, 2, "Höhen");
                     nud33SeitenruderDual1.Value = WertKnueppelDual("&H049B", 1, 2, "Seiten");
 
-                    nud33QuerruderDual2.Value = WertKnueppelDual("&H049C", 2, 2, "Quer"); ;
+                    nud33QuerruderDual2.Value = WertKnueppelDual("&H049C", 2, 2, "Quer");
                     nud33HoehenruderDual2.Value = WertKnueppelDual("&H049D", 2, 2, "Höhen");
                     nud33SeitenruderDual2.Value = WertKnueppelDual("&H049E", 2, 2, "Seiten");
 
@@ -353,7 +353,7 @@ namespace MC24View
                     nud33HoehenruderExpo2.Value = 128 - WertROM("&H04A6");
                     nud33SeitenruderExpo2.Value = 128 - WertROM("&H04A7");
                 }
-                else if (KurveFunktion33 == 2)
+                else if (Phase33 == 2)
                 {
                     // Phase three: the same layout, base 0x0596.
                     txtFlugPhase33.Text = btnNamePhase3.Text;
@@ -371,7 +371,7 @@ namespace MC24View
                     nud33HoehenruderDual1.Value = WertKnueppelDual("&H059A",1, 3, "Höhen");
                     nud33SeitenruderDual1.Value = WertKnueppelDual("&H059B",1, 3, "Seiten");
 
-                    nud33QuerruderDual2.Value = WertKnueppelDual("&H059C", 2, 3, "Quer"); ;
+                    nud33QuerruderDual2.Value = WertKnueppelDual("&H059C", 2, 3, "Quer");
                     nud33HoehenruderDual2.Value = WertKnueppelDual("&H059D", 2, 3, "Höhen");
                     nud33SeitenruderDual2.Value = WertKnueppelDual("&H059E", 2, 3, "Seiten");
 
@@ -383,7 +383,7 @@ namespace MC24View
                     nud33HoehenruderExpo2.Value = 128 - WertROM("&H05A6");
                     nud33SeitenruderExpo2.Value = 128 - WertROM("&H05A7");
                 }
-                else if (KurveFunktion33 == 3)
+                else if (Phase33 == 3)
                 {
                     // Phase four: the same layout, base 0x0696.
                     txtFlugPhase33.Text = btnNamePhase4.Text;
@@ -401,7 +401,7 @@ namespace MC24View
                     nud33HoehenruderDual1.Value = WertKnueppelDual("&H069A", 1, 4, "Höhen");
                     nud33SeitenruderDual1.Value = WertKnueppelDual("&H069B", 1, 4, "Seiten");
 
-                    nud33QuerruderDual2.Value = WertKnueppelDual("&H069C", 2, 4, "Quer"); ;
+                    nud33QuerruderDual2.Value = WertKnueppelDual("&H069C", 2, 4, "Quer");
                     nud33HoehenruderDual2.Value = WertKnueppelDual("&H069D", 2, 4, "Höhen");
                     nud33SeitenruderDual2.Value = WertKnueppelDual("&H069E", 2, 4, "Seiten");
 
@@ -413,7 +413,7 @@ namespace MC24View
                     nud33HoehenruderExpo2.Value = 128 - WertROM("&H06A6");
                     nud33SeitenruderExpo2.Value = 128 - WertROM("&H06A7");
                 }
-                else if (KurveFunktion33 == 4)
+                else if (Phase33 == 4)
                 {
                     // Phase five: the same layout, base 0x0796.
                     txtFlugPhase33.Text = btnNamePhase5.Text;
@@ -431,7 +431,7 @@ namespace MC24View
                     nud33HoehenruderDual1.Value = WertKnueppelDual("&H079A", 1, 5, "Höhen");
                     nud33SeitenruderDual1.Value = WertKnueppelDual("&H079B", 1, 5, "Seiten");
 
-                    nud33QuerruderDual2.Value = WertKnueppelDual("&H079C", 2, 5, "Quer"); ;
+                    nud33QuerruderDual2.Value = WertKnueppelDual("&H079C", 2, 5, "Quer");
                     nud33HoehenruderDual2.Value = WertKnueppelDual("&H079D", 2, 5, "Höhen");
                     nud33SeitenruderDual2.Value = WertKnueppelDual("&H079E", 2, 5, "Seiten");
 
@@ -443,10 +443,10 @@ namespace MC24View
                     nud33HoehenruderExpo2.Value = 128 - WertROM("&H07A6");
                     nud33SeitenruderExpo2.Value = 128 - WertROM("&H07A7");
                 }
-                else if (KurveFunktion33 == 5)
+                else if (Phase33 == 5)
                 {
                     // Phase six: the same layout, base 0x0896. It is reachable only while
-                    // KurveFunktion33 is 5.
+                    // Phase33 is 5.
                     txtFlugPhase33.Text = btnNamePhase6.Text;
                     txtFlugPhase33Graf.Text = btnNamePhase6.Text;
 
@@ -462,7 +462,7 @@ namespace MC24View
                     nud33HoehenruderDual1.Value = WertKnueppelDual("&H089A",1, 6, "Höhen");
                     nud33SeitenruderDual1.Value = WertKnueppelDual("&H089B",1, 6, "Seiten");
 
-                    nud33QuerruderDual2.Value = WertKnueppelDual("&H089C", 2, 6, "Quer"); ;
+                    nud33QuerruderDual2.Value = WertKnueppelDual("&H089C", 2, 6, "Quer");
                     nud33HoehenruderDual2.Value = WertKnueppelDual("&H089D", 2, 6, "Höhen");
                     nud33SeitenruderDual2.Value = WertKnueppelDual("&H089E", 2, 6, "Seiten");
 

@@ -322,61 +322,61 @@ namespace MC24View
             {
                 txtModelltyp.Text = "Normal";
                 pbModelltyp.Image = My.Resources.Resources.airplane_48x48;
-                ModelltypMC20 = true;
+                FlaechenmodellMC20 = true;
             }
             else if (WertROM("&H0016") == Conversion.Val("&H00") & WertROM("&H006A") == Conversion.Val("&H01") & WertROM("&H0069") == Conversion.Val("&H00"))
             {
                 txtModelltyp.Text = "Unifly / Diff";
                 pbModelltyp.Image = My.Resources.Resources.airplane_48x48;
-                ModelltypMC20 = true;
+                FlaechenmodellMC20 = true;
             }
             else if (WertROM("&H0016") == Conversion.Val("&H00") & WertROM("&H006A") == Conversion.Val("&H03"))
             {
                 txtModelltyp.Text = "Normal / Diff";
                 pbModelltyp.Image = My.Resources.Resources.airplane_48x48;
-                ModelltypMC20 = true;
+                FlaechenmodellMC20 = true;
             }
             else if (WertROM("&H0016") == Conversion.Val("&H00") & WertROM("&H006A") == Conversion.Val("&H04"))
             {
                 txtModelltyp.Text = "Delta / Diff";
                 pbModelltyp.Image = My.Resources.Resources.airplane_48x48;
-                ModelltypMC20 = true;
+                FlaechenmodellMC20 = true;
             }
             else if (WertROM("&H0016") == Conversion.Val("&H00") & WertROM("&H006A") == Conversion.Val("&H01") & WertROM("&H0069") == Conversion.Val("&H08"))
             {
                 txtModelltyp.Text = "F3B - 3 Servos / Fläche";
                 pbModelltyp.Image = My.Resources.Resources.airplane_48x48;
-                ModelltypMC20 = true;
+                FlaechenmodellMC20 = true;
             }
             else if (WertROM("&H0016") == Conversion.Val("&H00") & WertROM("&H006A") == Conversion.Val("&H01") & WertROM("&H0069") == Conversion.Val("&H04"))
             {
                 txtModelltyp.Text = "F3B - 4 Servos / Fläche";
                 pbModelltyp.Image = My.Resources.Resources.airplane_48x48;
-                ModelltypMC20 = true;
+                FlaechenmodellMC20 = true;
             }
             else if (WertROM("&H0016") == Conversion.Val("&H00") & WertROM("&H006A") == Conversion.Val("&H81"))
             {
                 txtModelltyp.Text = "Quadro - Flap";
                 pbModelltyp.Image = My.Resources.Resources.airplane_48x48;
-                ModelltypMC20 = true;
+                FlaechenmodellMC20 = true;
             }
             else if (WertROM("&H0016") == Conversion.Val("&H01") & WertROM("&H0069") == Conversion.Val("&H80"))
             {
                 txtModelltyp.Text = "Heli";
                 pbModelltyp.Image = My.Resources.Resources.helicopter_48x48;
-                ModelltypMC20 = false;
+                FlaechenmodellMC20 = false;
             }
             else if (WertROM("&H0016") == Conversion.Val("&H01") & WertROM("&H0069") == Conversion.Val("&H40"))
             {
                 txtModelltyp.Text = "Heli mit Drehzahlreg.";
                 pbModelltyp.Image = My.Resources.Resources.helicopter_48x48;
-                ModelltypMC20 = false;
+                FlaechenmodellMC20 = false;
             }
             else
             {
                 txtModelltyp.Text = "Error";
                 pbModelltyp.Image = My.Resources.Resources.default_48x48;
-                ModelltypMC20 = true;
+                FlaechenmodellMC20 = true;
             }
 
             string ModellnameString = MC24ROMInhalt.Substring(0x00A6 * 2, 22);

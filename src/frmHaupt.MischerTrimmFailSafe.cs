@@ -953,7 +953,7 @@ namespace MC24View
             this.nudTrimmQuerruder.Value = new decimal(this.TrimmspeicherMC20("&H002C", 2));
             this.nudTrimmHoehenruder.Value = new decimal(this.TrimmspeicherMC20("&H002E", 3));
             this.nudTrimmSeitenruder.Value = new decimal(this.TrimmspeicherMC20("&H0030", 4));
-            if (this.ModelltypMC20 == true)
+            if (this.FlaechenmodellMC20 == true)
             {
                 this.LabelTrimmKanal1.Text = "Kanal1";
                 this.LabelTrimmQuerruder.Text = "Querruder";
