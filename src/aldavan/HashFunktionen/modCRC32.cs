@@ -8,7 +8,7 @@ namespace MC24View.aldavan.HashFunktionen
 {
 	public class modCRC32
 	{
-		private bool pInititialized;
+		private bool pInitialized;
 		private long[] pTable;
 
 		public modCRC32()
@@ -47,13 +47,13 @@ namespace MC24View.aldavan.HashFunktionen
 				pTable[i] = c;
 				i++;
 			} while (!(i > 255));
-			pInititialized = true;
+			pInitialized = true;
 		}
 		public long CRC32(ref byte[] Bytes, bool Check = false)
 		{
 			long r = default(long);
 
-			if (!pInititialized) {
+			if (!pInitialized) {
 				CRCInit();
 			}
 			long c;
@@ -70,14 +70,11 @@ namespace MC24View.aldavan.HashFunktionen
 			// The register starts as all ones and is complemented at the end, so leading zero
 			// bytes still change the result.
 			c = -1;
-			{
-				var forLimit = last;
-				for (i = Information.LBound(Bytes); i <= forLimit; i++) {
-					// Shifts the register right by one byte (mask 0x00FFFFFF drops sign-extended
-					// bits). It then XORs in the table entry indexed by the low byte XOR the data
-					// byte.
-					c = ((c & -256) / 256 & 0x00FFFFFF) ^ pTable[(int)(Bytes[(int)i] ^ (c & 255))];
-				}
+			for (i = Information.LBound(Bytes); i <= last; i++) {
+				// Shifts the register right by one byte (mask 0x00FFFFFF drops sign-extended
+				// bits). It then XORs in the table entry indexed by the low byte XOR the data
+				// byte.
+				c = ((c & -256) / 256 & 0x00FFFFFF) ^ pTable[(int)(Bytes[(int)i] ^ (c & 255))];
 			}
 			r = ~c;
 			if (Check) {
@@ -91,13 +88,10 @@ namespace MC24View.aldavan.HashFunktionen
 
         public long CRC32Unicode(ref string sText, bool Check = false)
 		{
-			long r;
 			// Encoding.Default is the machine's ANSI code page, so the same text can give
 			// different CRCs on differently configured systems.
 			byte[] byText = Encoding.Default.GetBytes(sText);
-			r = CRC32(ref byText, Check);
-
-			return r;
+			return CRC32(ref byText, Check);
 		}
 
 
@@ -112,14 +106,14 @@ namespace MC24View.aldavan.HashFunktionen
 			int n;
 			int x;
 			int i;
-			if (!pInititialized) {
+			if (!pInitialized) {
 				CRCInit();
 			}
 			bysBuffer = new byte[4096];
 			c = 4096;
 			// The file is handled through a VB file number, which the finally block
 			// closes on every return path, also after a read or write error.
-			short iFileNumber = (short)FileSystem.FreeFile();
+			int iFileNumber = FileSystem.FreeFile();
 			FileSystem.FileOpen(iFileNumber, Path, OpenMode.Binary);
 			try {
 				n = (int)(FileSystem.LOF(iFileNumber));
@@ -141,12 +135,9 @@ namespace MC24View.aldavan.HashFunktionen
 					bys = bysBuffer;
 					FileSystem.FileGet(iFileNumber, ref bys);
 					bysBuffer = (byte[])bys;
-					{
-						var forLimit = c - 1;
-						for (i = 0; i <= forLimit; i++) {
-							x = (int)(((x & -256) / 256 & 0x00FFFFFF)
-								^ pTable[bysBuffer[i] ^ (x & 255)]);
-						}
+					for (i = 0; i <= c - 1; i++) {
+						x = (int)(((x & -256) / 256 & 0x00FFFFFF)
+							^ pTable[bysBuffer[i] ^ (x & 255)]);
 					}
 					n = n - c;
 				}
@@ -192,9 +183,7 @@ namespace MC24View.aldavan.HashFunktionen
 		/// </summary>
 		public long CRC32Test(string sBlock)
 		{
-			long r = default(long);
-
-			return r;
+			return 0;
 		}
 
 
@@ -485,14 +474,10 @@ namespace MC24View.aldavan.HashFunktionen
 			}
 			// The register starts at 0xFFFF and is not complemented. Size 0 returns 0xFFFF.
 			r = 0xffff;
-			{
-				var endLimit = (Information.LBound(cp) + Size) - 1;
-				var forLimit = endLimit;
-				for (i = Information.LBound(cp); i <= forLimit; i++) {
-					// Because r stays non-negative, r/256 is a right shift by 8. The low byte XOR
-					// the data byte selects the table entry.
-					r = (r / 256) ^ crc16Table[(int)((r ^ cp[(int)i]) & 255)];
-				}
+			for (i = Information.LBound(cp); i <= (Information.LBound(cp) + Size) - 1; i++) {
+				// Because r stays non-negative, r/256 is a right shift by 8. The low byte XOR
+				// the data byte selects the table entry.
+				r = (r / 256) ^ crc16Table[(int)((r ^ cp[(int)i]) & 255)];
 			}
 			return r;
 		}
