@@ -183,13 +183,11 @@ namespace MC24View
             {
                 if (c is System.Windows.Forms.CheckBox)
                 {
-                    System.Windows.Forms.CheckBox ck = (System.Windows.Forms.CheckBox)c;
-                    ck.Enabled = false;
+                    c.Enabled = false;
                 }
                 else if (c is System.Windows.Forms.NumericUpDown)
                 {
-                    System.Windows.Forms.NumericUpDown nud = (System.Windows.Forms.NumericUpDown)c;
-                    nud.Enabled = false;
+                    c.Enabled = false;
                 }
             }
             // Switching type discards whatever was read for the other type, so no data from one
@@ -239,13 +237,11 @@ namespace MC24View
             {
                 if (c is System.Windows.Forms.CheckBox)
                 {
-                    System.Windows.Forms.CheckBox ck = (System.Windows.Forms.CheckBox)c;
-                    ck.Enabled = true;
+                    c.Enabled = true;
                 }
                 else if (c is System.Windows.Forms.NumericUpDown)
                 {
-                    System.Windows.Forms.NumericUpDown nud = (System.Windows.Forms.NumericUpDown)c;
-                    nud.Enabled = true;
+                    c.Enabled = true;
                 }
             }
             InitialWerte();
