@@ -16,14 +16,14 @@ namespace MC24View
 
             if (My.MySettings.Default.TypMC24 & MC24ROMInhalt.Length == 6144 | My.MySettings.Default.TypMC24 == false & MC24ROMInhalt.Length == 516)
             {
-                string strBin;
+                string Servozuordnung;
                 byte HalbbyteServo1Bis4, HalbbyteServo5Bis8, ByteServo9;
                 byte ByteServo1Bis8;
 
-                strBin = MC24ROMInhalt.Substring(Conversions.ToInteger("&H0002") * 2, 4);
-                HalbbyteServo1Bis4 = Conversions.ToByte("&H" + strBin.Substring(1, 1));
-                HalbbyteServo5Bis8 = Conversions.ToByte("&H" + strBin.Substring(0, 1));
-                ByteServo9 = Conversions.ToByte("&H" + strBin.Substring(2, 2));
+                Servozuordnung = MC24ROMInhalt.Substring(Conversions.ToInteger("&H0002") * 2, 4);
+                HalbbyteServo1Bis4 = Conversions.ToByte("&H" + Servozuordnung.Substring(1, 1));
+                HalbbyteServo5Bis8 = Conversions.ToByte("&H" + Servozuordnung.Substring(0, 1));
+                ByteServo9 = Conversions.ToByte("&H" + Servozuordnung.Substring(2, 2));
                 if (ServoNummer == 1)
                 {
                     if (Markiert)
@@ -176,7 +176,7 @@ namespace MC24View
 
         #endregion
 
-        #region nudWegbegrenzungNegServo
+        #region nudWegbegrenzungServo
 
         private byte CodierenServoWegBegrenzungChanged(byte ServoWegBegrenzung)
         {
@@ -363,7 +363,7 @@ namespace MC24View
 
         #endregion
 
-        #region nudServowegPos
+        #region nudServowegServo
 
         private byte Wert150Positiv(byte WertServoDezimal)
         {
