@@ -474,7 +474,8 @@ namespace MC24View.aldavan.HashFunktionen
 			}
 			// The register starts at 0xFFFF and is not complemented. Size 0 returns 0xFFFF.
 			r = 0xffff;
-			for (i = Information.LBound(cp); i <= (Information.LBound(cp) + Size) - 1; i++) {
+			var forLimit = (Information.LBound(cp) + Size) - 1;
+			for (i = Information.LBound(cp); i <= forLimit; i++) {
 				// Because r stays non-negative, r/256 is a right shift by 8. The low byte XOR
 				// the data byte selects the table entry.
 				r = (r / 256) ^ crc16Table[(int)((r ^ cp[(int)i]) & 255)];
